@@ -1,0 +1,16 @@
+using System.Reflection;
+
+[assembly: System.Reflection.AssemblyCompany("")]
+[assembly: System.Reflection.AssemblyConfiguration("")]
+[assembly: System.Reflection.AssemblyCopyright("株式会社RENNETEC")]
+[assembly: System.Reflection.AssemblyDefaultAlias("Beauty_Agent_2021")]
+[assembly: System.Reflection.AssemblyDescription("")]
+[assembly: System.Reflection.AssemblyDelaySign(false)]
+[assembly: System.Reflection.AssemblyFileVersion("1.0.0.0")]
+[assembly: System.Reflection.AssemblyInformationalVersion("1.0.0.0")]
+[assembly: System.Reflection.AssemblyKeyFile("")]
+[assembly: System.Reflection.AssemblyKeyName("")]
+[assembly: System.Reflection.AssemblyProduct("Beauty_Agent_2021")]
+[assembly: System.Reflection.AssemblyTitle("Beauty_Agent_2021")]
+[assembly: System.Reflection.AssemblyTrademark("")]
+[assembly: System.Reflection.AssemblyVersion("1.0.0.3916")]
