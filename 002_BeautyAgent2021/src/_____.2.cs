@@ -5,7 +5,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Threading;
 using Ionic.Zip;
-using Insiders.Windows.Forms;
 using CButtonLib;
 
 /// <summary>

@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Resources;
 using System.Windows.Forms;
 using static @global;
-using Insiders.Windows.Forms;
 
 public class frm現金管理 : Form
 {

@@ -10,7 +10,6 @@ using System.Drawing.Imaging;
 
 
 using Microsoft.VisualBasic;
-using Insiders.Windows.Forms;
 using Ionic.Zip;
 using CButtonLib;
 

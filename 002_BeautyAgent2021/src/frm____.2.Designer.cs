@@ -1,6 +1,4 @@
 using CButtonLib;
-using Insiders.Windows;
-using Insiders.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

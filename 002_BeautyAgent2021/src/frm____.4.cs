@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using CommonModule.DB;
-using CommonModule.Str;
 
 public partial class frm顧客検索 : Form
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CLASS;
-using BASIS.VIEW_CTRL_Lib;
 
 /// <summary>
 /// Notice pop-up. Callers fill label_MSG and Pic_ICON, and the header panel is the handle for

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using Beauty_Agent_2021;
+using FENLETO;
 
 public partial class frm点検レポート : Form
 {

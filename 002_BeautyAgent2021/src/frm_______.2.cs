@@ -2,11 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using CommonModule;
-using CommonModuleStr;
-using CommonModuleCalc;
 
-using CommonModuleReg_Pos;
 
 public partial class frm現金_最終在高 : System.Windows.Forms.Form
 {

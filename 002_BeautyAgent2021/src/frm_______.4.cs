@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using Insiders.Windows.Forms; 
 using CButtonLib;
 
 public partial class frm顧客基本データ : System.Windows.Forms.Form

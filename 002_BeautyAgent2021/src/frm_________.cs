@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Windows.Forms;
 
 using Ionic.Zip;
-using Insiders.Windows.Forms;
 
 public partial class frmデータ_インポート : Form
 {

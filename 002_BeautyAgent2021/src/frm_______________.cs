@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using CButtonLib;
-using Insiders.Windows.Forms;
 
 /// <summary>
 /// ControlBox is off and no Text is set, so the form has no caption bar; the header panel's drag

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Beauty_Agent_2021;
 
 /// <summary>
 /// mdi基本

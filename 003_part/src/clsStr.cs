@@ -1138,4 +1138,47 @@ public class clsStr
         return enc.GetString(buff, iStart - 1, iByteSize);
     }
 
+    // 004 clsFormatPrint 用：整数（先頭の '-' 可）なら true。空・null は false
+    public bool IsNumeric2(string str)
+    {
+        return IsNumericMinus(str);
+    }
+
+    // 整数（先頭の '-' 可）なら true。小数点を含めば false
+    public bool IsNumericMinus(string str)
+    {
+        return str != null && System.Text.RegularExpressions.Regex.IsMatch(str, @"^-?[0-9]+\z");
+    }
+
+    // 数値（先頭の '-'、小数点 1 つまで可）なら true
+    public bool IsNumericDotMinus(string str)
+    {
+        return str != null && System.Text.RegularExpressions.Regex.IsMatch(str, @"^-?[0-9]+(\.[0-9]+)?\z");
+    }
+
+    // shift_jis で length バイトまでに切る（文字の途中では切らない）
+    public string splitBytes(string value, int length)
+    {
+        Encoding enc = Encoding.GetEncoding("shift_jis");
+        string retS = "";
+        foreach (char c in value)
+        {
+            if (enc.GetByteCount(retS + c) > length)
+            {
+                break;
+            }
+            retS += c;
+        }
+        return retS;
+    }
+}
+
+// clsBarcode の "5".getInt()：数字でなければ 0
+static class clsStr拡張
+{
+    public static int getInt(this string s)
+    {
+        int i;
+        return int.TryParse(s, out i) ? i : 0;
+    }
 }

@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-using Beauty_Agent.My;
-using Beauty_Agent.My.Resources;
 using Ionic.Zip;
 
 using System.Drawing.Drawing2D;

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+
+/// <summary>
+/// 004 Printer_DirectWin（レシート印刷）が読む global。値は 004 の開始時に Printer_DirectWin.ini から入る。
+/// </summary>
+internal static partial class global
+{
+    // 税率（%）：印刷ジョブの <TYPE_TAX_RATE> で上書きされる
+    public static int m_iTAX_RATE = 10;
+
+    // この金額以上の領収書に収入印紙欄を印字する
+    public static decimal m_dc収入印紙税額 = 50000;
+
+    // 文言（空なら既定の文言）
+    public static string m_s領収書_明細タイトル = "";
+    public static string m_sCI文言 = "";
+    public static string m_sCO文言 = "";
+    public static string m_s滞留時間文言 = "";
+
+    // "1" なら領収金額を m_s支払仕分リスト の会計コードの支払だけで計算する
+    public static string m_s領収書_支払区分_仕分FLG = "";
+    public static string[] m_s支払仕分リスト = new string[0];
+
+    // exe のフォルダの Log_Error\yyyyMMdd_Error.log に追記する
+    public static void Put_Log_Error(string msg)
+    {
+        try
+        {
+            string sDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log_Error");
+            Directory.CreateDirectory(sDir);
+            File.AppendAllText(Path.Combine(sDir, DateTime.Now.ToString("yyyyMMdd") + "_Error.log"),
+                DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "\t" + msg + Environment.NewLine);
+        }
+        catch
+        {
+        }
+    }
+}
