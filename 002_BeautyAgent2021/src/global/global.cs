@@ -4,6 +4,11 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BeautyAgent.Tests")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Printer_DirectWin")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("ValdaRio")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BeautyAgentCloudSetup")]
+
 /// <summary>
 /// アプリ共通クラス（設定・DB・共通ダイアログ・画面起動）
 /// 業務別の画面起動は global_*.cs に分けて置く。
