@@ -1,0 +1,1039 @@
+-- BeautyAgent_SYS.mdb のテーブル定義と初期データ（新規インストール用）
+-- 作成: sqlite3 BeautyAgent_SYS.mdb < schema.sql
+-- 型名はコード内の DDL に合わせた Jet 系の名前。日付は 'yyyy/MM/dd HH:mm:ss' の文字列で持つ。
+-- 数値列の DEFAULT 0 は Access の数値フィールド既定値に合わせたもの（キーだけ INSERT して後から UPDATE する画面があるため）。
+-- 実行時にコードが DROP/CREATE する表は含めない:
+--   temp_TRAN_SEISAN_Z / temp_TRAN_POS_TTL / _ITEM / _NEWARIBIKI / _KAIKEI / _GENKIN (clsSeisan_Tenken)
+--   temp_DM_LIST_UP (frmDM発行管理), temp_AI_LIST_UP / temp_AI_LIST_CALC (cls_AI_Proc),
+--   tmp_QR_LIST_USER / tmp_QR_LIST_STAFF (frmツール_BCD対応化), TRAN_USER_HISTORY_TTL (003 Program)
+
+--==================================================
+-- 設定
+--==================================================
+CREATE TABLE MST_SYSTEM (
+  SHOP_ID        INTEGER DEFAULT 0
+ ,TERM_ID        INTEGER DEFAULT 0
+ ,SECTION_NAME   nvarchar(50)
+ ,ITEM_NAME      nvarchar(100)
+ ,ITEM_VALUE     LONGTEXT
+ ,ITEM_MEMO      LONGTEXT
+);
+
+CREATE TABLE MST_SYSTEM_CODE (
+  SHOP_ID        INTEGER DEFAULT 0
+ ,TERM_ID        INTEGER DEFAULT 0
+ ,SYSTEM_CODE_ID LONG DEFAULT 0
+ ,VALUE_CODE     LONG DEFAULT 0
+ ,VALUE_NAME     nvarchar(255)
+ ,DISPLAY_NO     INTEGER DEFAULT 0
+ ,INFORMATION    nvarchar(255)
+ ,MEMO           LONGTEXT
+);
+
+--==================================================
+-- 店舗・スタッフ
+--==================================================
+CREATE TABLE MST_SHOP (
+  SHOP_ID         INTEGER
+ ,SHOP_NAME       nvarchar(100)
+ ,SHOP_NAME_KANA  nvarchar(100)
+ ,STOP_FLG        BYTE DEFAULT 0
+ ,SHOP_MEMO       LONGTEXT
+ ,ZIPCODE         nvarchar(10)
+ ,ADDRESS1        nvarchar(255)
+ ,ADDRESS2        nvarchar(255)
+ ,TEL1            nvarchar(20)
+ ,TEL2            nvarchar(20)
+ ,LINE_ID         nvarchar(50)
+ ,SKYPE_ID        nvarchar(50)
+ ,MAIL            nvarchar(255)
+ ,HP_URL          nvarchar(255)
+ ,BIKOU           LONGTEXT
+ ,DELETE_FLG      BYTE DEFAULT 0
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID nvarchar(20)
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID nvarchar(20)
+);
+
+-- STAFF_ID は文字列（max(cint(STAFF_ID)) / clng(staff_id) で数値扱いされる）
+CREATE TABLE MST_STAFF (
+  STAFF_ID        nvarchar(20)
+ ,STAFF_PW        nvarchar(50)
+ ,STAFF_BCD       nvarchar(20)
+ ,STAFF_NAME      nvarchar(50)
+ ,STAFF_KANA      nvarchar(50)
+ ,KENGEN_ID       INTEGER DEFAULT 0
+ ,TAISYA_FLG      BYTE DEFAULT 0
+ ,STOP_FLG        BYTE DEFAULT 0
+ ,STAFF_MEMO      LONGTEXT
+ ,STAFF_KUBUN     INTEGER DEFAULT 0
+ ,SHOP_ID         INTEGER DEFAULT 0
+ ,SEX             nvarchar(10)
+ ,BIRTHDAY        DATE
+ ,AGE             INTEGER DEFAULT 0
+ ,ZIPCODE         nvarchar(10)
+ ,ADDRESS1        nvarchar(255)
+ ,ADDRESS2        nvarchar(255)
+ ,HOKEN_NO        nvarchar(50)
+ ,TEL1            nvarchar(20)
+ ,TEL2            nvarchar(20)
+ ,MOBIL_TYPE      nvarchar(50)
+ ,LINE_ID         nvarchar(50)
+ ,SKYPE_ID        nvarchar(50)
+ ,MAIL            nvarchar(255)
+ ,HP_URL          nvarchar(255)
+ ,BIKOU           LONGTEXT
+ ,DELETE_FLG      BYTE DEFAULT 0
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID nvarchar(20)
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID nvarchar(20)
+);
+
+CREATE TABLE MST_STAFF_YOYAKU_GRID (
+  GRID_ROW_ID          INTEGER
+ ,GRID_ROW_TEXT        nvarchar(50)
+ ,GRID_ROW_FONT_COLOR  nvarchar(50)
+ ,GRID_ROW_BACK_COLOR  nvarchar(50)
+ ,GRID_ROW_FONT        nvarchar(50)
+ ,STAFF_ID             INTEGER DEFAULT 0
+ ,STAFF_BCD            nvarchar(20)
+ ,STAFF_NAME           nvarchar(50)
+ ,STAFF_KANA           nvarchar(50)
+ ,SHOP_ID              INTEGER DEFAULT 0
+ ,CREATE_DATE          DATE
+ ,CREATE_STAFF_ID      nvarchar(20)
+ ,UPDATE_DATE          DATE
+ ,UPDATE_STAFF_ID      nvarchar(20)
+);
+
+CREATE TABLE MST_KYUJITSU (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,KYUJITSU_DATE   DATE
+ ,KYUJITSU_YOUBI  INTEGER DEFAULT 0
+ ,KYUJITSU_MEMO   nvarchar(255)
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+--==================================================
+-- 顧客（列順は select * の書出し・取込が使う）
+--==================================================
+CREATE TABLE MST_USER (
+  USER_ID              LONG
+ ,USER_SHOP_ID         INTEGER DEFAULT 0
+ ,USER_TERM_ID         INTEGER DEFAULT 0
+ ,USER_BCD             nvarchar(20)
+ ,USER_NAME            nvarchar(50)
+ ,USER_NAME_KANA       nvarchar(50)
+ ,SEX                  nvarchar(10)
+ ,AEG                  INTEGER DEFAULT 0
+ ,BIRTHDAY             DATE
+ ,ZIP_CODE             nvarchar(10)
+ ,ADDRESS1             nvarchar(255)
+ ,ADDRESS2             nvarchar(255)
+ ,TEL1                 nvarchar(20)
+ ,TEL2                 nvarchar(20)
+ ,FAX                  nvarchar(20)
+ ,MAIL1                nvarchar(255)
+ ,MAIL1_DM_FLG         BYTE DEFAULT 0
+ ,MAIL2                nvarchar(255)
+ ,MAIL2_DM_FLG         BYTE DEFAULT 0
+ ,MAIN_STAFF_ID        LONG DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(50)
+ ,SUB_STAFF_ID         LONG DEFAULT 0
+ ,SUB_STAFF_NAME       nvarchar(50)
+ ,ALLERGY              nvarchar(255)
+ ,SYOKUGYOU            nvarchar(255)
+ ,BLOOD_TYPE           nvarchar(20)
+ ,HOBBY                nvarchar(255)
+ ,FAMILY_INFO          nvarchar(255)
+ ,INTRODUCER_USER_ID   LONG DEFAULT 0
+ ,INTRODUCER_USER_NAME nvarchar(50)
+ ,RAITEN_RIYU          nvarchar(255)
+ ,SYUSSHINTCH          nvarchar(255)
+ ,KUCHIKAZU            nvarchar(255)
+ ,HUNIKI               nvarchar(255)
+ ,WADAI                nvarchar(255)
+ ,YUMEIJIN             nvarchar(255)
+ ,KODOMO               nvarchar(255)
+ ,BIKOU                LONGTEXT
+ ,HATSU_RAITEN_BI      DATE
+ ,SAISYU_RAITEN_BI     DATE
+ ,SIKKYAKU_FLG         BYTE DEFAULT 0
+ ,DELETE_FLG           BYTE DEFAULT 0
+ ,TEMP_FLG             BYTE DEFAULT 0
+ ,USER_CLIP_IMAGE      nvarchar(255)
+ ,RANK1                INTEGER DEFAULT 0
+ ,RANK2                INTEGER DEFAULT 0
+ ,ZENKAI_DM_KUBUN      INTEGER DEFAULT 0
+ ,ZENKAI_DM_TYPE       INTEGER DEFAULT 0
+ ,BIRTHDAY_MM          INTEGER DEFAULT 0
+ ,BIRTHDAY_DD          INTEGER DEFAULT 0
+ ,NENGOU               nvarchar(20)
+ ,BIRTHDAY_YYYY        INTEGER DEFAULT 0
+ ,SKYPE_ID             nvarchar(50)
+ ,LINE_ID              nvarchar(50)
+ ,YUSOU_DM_FLG         BYTE DEFAULT 0
+ ,NIGATE               nvarchar(255)
+ ,NARAIGOTO            nvarchar(255)
+ ,GAKKOU               nvarchar(255)
+ ,PET_INFO             nvarchar(255)
+ ,POPUP_FLG            BYTE DEFAULT 0
+ ,POPUP_MSG            LONGTEXT
+ ,POPUP_ICON           INTEGER DEFAULT 0
+ ,CUSTOM01             nvarchar(255)
+ ,CUSTOM02             nvarchar(255)
+ ,CUSTOM03             nvarchar(255)
+ ,CUSTOM04             nvarchar(255)
+ ,CUSTOM05             nvarchar(255)
+ ,CUSTOM06             nvarchar(255)
+ ,CUSTOM07             nvarchar(255)
+ ,CUSTOM08             nvarchar(255)
+ ,CUSTOM09             nvarchar(255)
+ ,CUSTOM10             nvarchar(255)
+ ,CUSTOM11             nvarchar(255)
+ ,CUSTOM12             nvarchar(255)
+ ,CUSTOM13             nvarchar(255)
+ ,CUSTOM14             nvarchar(255)
+ ,CUSTOM15             nvarchar(255)
+ ,CUSTOM16             nvarchar(255)
+ ,CUSTOM17             nvarchar(255)
+ ,CUSTOM18             nvarchar(255)
+ ,CREATE_DATE          DATE
+ ,CREATE_STAFF_ID      LONG DEFAULT 0
+ ,UPDATE_DATE          DATE
+ ,UPDATE_STAFF_ID      LONG DEFAULT 0
+ ,ZENKAI_DM_DATE       DATE
+);
+
+-- DM発行リスト（コードは作らないので常設）
+CREATE TABLE temp_DM_LIST (
+  SHOP_ID              INTEGER DEFAULT 0
+ ,SELECT_FLG           BYTE DEFAULT 0
+ ,USER_ID              LONG DEFAULT 0
+ ,USER_SHOP_ID         INTEGER DEFAULT 0
+ ,USER_TERM_ID         INTEGER DEFAULT 0
+ ,USER_BCD             nvarchar(20)
+ ,USER_NAME            nvarchar(50)
+ ,USER_NAME_KANA       nvarchar(50)
+ ,SEX                  nvarchar(10)
+ ,AEG                  INTEGER DEFAULT 0
+ ,BIRTHDAY             DATE
+ ,ZIP_CODE             nvarchar(10)
+ ,ADDRESS1             nvarchar(255)
+ ,ADDRESS2             nvarchar(255)
+ ,TEL1                 nvarchar(20)
+ ,TEL2                 nvarchar(20)
+ ,FAX                  nvarchar(20)
+ ,MAIL1                nvarchar(255)
+ ,MAIL1_DM_FLG         BYTE DEFAULT 0
+ ,MAIL2                nvarchar(255)
+ ,MAIL2_DM_FLG         BYTE DEFAULT 0
+ ,MAIN_STAFF_ID        LONG DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(50)
+ ,SUB_STAFF_ID         LONG DEFAULT 0
+ ,SUB_STAFF_NAME       nvarchar(50)
+ ,HATSU_RAITEN_BI      DATE
+ ,SAISYU_RAITEN_BI     DATE
+ ,SIKKYAKU_FLG         BYTE DEFAULT 0
+ ,DELETE_FLG           BYTE DEFAULT 0
+ ,TEMP_FLG             BYTE DEFAULT 0
+ ,LAST_DM_PUT_DATE     DATE
+ ,LAST_DM_PUT_KUBUN    INTEGER DEFAULT 0
+ ,LAST_DM_PUT_TYPE     INTEGER DEFAULT 0
+ ,LAST_DM_MEMO         LONGTEXT
+ ,FLG_01               INTEGER DEFAULT 0
+ ,FLG_02               INTEGER DEFAULT 0
+ ,FLG_03               INTEGER DEFAULT 0
+ ,FLG_04               INTEGER DEFAULT 0
+ ,FLG_05               INTEGER DEFAULT 0
+ ,FLG_06               INTEGER DEFAULT 0
+ ,FLG_07               INTEGER DEFAULT 0
+ ,FLG_08               INTEGER DEFAULT 0
+ ,FLG_09               INTEGER DEFAULT 0
+ ,FLG_10               INTEGER DEFAULT 0
+ ,CREATE_DATE          DATE
+ ,CREATE_STAFF_ID      LONG DEFAULT 0
+ ,UPDATE_DATE          DATE
+ ,UPDATE_STAFF_ID      LONG DEFAULT 0
+);
+
+--==================================================
+-- POS マスター
+--==================================================
+CREATE TABLE MST_POS_DAIBUNRUI (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,DAIBUNRUI_ID    INTEGER DEFAULT 0
+ ,DAIBUNRUI_NAME  nvarchar(50)
+ ,DISPLAY_NO      INTEGER DEFAULT 0
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+CREATE TABLE MST_POS_ITEM_KUBUN (
+  SHOP_ID          INTEGER DEFAULT 0
+ ,ITEM_KUBUN_ID    INTEGER DEFAULT 0
+ ,ITEM_KUBUN_NAME  nvarchar(50)
+ ,DISPLAY_NO       INTEGER DEFAULT 0
+ ,CREATE_DATE      DATE
+ ,CREATE_STAFF_ID  LONG DEFAULT 0
+ ,UPDATE_DATE      DATE
+ ,UPDATE_STAFF_ID  LONG DEFAULT 0
+);
+
+-- BUMON_KUBUN = 大分類ID
+CREATE TABLE MST_POS_BUMON (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,BUMON_ID        INTEGER DEFAULT 0
+ ,BUMON_NAME      nvarchar(50)
+ ,DISPLAY_NO      INTEGER DEFAULT 0
+ ,BUMON_KUBUN     INTEGER DEFAULT 0
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+-- BYMON_KUBUN はコードの綴りのまま
+CREATE TABLE MST_POS_ITEM (
+  SHOP_ID               INTEGER DEFAULT 0
+ ,ITEM_CODE             LONG DEFAULT 0
+ ,PLU_CODE              nvarchar(24)
+ ,PLU_NAME              nvarchar(255)
+ ,PLU_NAME_PRIN         nvarchar(255)
+ ,BUMON_ID              INTEGER DEFAULT 0
+ ,BYMON_KUBUN           INTEGER DEFAULT 0
+ ,BAIKA_KOMI            CURRENCY DEFAULT 0
+ ,BAIKA_NUKI            CURRENCY DEFAULT 0
+ ,BAIKA_ZEI             CURRENCY DEFAULT 0
+ ,NEWARIBIKI_TAISYO_FLG BYTE DEFAULT 0
+ ,ZERO_URI_TANKA_FLG    BYTE DEFAULT 0
+ ,URI_TANKA_HENKOU_FLG  BYTE DEFAULT 0
+ ,URI_TANKA_INPUT_FLG   BYTE DEFAULT 0
+ ,STOP_FLG              BYTE DEFAULT 0
+ ,ZEI_KUBUN             INTEGER DEFAULT 0
+ ,DISPLAY_NO            INTEGER DEFAULT 0
+ ,ZAIKO_RENDOU_FLG      BYTE DEFAULT 0
+ ,SAGYOU_POINT          INTEGER DEFAULT 0
+ ,SAGYOU_TIME           INTEGER DEFAULT 0
+ ,CREATE_DATE           DATE
+ ,CREATE_STAFF_ID       LONG DEFAULT 0
+ ,UPDATE_DATE           DATE
+ ,UPDATE_STAFF_ID       LONG DEFAULT 0
+);
+
+-- COUPON_ID は文字列（新規時 '-'）
+CREATE TABLE MST_POS_KAIKEI (
+  SHOP_ID               INTEGER DEFAULT 0
+ ,KAIKEI_TYPE           INTEGER DEFAULT 0
+ ,KAIKEI_ID             INTEGER DEFAULT 0
+ ,KAIKEI_NAME           nvarchar(50)
+ ,KAIKEI_KINGAKU        CURRENCY DEFAULT 0
+ ,TURINASHI_FLG         BYTE DEFAULT 0
+ ,TURIFUKA_FLG          BYTE DEFAULT 0
+ ,SURYO_FLG             BYTE DEFAULT 0
+ ,URIAGE_TAISYOUGAI_FLG BYTE DEFAULT 0
+ ,MAX_KINGAKU           CURRENCY DEFAULT 0
+ ,MIN_KINGAKU           CURRENCY DEFAULT 0
+ ,COUPON_ID             nvarchar(30)
+ ,CARD_GAISYA_ID        INTEGER DEFAULT 0
+ ,DISPLAY_NO            INTEGER DEFAULT 0
+ ,CREATE_DATE           DATE
+ ,CREATE_STAFF_ID       LONG DEFAULT 0
+ ,UPDATE_DATE           DATE
+ ,UPDATE_STAFF_ID       LONG DEFAULT 0
+);
+
+CREATE TABLE MST_POS_NEWARIBIKI (
+  SHOP_ID           INTEGER DEFAULT 0
+ ,NEWARIBIKI_ID     INTEGER DEFAULT 0
+ ,NEWARIBIKI_NAME   nvarchar(50)
+ ,NEWARIBIKI_GAKU   CURRENCY DEFAULT 0
+ ,NEWARIBIKI_RITSU  INTEGER DEFAULT 0
+ ,NEWARIBIKI_BCD    nvarchar(20)
+ ,DISPLAY_NO        INTEGER DEFAULT 0
+ ,GOUKEI_NEBIKI_FLG BYTE DEFAULT 0
+ ,TANPIN_NEBIKI_FLG BYTE DEFAULT 0
+ ,VISIBLE_FLG       BYTE DEFAULT 0
+ ,EXCLUSIVE_FLG     BYTE DEFAULT 0
+ ,DOUBLE_FLG        BYTE DEFAULT 0
+ ,NEBIKI_SYUBETSU   INTEGER DEFAULT 0
+ ,NEBIKI_KUBUN      INTEGER DEFAULT 0
+ ,TOKUISAKI_CODE    INTEGER DEFAULT 0
+ ,USE_STAFF_CODE    INTEGER DEFAULT 0
+ ,HASU_NEBIKI_TANI  INTEGER DEFAULT 0
+ ,CREATE_DATE       DATE
+ ,CREATE_STAFF_ID   LONG DEFAULT 0
+ ,UPDATE_DATE       DATE
+ ,UPDATE_STAFF_ID   LONG DEFAULT 0
+);
+
+-- レシートのヘッダー・フッター（COMMERCIAL_TYPE=1）
+CREATE TABLE MST_POS_COMMERCIAL (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,TERM_CODE       INTEGER DEFAULT 0
+ ,COMMERCIAL_TYPE INTEGER DEFAULT 0
+ ,COMMERCIAL_NO   INTEGER DEFAULT 0
+ ,HEADER_LINE1    nvarchar(255)
+ ,HEADER_LINE2    nvarchar(255)
+ ,HEADER_LINE3    nvarchar(255)
+ ,HEADER_LINE4    nvarchar(255)
+ ,HEADER_LINE5    nvarchar(255)
+ ,FOOTER_LINE1    nvarchar(255)
+ ,FOOTER_LINE2    nvarchar(255)
+ ,FOOTER_LINE3    nvarchar(255)
+ ,FOOTER_LINE4    nvarchar(255)
+ ,FOOTER_LINE5    nvarchar(255)
+);
+
+CREATE TABLE MST_POS_NYUKIN (
+  SHOP_ID           INTEGER DEFAULT 0
+ ,NYUKIN_KUBUN      INTEGER DEFAULT 0
+ ,NYUKIN_KUBUN_NAME nvarchar(50)
+);
+
+CREATE TABLE MST_POS_SYUKKIN (
+  SHOP_ID            INTEGER DEFAULT 0
+ ,SYUKKIN_KUBUN      INTEGER DEFAULT 0
+ ,SYUKKIN_KUBUN_NAME nvarchar(50)
+);
+
+-- 準備金の金種別枚数（frm現金_準備金）
+CREATE TABLE MST_POS_JYUNBIKIN (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,TERM_ID         INTEGER DEFAULT 0
+ ,NOTE10000_SURYO INTEGER DEFAULT 0
+ ,NOTE5000_SURYO  INTEGER DEFAULT 0
+ ,NOTE2000_SURYO  INTEGER DEFAULT 0
+ ,NOTE1000_SURYO  INTEGER DEFAULT 0
+ ,COIN500_SURYO   INTEGER DEFAULT 0
+ ,COIN100_SURYO   INTEGER DEFAULT 0
+ ,COIN50_SURYO    INTEGER DEFAULT 0
+ ,COIN10_SURYO    INTEGER DEFAULT 0
+ ,COIN5_SURYO     INTEGER DEFAULT 0
+ ,COIN1_SURYO     INTEGER DEFAULT 0
+);
+
+CREATE TABLE MST_POS_KINKEN (
+  SHOP_ID      INTEGER DEFAULT 0
+ ,KINKEN_CODE  nvarchar(20)
+ ,KINKEN_NAME  nvarchar(50)
+ ,GAKUMEN_GAKU CURRENCY DEFAULT 0
+ ,SET_KINGAKU  CURRENCY DEFAULT 0
+);
+
+CREATE TABLE MST_POS_KINKEN_BARCODE (
+  SHOP_ID              INTEGER DEFAULT 0
+ ,KINKEN_CODE          nvarchar(20)
+ ,RENBAN               INTEGER DEFAULT 0
+ ,TUZURI_NO            INTEGER DEFAULT 0
+ ,HAKKOU_NEN_TUKI      nvarchar(10)
+ ,KANRI_BARCODE_FLG    BYTE DEFAULT 0
+ ,SERVICE_KEN_FLG      BYTE DEFAULT 0
+ ,BARCODE              nvarchar(30)
+ ,HAKKOU_KINKEN_SYURUI INTEGER DEFAULT 0
+ ,STATUS_FLG           BYTE DEFAULT 0
+);
+
+CREATE TABLE MST_TOKUISAKI (
+  SHOP_ID             INTEGER DEFAULT 0
+ ,TOKUISAKI_ID        nvarchar(16)
+ ,TOKUISAKI_NAME      nvarchar(50)
+ ,TOKUISAKI_KAKERITSU INTEGER DEFAULT 0
+);
+
+-- RIYU_TYPE: 1=売上取消 2=値割引 3=返金（区分914）
+CREATE TABLE MST_RIYU (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,RIYU_TYPE       INTEGER DEFAULT 0
+ ,RIYU_CODE       INTEGER DEFAULT 0
+ ,RIYU_NAME       nvarchar(50)
+ ,DISPLAY_NO      INTEGER DEFAULT 0
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+CREATE TABLE MST_SAGYOU_GAIYOU (
+  GAIYO_ID     INTEGER
+ ,SAGYOU_KUBUN INTEGER DEFAULT 0
+ ,SAGYOU_NAME  nvarchar(50)
+ ,SAGYOU_TIME  INTEGER DEFAULT 0
+ ,DISPLAY_NO   INTEGER DEFAULT 0
+);
+
+--==================================================
+-- POS トランザクション（列順は clsSeisan_Tenken の temp_TRAN_POS_* と同じ）
+--==================================================
+CREATE TABLE TRAN_POS_TTL (
+  SHOP_ID              INTEGER DEFAULT 0
+ ,TERM_ID              INTEGER DEFAULT 0
+ ,EOD_DATE             DATE
+ ,EOD_NO               INTEGER DEFAULT 0
+ ,DEN_NO               INTEGER DEFAULT 0
+ ,KUBUN                INTEGER DEFAULT 0
+ ,POS_DATETIME         DATE
+ ,DELETE_FLG           INTEGER DEFAULT 0
+ ,MOTO_DEN_NO          INTEGER DEFAULT 0
+ ,YOYAKU_ID            INTEGER DEFAULT 0
+ ,USER_ID              INTEGER DEFAULT 0
+ ,USER_NAME            nvarchar(255)
+ ,USER_SHOP_ID         INTEGER DEFAULT 0
+ ,MAIN_STAFF_ID        INTEGER DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(20)
+ ,STAFF_NOMINATION_FLG BYTE DEFAULT 0
+ ,ITEM_GYOUSU          INTEGER DEFAULT 0
+ ,GOUKEI_KINGAKU_KOMI  DECIMAL DEFAULT 0
+ ,GOUKEI_KINGAKU_NUKI  DECIMAL DEFAULT 0
+ ,GOUKEI_KINGAKU_ZEI   DECIMAL DEFAULT 0
+ ,NEWARIBIKI_GAKU      DECIMAL DEFAULT 0
+ ,AZUKARI_GAKU         DECIMAL DEFAULT 0
+ ,TURI                 DECIMAL DEFAULT 0
+ ,SYOHINKEN_TURI       DECIMAL DEFAULT 0
+ ,PREPAID_ID           nvarchar(24)
+ ,REGMINUS_FLG         INTEGER DEFAULT 0
+ ,RYOSYUSYO_FLG        INTEGER DEFAULT 0
+ ,HIURIAGE_FLG         INTEGER DEFAULT 0
+ ,LINE_DELETE_ID       INTEGER DEFAULT 0
+ ,LINE_DELETE_RIYU     nvarchar(255)
+ ,CREATE_DATE          DATE
+ ,CREATE_STAFF_ID      INTEGER DEFAULT 0
+ ,UPDATE_DATE          DATE
+ ,UPDATE_STAFF_ID      INTEGER DEFAULT 0
+ ,NEW_FACE_FLG         INTEGER DEFAULT 0
+ -- clsRegi のレジマイナス・領収書処理だけが使う列
+ ,PARK_TICKET_NO       nvarchar(24)
+ ,PARK_TOKUISAKI_ID    nvarchar(16)
+ ,PARK_TOKUISAKI_NAME  nvarchar(50)
+ ,PARK_KUBUN           INTEGER DEFAULT 0
+ ,PARK_MAIN_STAFF_NAME nvarchar(20)
+);
+
+CREATE TABLE TRAN_POS_ITEM (
+  SHOP_ID          INTEGER DEFAULT 0
+ ,TERM_ID          INTEGER DEFAULT 0
+ ,EOD_DATE         DATE
+ ,EOD_NO           INTEGER DEFAULT 0
+ ,DEN_NO           INTEGER DEFAULT 0
+ ,LINE_NO          INTEGER DEFAULT 0
+ ,KUBUN            INTEGER DEFAULT 0
+ ,POS_DATETIME     DATE
+ ,LINE_DELETE_FLG  INTEGER DEFAULT 0
+ ,DELETE_FLG       INTEGER DEFAULT 0
+ ,BUMON_ID         INTEGER DEFAULT 0
+ ,ITEM_CODE        nvarchar(255)
+ ,PLU_CODE         nvarchar(24)
+ ,PLU_NAME         nvarchar(255)
+ ,SURYO            INTEGER DEFAULT 0
+ ,TANKA_KOMI       DECIMAL DEFAULT 0
+ ,TANKA_NUKI       DECIMAL DEFAULT 0
+ ,TANKA_ZEI        DECIMAL DEFAULT 0
+ ,KINGAKU_KOMI     DECIMAL DEFAULT 0
+ ,KINGAKU_NUKI     DECIMAL DEFAULT 0
+ ,KINGAKU_ZEI      DECIMAL DEFAULT 0
+ ,USER_ID          INTEGER DEFAULT 0
+ ,LINE_DELETE_ID   INTEGER DEFAULT 0
+ ,LINE_DELETE_RIYU nvarchar(255)
+ ,NEWARIBIKI_ID    INTEGER DEFAULT 0
+ ,NEWARIBIKI_GAKU  DECIMAL DEFAULT 0
+ ,NEWARIBIKI_NAME  nvarchar(255)
+ ,HIURIAGE_FLG     INTEGER DEFAULT 0
+ ,BUMON_KUBUN      INTEGER DEFAULT 0
+ ,RYOUKIN_MEMO     nvarchar(255)
+ ,CREATE_DATE      DATE
+ ,CREATE_STAFF_ID  INTEGER DEFAULT 0
+ ,UPDATE_DATE      DATE
+ ,UPDATE_STAFF_ID  INTEGER DEFAULT 0
+ ,work_STAFF_ID    INTEGER DEFAULT 0
+ ,work_STAFF_NAME  nvarchar(255)
+ ,work_POINT       INTEGER DEFAULT 0
+ -- clsRegi のレジマイナス・領収書処理だけが使う列
+ ,PARK_TICKET_NO   nvarchar(24)
+ ,RYOUKIN_CODE     nvarchar(24)
+ ,RYOUKIN_NAME     nvarchar(255)
+ ,PARTS_NO         INTEGER DEFAULT 0
+);
+
+CREATE TABLE TRAN_POS_KAIKEI (
+  SHOP_ID          INTEGER DEFAULT 0
+ ,TERM_ID          INTEGER DEFAULT 0
+ ,EOD_DATE         DATE
+ ,EOD_NO           INTEGER DEFAULT 0
+ ,DEN_NO           INTEGER DEFAULT 0
+ ,LINE_NO          INTEGER DEFAULT 0
+ ,KUBUN            INTEGER DEFAULT 0
+ ,POS_DATETIME     DATE
+ ,DELETE_FLG       INTEGER DEFAULT 0
+ ,KAIKEI_NAME      nvarchar(255)
+ ,KAIKEI_TYPE      INTEGER DEFAULT 0
+ ,KAIKEI_ID        INTEGER DEFAULT 0
+ ,KAIKEI_QTY       INTEGER DEFAULT 0
+ ,KAIKEI_AZUKARI   DECIMAL DEFAULT 0
+ ,KAIKEI_URIAGE    DECIMAL DEFAULT 0
+ ,GENKIN_TURI      DECIMAL DEFAULT 0
+ ,SYOHINKEN_TURI   DECIMAL DEFAULT 0
+ ,CARD_NUMBER      nvarchar(20)
+ ,CARD_NAME        nvarchar(50)
+ ,MEMBER_ID        nvarchar(18)
+ ,TOKUISAKI_ID     nvarchar(16)
+ ,TOKUISAKI_NAME   nvarchar(50)
+ ,COUPON_ID        nvarchar(30)
+ ,CARD_GAISYA_ID   nvarchar(8)
+ ,HIURIAGE_FLG     INTEGER DEFAULT 0
+ ,CREATE_DATE      DATE
+ ,CREATE_STAFF_ID  INTEGER DEFAULT 0
+ ,UPDATE_DATE      DATE
+ ,UPDATE_STAFF_ID  INTEGER DEFAULT 0
+ -- clsMST の金券チェックと clsRegi の領収書処理が使う列
+ ,COUPON_CODE      nvarchar(30)
+ ,CARD_GAISYA_CODE nvarchar(8)
+);
+
+CREATE TABLE TRAN_POS_NEWARIBIKI (
+  SHOP_ID            INTEGER DEFAULT 0
+ ,TERM_ID            INTEGER DEFAULT 0
+ ,EOD_DATE           DATE
+ ,EOD_NO             INTEGER DEFAULT 0
+ ,DEN_NO             INTEGER DEFAULT 0
+ ,LINE_NO            INTEGER DEFAULT 0
+ ,KUBUN              INTEGER DEFAULT 0
+ ,POS_DATETIME       DATE
+ ,DELETE_FLG         INTEGER DEFAULT 0
+ ,NEWARIBIKI_TYPE    INTEGER DEFAULT 0
+ ,NEWARIBIKI_ID      INTEGER DEFAULT 0
+ ,NEWARIBIKI_GAKU    DECIMAL DEFAULT 0
+ ,NEWARIBIKI_LINE_NO INTEGER DEFAULT 0
+ ,NEWARIBIKI_NAME    nvarchar(255)
+ ,WARIBIKI_RITSU     INTEGER DEFAULT 0
+ ,HIURIAGE_FLG       INTEGER DEFAULT 0
+ ,CREATE_DATE        DATE
+ ,CREATE_STAFF_ID    INTEGER DEFAULT 0
+ ,UPDATE_DATE        DATE
+ ,UPDATE_STAFF_ID    INTEGER DEFAULT 0
+);
+
+-- 現金管理（KUBUN 41=準備金 42=出金 43=入金 44=回収 49=精算。clsRegi の KUBUN_GENKIN_*）
+CREATE TABLE TRAN_POS_GENKIN (
+  SHOP_ID           INTEGER DEFAULT 0
+ ,TERM_ID           INTEGER DEFAULT 0
+ ,EOD_DATE          DATE
+ ,EOD_NO            INTEGER DEFAULT 0
+ ,DEN_NO            INTEGER DEFAULT 0
+ ,KUBUN             INTEGER DEFAULT 0
+ ,POS_DATETIME      DATE
+ ,RIYUU_CODE        INTEGER DEFAULT 0
+ ,NOTE10000_SURYO   DECIMAL DEFAULT 0
+ ,NOTE10000_KINGAKU DECIMAL DEFAULT 0
+ ,NOTE5000_SURYO    DECIMAL DEFAULT 0
+ ,NOTE5000_KINGAKU  DECIMAL DEFAULT 0
+ ,NOTE2000_SURYO    DECIMAL DEFAULT 0
+ ,NOTE2000_KINGAKU  DECIMAL DEFAULT 0
+ ,NOTE1000_SURYO    DECIMAL DEFAULT 0
+ ,NOTE1000_KINGAKU  DECIMAL DEFAULT 0
+ ,COIN500_SURYO     DECIMAL DEFAULT 0
+ ,COIN500_KINGAKU   DECIMAL DEFAULT 0
+ ,COIN100_SURYO     DECIMAL DEFAULT 0
+ ,COIN100_KINGAKU   DECIMAL DEFAULT 0
+ ,COIN50_SURYO      DECIMAL DEFAULT 0
+ ,COIN50_KINGAKU    DECIMAL DEFAULT 0
+ ,COIN10_SURYO      DECIMAL DEFAULT 0
+ ,COIN10_KINGAKU    DECIMAL DEFAULT 0
+ ,COIN5_SURYO       DECIMAL DEFAULT 0
+ ,COIN5_KINGAKU     DECIMAL DEFAULT 0
+ ,COIN1_SURYO       DECIMAL DEFAULT 0
+ ,COIN1_KINGAKU     DECIMAL DEFAULT 0
+ ,RYOUGAE_KINSYU    DECIMAL DEFAULT 0
+ ,KINGAKU           DECIMAL DEFAULT 0
+);
+
+CREATE TABLE TRAN_POS_E_JNL (
+  SHOP_ID      INTEGER DEFAULT 0
+ ,TERM_ID      INTEGER DEFAULT 0
+ ,EOD_DATE     DATE
+ ,EOD_NO       INTEGER DEFAULT 0
+ ,DEN_NO       INTEGER DEFAULT 0
+ ,LINE_NO      INTEGER DEFAULT 0
+ ,POS_DATETIME DATE
+ ,POS_TIME     nvarchar(20)
+ ,KUBUN        INTEGER DEFAULT 0
+ ,LINE_STRING  nvarchar(255)
+ ,CREATE_DATE  DATE
+);
+
+-- 金券の使用記録（DB初期化で消すだけ）
+CREATE TABLE TRAN_POS_KINKEN (
+  SHOP_ID      INTEGER DEFAULT 0
+ ,TERM_ID      INTEGER DEFAULT 0
+ ,EOD_DATE     DATE
+ ,EOD_NO       INTEGER DEFAULT 0
+ ,DEN_NO       INTEGER DEFAULT 0
+ ,BARCODE      nvarchar(30)
+ ,CREATE_DATE  DATE
+);
+
+-- X/Z 精算結果。列と順番は temp_TRAN_SEISAN_Z と同じ（insert into ... select * で写す）
+CREATE TABLE TRAN_SEISAN_Z (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,TERM_ID     INTEGER DEFAULT 0
+ ,EOD_DATE    DATE
+ ,EOD_NO      INTEGER DEFAULT 0
+ ,EOD_DIV     INTEGER DEFAULT 0
+ ,CODE_1      nvarchar(20)
+ ,CODE_2      nvarchar(20)
+ ,CODE_3      nvarchar(20)
+ ,STR_A       nvarchar(100)
+ ,STR_B       nvarchar(100)
+ ,DATA_1      DECIMAL
+ ,DATA_2      DECIMAL
+ ,DATA_3      DECIMAL
+ ,DATA_4      DECIMAL
+ ,DATA_5      DECIMAL
+ ,DATA_6      DECIMAL
+ ,DATA_7      DECIMAL
+ ,DATA_8      DECIMAL
+ ,DATA_9      DECIMAL
+ ,DATA_10     DECIMAL
+ ,SEISAN_FLG  INTEGER
+ ,TENKEN_FLG  INTEGER
+ ,CREATE_DATE DATE
+ ,UPDATE_DATE DATE
+);
+
+--==================================================
+-- 締め・申送り
+--==================================================
+CREATE TABLE TRAN_TENKOU (
+  SHOP_ID        INTEGER DEFAULT 0
+ ,TERM_ID        INTEGER DEFAULT 0
+ ,EOD_DATE       DATE
+ ,EOD_NO         INTEGER DEFAULT 0
+ ,INPUT_DATETIME DATE
+ ,STAFF_ID       nvarchar(20)
+ ,TENKOU         nvarchar(50)
+ ,KION           nvarchar(50)
+ ,COMMENT        LONGTEXT
+);
+
+-- POPUP_FLG 2=表示済み
+CREATE TABLE TRAN_MOUSHIOKURI (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,EOD_DATE        DATE
+ ,POPUP_FLG       INTEGER DEFAULT 0
+ ,COMMENT         LONGTEXT
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+--==================================================
+-- 予約
+--==================================================
+CREATE TABLE TRAN_YOYAKU (
+  SHOP_ID           INTEGER DEFAULT 0
+ ,YOYAKU_ID         LONG DEFAULT 0
+ ,YOYAKU_DATE       DATE
+ ,TIME_ID           INTEGER DEFAULT 0
+ ,USER_ID           LONG DEFAULT 0
+ ,USER_NAME         nvarchar(50)
+ ,USER_TEL          nvarchar(20)
+ ,USER_SEX          INTEGER DEFAULT 0
+ ,STAFF_ID          LONG DEFAULT 0
+ ,STAFF_NAME        nvarchar(50)
+ ,COUPON_FLG        INTEGER DEFAULT 0
+ ,YOYAKU_GAIYO_ID   LONGTEXT
+ ,YOYAKU_GAIYO_INFO LONGTEXT
+ ,SAGYO_TIME        nvarchar(20)
+ ,YOYAKU_MEMO       LONGTEXT
+ ,STATUS_FLG        INTEGER DEFAULT 0
+ ,SUMI_FLG          INTEGER DEFAULT 0
+ ,CANCEL_FLG        INTEGER DEFAULT 0
+ ,CREATE_DATE       DATE
+ ,CREATE_STAFF_ID   nvarchar(20)
+ ,UPDATE_DATE       DATE
+ ,UPDATE_STAFF_ID   nvarchar(20)
+);
+
+--==================================================
+-- カルテ（施術記録）
+--==================================================
+CREATE TABLE TRAN_USER_TC_DATA (
+  USER_ID         LONG DEFAULT 0
+ ,USER_SHOP_ID    INTEGER DEFAULT 0
+ ,USER_TC_ID      LONG DEFAULT 0
+ ,EOD_DATE        DATE
+ ,POS_DATETIME    DATE
+ ,USER_NAME       nvarchar(50)
+ ,TEC_STAFF_ID    LONG DEFAULT 0
+ ,TEC_STAFF_NAME  nvarchar(50)
+ ,TEC_INFO_01     LONGTEXT
+ ,TEC_INFO_02     LONGTEXT
+ ,TEC_INFO_03     LONGTEXT
+ ,TEC_INFO_04     LONGTEXT
+ ,TEC_INFO_05     LONGTEXT
+ ,TEC_INFO_06     LONGTEXT
+ ,TEC_INFO_07     LONGTEXT
+ ,TEC_INFO_08     LONGTEXT
+ ,TEC_INFO_09     LONGTEXT
+ ,TEC_INFO_10     LONGTEXT
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+-- 毛髪診断
+CREATE TABLE TRAN_USER_HAIR_CHK (
+  DIAGNOSIS_ID      LONG DEFAULT 0
+ ,USER_ID           LONG DEFAULT 0
+ ,DIAGNOSIS_BCD     nvarchar(20)
+ ,USER_NAME         nvarchar(50)
+ ,USER_NAME_KANA    nvarchar(50)
+ ,TOUROKU_BI        DATE
+ ,KOUSHIN_BI        DATE
+ ,RYOU01            nvarchar(50)
+ ,RYOU02            nvarchar(50)
+ ,RYOU03            nvarchar(50)
+ ,RYOU04            nvarchar(50)
+ ,RYOU05            nvarchar(50)
+ ,KUSE01            nvarchar(50)
+ ,KUSE02            nvarchar(50)
+ ,KUSE03            nvarchar(50)
+ ,KUSE04            nvarchar(50)
+ ,KUSE05            nvarchar(50)
+ ,HAEKATA01         nvarchar(50)
+ ,HAEKATA02         nvarchar(50)
+ ,HAEKATA03         nvarchar(50)
+ ,HAEKATA04         nvarchar(50)
+ ,HAEKATA05         nvarchar(50)
+ ,COMMENT01         nvarchar(255)
+ ,COMMENT02         nvarchar(255)
+ ,COMMENT03         nvarchar(255)
+ ,COMMENT04         nvarchar(255)
+ ,COMMENT05         nvarchar(255)
+ ,KYUSUI_HASSUI_SEI nvarchar(50)
+ ,DANRYOKU_SEI      nvarchar(50)
+ ,HUTOSA            nvarchar(50)
+ ,KATASA            nvarchar(50)
+ ,TOUHI_SHITSU      nvarchar(50)
+ ,TYUI_JIKOU        LONGTEXT
+ ,BIKOU             LONGTEXT
+ ,CHK_STAFF_ID      LONG DEFAULT 0
+ ,CHK_STAFF_NAME    nvarchar(50)
+ ,CREATE_DATE       DATE
+ ,CREATE_STAFF_ID   LONG DEFAULT 0
+ ,UPDATE_DATE       DATE
+ ,UPDATE_STAFF_ID   LONG DEFAULT 0
+);
+
+CREATE TABLE TRAN_USER_HAIR_CUT (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,USER_ID         LONG DEFAULT 0
+ ,HAIR_DATE       DATE
+ ,EOD_DATE        DATE
+ ,DEN_NO          INTEGER DEFAULT 0
+ ,USER_NAME       nvarchar(50)
+ ,USER_NAME_KANA  nvarchar(50)
+ ,MAIN_STAFF_ID   LONG DEFAULT 0
+ ,MAIN_STAFF_NAME nvarchar(50)
+ ,CUT_INFO_01     nvarchar(255)
+ ,CUT_INFO_02     nvarchar(255)
+ ,CUT_INFO_03     nvarchar(255)
+ ,CUT_INFO_04     nvarchar(255)
+ ,CUT_INFO_05     nvarchar(255)
+ ,CUT_COMMENT01   nvarchar(255)
+ ,CUT_COMMENT02   nvarchar(255)
+ ,CUT_COMMENT03   nvarchar(255)
+ ,CUT_COMMENT04   nvarchar(255)
+ ,CUT_COMMENT05   nvarchar(255)
+ ,CUT_IMAGE01     nvarchar(255)
+ ,CUT_IMAGE02     nvarchar(255)
+ ,CUT_IMAGE03     nvarchar(255)
+ ,CUT_IMAGE04     nvarchar(255)
+ ,CUT_IMAGE05     nvarchar(255)
+ ,CUT_IMAGE06     nvarchar(255)
+ ,CUT_IMAGE07     nvarchar(255)
+ ,CUT_IMAGE08     nvarchar(255)
+ ,CUT_IMAGE09     nvarchar(255)
+ ,CUT_IMAGE10     nvarchar(255)
+ ,CUT_BIKOU       LONGTEXT
+ ,CUT_STAFF_ID    nvarchar(20)
+ ,CUT_STAFF_NAME  nvarchar(50)
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+-- パーマ固有の列はコードのどこにも無い（保存処理が無い）。書出しの select * と DB初期化だけが使う
+CREATE TABLE TRAN_USER_HAIR_PARMA (
+  SHOP_ID         INTEGER DEFAULT 0
+ ,USER_ID         LONG DEFAULT 0
+ ,HAIR_DATE       DATE
+ ,EOD_DATE        DATE
+ ,DEN_NO          INTEGER DEFAULT 0
+ ,USER_NAME       nvarchar(50)
+ ,USER_NAME_KANA  nvarchar(50)
+ ,MAIN_STAFF_ID   LONG DEFAULT 0
+ ,MAIN_STAFF_NAME nvarchar(50)
+ ,CREATE_DATE     DATE
+ ,CREATE_STAFF_ID LONG DEFAULT 0
+ ,UPDATE_DATE     DATE
+ ,UPDATE_STAFF_ID LONG DEFAULT 0
+);
+
+CREATE TABLE TRAN_USER_HAIR_STRAIGHT (
+  SHOP_ID               INTEGER DEFAULT 0
+ ,USER_ID               LONG DEFAULT 0
+ ,HAIR_DATE             DATE
+ ,EOD_DATE              DATE
+ ,DEN_NO                INTEGER DEFAULT 0
+ ,USER_NAME             nvarchar(50)
+ ,USER_NAME_KANA        nvarchar(50)
+ ,MAIN_STAFF_ID         LONG DEFAULT 0
+ ,MAIN_STAFF_NAME       nvarchar(50)
+ ,STRAIGHT_YAKUEKI1     nvarchar(255)
+ ,STRAIGHT_TIME1_1      INTEGER DEFAULT 0
+ ,STRAIGHT_TIME1_2      INTEGER DEFAULT 0
+ ,STRAIGHT_YAKUEKI2     nvarchar(255)
+ ,STRAIGHT_YAKUEKI2_1   INTEGER DEFAULT 0
+ ,STRAIGHT_YAKUEKI2_2   INTEGER DEFAULT 0
+ ,STRAIGHT_IRON         nvarchar(255)
+ ,STRAIGHT_IRON_COMMENT nvarchar(255)
+ ,STRAIGHT_MAESYORI     nvarchar(255)
+ ,STRAIGHT_ATOSYORI     nvarchar(255)
+ ,STRAIGHT_COMMENT01    nvarchar(255)
+ ,STRAIGHT_COMMENT02    nvarchar(255)
+ ,STRAIGHT_COMMENT03    nvarchar(255)
+ ,STRAIGHT_COMMENT04    nvarchar(255)
+ ,STRAIGHT_COMMENT05    nvarchar(255)
+ ,STRAIGHT_BIKOU        LONGTEXT
+ ,STRAIGHT_STAFF_ID     nvarchar(20)
+ ,STRAIGHT_STAFF_NAME   nvarchar(50)
+ ,CREATE_DATE           DATE
+ ,CREATE_STAFF_ID       LONG DEFAULT 0
+ ,UPDATE_DATE           DATE
+ ,UPDATE_STAFF_ID       LONG DEFAULT 0
+);
+
+CREATE TABLE TRAN_USER_HAIR_COLOR (
+  SHOP_ID              INTEGER DEFAULT 0
+ ,USER_ID              LONG DEFAULT 0
+ ,HAIR_DATE            DATE
+ ,EOD_DATE             DATE
+ ,DEN_NO               INTEGER DEFAULT 0
+ ,USER_NAME            nvarchar(50)
+ ,USER_NAME_KANA       nvarchar(50)
+ ,MAIN_STAFF_ID        LONG DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(50)
+ ,COLOR_YAKUEKI1_1     nvarchar(255)
+ ,COLOR_YAKUEKI1_2     nvarchar(255)
+ ,COLOR_YAKUEKI1_3     nvarchar(255)
+ ,COLOR_YAKUEKI1_4     nvarchar(255)
+ ,COLOR_YAKUEKI1_5     nvarchar(255)
+ ,COLOR_YAKUEKI_RYO1_1 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO1_2 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO1_3 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO1_4 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO1_5 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI2_1     nvarchar(255)
+ ,COLOR_YAKUEKI2_2     nvarchar(255)
+ ,COLOR_YAKUEKI2_3     nvarchar(255)
+ ,COLOR_YAKUEKI2_4     nvarchar(255)
+ ,COLOR_YAKUEKI2_5     nvarchar(255)
+ ,COLOR_YAKUEKI_RYO2_1 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO2_2 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO2_3 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO2_4 INTEGER DEFAULT 0
+ ,COLOR_YAKUEKI_RYO2_5 INTEGER DEFAULT 0
+ ,COLOR_INFO_01        nvarchar(255)
+ ,COLOR_INFO_02        nvarchar(255)
+ ,COLOR_INFO_03        nvarchar(255)
+ ,COLOR_INFO_04        nvarchar(255)
+ ,COLOR_INFO_05        nvarchar(255)
+ ,COLOR_TIME_01        INTEGER DEFAULT 0
+ ,COLOR_TIME_02        INTEGER DEFAULT 0
+ ,COLOR_TIME_03        INTEGER DEFAULT 0
+ ,COLOR_TIME_04        INTEGER DEFAULT 0
+ ,COLOR_TIME_05        INTEGER DEFAULT 0
+ ,COLOR_COMMENT_01     nvarchar(255)
+ ,COLOR_COMMENT_02     nvarchar(255)
+ ,COLOR_COMMENT_03     nvarchar(255)
+ ,COLOR_COMMENT_04     nvarchar(255)
+ ,COLOR_COMMENT_05     nvarchar(255)
+ ,COLOR_BIKOU          LONGTEXT
+ ,COLOR_STAFF_ID       nvarchar(20)
+ ,COLOR_STAFF_NAME     nvarchar(50)
+ ,CREATE_DATE          DATE
+ ,CREATE_STAFF_ID      LONG DEFAULT 0
+ ,UPDATE_DATE          DATE
+ ,UPDATE_STAFF_ID      LONG DEFAULT 0
+);
+
+--==================================================
+-- DB初期化（frmシステム設定）が消すだけの表（列はコードに出てこない。キーと日付のみ）
+--==================================================
+CREATE TABLE TRAN_INVENTORY_LOG (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,ITEM_CODE   LONG DEFAULT 0
+ ,CREATE_DATE DATE
+);
+
+CREATE TABLE TRAN_TIME_REC (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,STAFF_ID    nvarchar(20)
+ ,CREATE_DATE DATE
+);
+
+CREATE TABLE TRAN_USER_BEST_PROPOSAL (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,USER_ID     LONG DEFAULT 0
+ ,CREATE_DATE DATE
+);
+
+CREATE TABLE TRAN_USER_DM_LOG (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,USER_ID     LONG DEFAULT 0
+ ,CREATE_DATE DATE
+);
+
+CREATE TABLE TRAN_USER_HISTORY (
+  SHOP_ID     INTEGER DEFAULT 0
+ ,USER_ID     LONG DEFAULT 0
+ ,CREATE_DATE DATE
+);
+
+--==================================================
+-- 初期データ
+--==================================================
+-- 店舗 1
+INSERT INTO MST_SHOP (SHOP_ID, SHOP_NAME, SHOP_NAME_KANA, STOP_FLG, DELETE_FLG, CREATE_DATE, CREATE_STAFF_ID, UPDATE_DATE, UPDATE_STAFF_ID)
+VALUES (1, '本店', 'ホンテン', 0, 0, '2021/01/01 00:00:00', '1', '2021/01/01 00:00:00', '1');
+
+-- 管理者スタッフ（ID '1'、パスワード無し、権限 200=管理者。STAFF_BCD はスタッフ画面と同じ式 "29"+店舗4桁+区分+停止+ID4桁+チェック桁）
+INSERT INTO MST_STAFF (STAFF_ID, STAFF_PW, STAFF_BCD, STAFF_NAME, STAFF_KANA, KENGEN_ID, TAISYA_FLG, STOP_FLG, STAFF_KUBUN, SHOP_ID, SEX, DELETE_FLG, CREATE_DATE, CREATE_STAFF_ID, UPDATE_DATE, UPDATE_STAFF_ID)
+VALUES ('1', '', '2900011000014', '管理者', 'カンリシャ', 200, 0, 0, 1, 1, '', 0, '2021/01/01 00:00:00', '1', '2021/01/01 00:00:00', '1');
+
+-- 店舗 1・端末 1 の設定（端末マスターは無く、端末は MST_SYSTEM の SHOP_ID/TERM_ID で表す）
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM', 'SHOP_NAME', '本店', '');
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM', 'TERM_NAME', 'レジ1', '');
+-- 旧DBを更新する .updb スクリプトの実行済みフラグ（この定義は更新後の形なので不要。ファイルも同梱されない）
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM_FIX', '20180915_1800', '1', '');
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM_FIX', '20180915_2300', '1', '');
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM_FIX', '20181016_0100', '1', '');
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM_FIX', '20181022_2300', '1', '');
+INSERT INTO MST_SYSTEM (SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME, ITEM_VALUE, ITEM_MEMO) VALUES (1, 1, 'SYSTEM_FIX', '20201025_1200', '1', '');
+
+-- 権限区分（区分1000。スタッフ画面の権限コンボが空だと保存で KENGEN_ID が消えるため。値は mdi基本 の権限分岐のもの）
+INSERT INTO MST_SYSTEM_CODE (SHOP_ID, TERM_ID, SYSTEM_CODE_ID, VALUE_CODE, VALUE_NAME, DISPLAY_NO, INFORMATION, MEMO) VALUES (1, 1, 1000, 200, '管理者', 1, '', '');
+INSERT INTO MST_SYSTEM_CODE (SHOP_ID, TERM_ID, SYSTEM_CODE_ID, VALUE_CODE, VALUE_NAME, DISPLAY_NO, INFORMATION, MEMO) VALUES (1, 1, 1000, 100, '管理者', 2, '', '');
+INSERT INTO MST_SYSTEM_CODE (SHOP_ID, TERM_ID, SYSTEM_CODE_ID, VALUE_CODE, VALUE_NAME, DISPLAY_NO, INFORMATION, MEMO) VALUES (1, 1, 1000, 90, 'マネージャー', 3, '', '');
+INSERT INTO MST_SYSTEM_CODE (SHOP_ID, TERM_ID, SYSTEM_CODE_ID, VALUE_CODE, VALUE_NAME, DISPLAY_NO, INFORMATION, MEMO) VALUES (1, 1, 1000, 60, '店長', 4, '', '');
+INSERT INTO MST_SYSTEM_CODE (SHOP_ID, TERM_ID, SYSTEM_CODE_ID, VALUE_CODE, VALUE_NAME, DISPLAY_NO, INFORMATION, MEMO) VALUES (1, 1, 1000, 50, 'リーダー', 5, '', '');
