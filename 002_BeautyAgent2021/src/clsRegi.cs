@@ -41,6 +41,18 @@ internal class clsRegi
     public const int KUBUN_GENKIN_KAISYUU_END_ALL = 55;
     public const int KUBUN_TENKEN_X = 80;
     public const int KUBUN_KAIKEI_TORIKESHI = 89;
+    /// <summary>
+    /// clsPosDrawer が見る取引種別（値は上の KUBUN_*。URIAGE2・TRAINING_URIAGE・GENKIN_SEISAN_PRINT に当たる KUBUN は無いので、どの伝票にも付かない負の値）
+    /// </summary>
+    public enum EM_KBN
+    {
+        TYPE_URIAGE = KUBUN_URI, TYPE_HENPIN = KUBUN_HENPIN, TYPE_REGMINUS = KUBUN_REGMINUS, TYPE_TRAINING = KUBUN_TRAINING,
+        TYPE_DRAWER_OPEN = KUBUN_DRAWER_OPNE, TYPE_GENKIN_ARIDAKA_PRINT = KUBUN_GENKIN_ARIDAKA_PRINT,
+        TYPE_GENKIN_JYUNBIKIN = KUBUN_GENKIN_JYUNBIKIN, TYPE_GENKIN_SYUKKIN = KUBUN_GENKIN_SYUKKIN, TYPE_GENKIN_NYUUKIN = KUBUN_GENKIN_NYUUKIN,
+        TYPE_GENKIN_KAISYUU = KUBUN_GENKIN_KAISYUU, TYPE_GENKIN_RYOUGAE = KUBUN_GENKIN_RYOUGAE, TYPE_GENKIN_ARIDAKA = KUBUN_GENKIN_ARIDAKA,
+        TYPE_GENKIN_SEISAN = KUBUN_GENKIN_SEISAN, TYPE_GENKIN_HOJYUU = KUBUN_GENKIN_HOJYUU,
+        TYPE_URIAGE2 = -1, TYPE_TRAINING_URIAGE = -2, TYPE_GENKIN_SEISAN_PRINT = -3,
+    }
     public const int MAX_TOUROKU = 100;
     public const int MAX_TRAN_ITEM = 400;
     public const int MAX_TRAN_ITEM_SUB = 0;
@@ -70,8 +82,8 @@ internal class clsRegi
     private const int m_iC会計タイプ_Pカード非連動 = 80;
     private const int m_iC会計タイプ_掛先 = 41;
     public int m_iDEN_No = -1;
-    public int m_iSHOP_ID = cPublic.m_iShopCode;
-    public int m_iTERM_ID = cPublic.m_iTermCode;
+    public int m_iSHOP_ID = global.m_iShopCode;
+    public int m_iTERM_ID = global.m_iTermCode;
     public int m_iKUBUN = 1; // 1:売上,2:返品,3:レジマイナス,4:予約,5:廃棄
     public int m_iYOYAKU_ID = 0;
     public int m_iUSER_ID = 0;
@@ -97,12 +109,12 @@ internal class clsRegi
 
     private clsIniFile GetIniFile()
     {
-        return cPublic.g_cls共通.cINI;
+        return global.cINI;
     }
 
     private clsDB GetDB()
     {
-        return cPublic.g_cls共通.m_objDB;
+        return global.m_objDB;
     }
 
     /// <summary>
@@ -142,7 +154,7 @@ internal class clsRegi
     public int Set_New_DEN_No()
     {
         var a = default(int);
-        a = cPublic.g_cls共通.Get_DB_INI_Int("SYSTEM", "DEN_No");
+        a = global.Get_DB_INI_Int("SYSTEM", "DEN_No");
         a = a + 1;
         m_iDEN_No = a;
         return m_iDEN_No;
@@ -155,13 +167,13 @@ internal class clsRegi
     public void Set_New_DEN_No_UPDATE()
     {
         bool a;
-        a = cPublic.g_cls共通.Set_DB_INI("SYSTEM", "DEN_No", m_iDEN_No.ToString());
+        a = global.Set_DB_INI("SYSTEM", "DEN_No", m_iDEN_No.ToString());
         if (!a)
         {
             MessageBox.Show("DB更新時にエラーが発生しました。" + "\n" + "エラー伝票No：>>" + m_iDEN_No);
         }
 
-        cPublic.g_cls共通.cMST.Load_MST_TERM();
+        global.cMST.Load_MST_TERM();
     }
 
     public void Set_POS_Calc()
@@ -177,10 +189,10 @@ internal class clsRegi
         var a金額計_お預り = default(decimal);
         var a値割引Z = default(decimal);
         int i;
-        m_oRs合計.SHOP_ID = cPublic.m_iShopCode;
-        m_oRs合計.TERM_NO = cPublic.m_iTermCode;
-        m_oRs合計.EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRs合計.EOD_NO = cPublic.m_iEOD_No;
+        m_oRs合計.SHOP_ID = global.m_iShopCode;
+        m_oRs合計.TERM_NO = global.m_iTermCode;
+        m_oRs合計.EOD_DATE = global.m_sEOD_DATE;
+        m_oRs合計.EOD_NO = global.m_iEOD_No;
         m_oRs合計.DEN_NO = m_iDEN_No;
         m_oRs合計.KUBUN = m_iKUBUN;
         m_oRs合計.Item_GyouSu = 0;
@@ -203,7 +215,7 @@ internal class clsRegi
                 // The subtotal line carries a discount on the whole sale. Its discount amount is
                 // subtracted from both the tax-inclusive and the tax-exclusive totals instead of
                 // adding the line's own amount.
-                if (m_oRs明細[i].PLU_CODE == cPublic.m_sSB_小計CD)
+                if (m_oRs明細[i].PLU_CODE == global.m_sSB_小計CD)
                 {
                     // 値割引商品合計額減算
                     m_oRs合計.Goukei_Kingaku_Komi = m_oRs合計.Goukei_Kingaku_Komi - m_oRs明細[i].NEWARIBIKI_GAKU;
@@ -332,7 +344,7 @@ internal class clsRegi
             m_oRs合計.SYOHINKEN_TURI = m_oRs合計.SYOHINKEN_TURI + m_oRs会計[i].SYOHINKEN_TURI;
             // Tax inside a tax-inclusive total, rounded down: floor(komi × rate / (rate + 100)).
             // Example at rate 10: 5500 gives floor(55000 / 110) = 500. At rate 8: 1080 gives 80.
-            m_oRs合計.Goukei_Kingaku_Zei = Math.Floor(m_oRs合計.Goukei_Kingaku_Komi * (decimal)cPublic.m_iTAX_RATE / (decimal)(cPublic.m_iTAX_RATE + 100));
+            m_oRs合計.Goukei_Kingaku_Zei = Math.Floor(m_oRs合計.Goukei_Kingaku_Komi * (decimal)global.m_iTAX_RATE / (decimal)(global.m_iTAX_RATE + 100));
         }
 
         // The sale is settled only when everything tendered is at least the tax-inclusive total.
@@ -487,10 +499,10 @@ internal class clsRegi
     /// </summary>
     public void Set_TRAM_POS_値割引_Add(int m_i対象明細_LineNo, string m_s値割引CODE, string m_s値割引TYPE, int m_i率, decimal m_dc値割引額, string m_s値割引名)
     {
-        m_oRs値割引[m_i値割引_LineNo].SHOP_ID = cPublic.m_iShopCode;
-        m_oRs値割引[m_i値割引_LineNo].TERM_NO = cPublic.m_iTermCode;
-        m_oRs値割引[m_i値割引_LineNo].EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRs値割引[m_i値割引_LineNo].EOD_NO = cPublic.m_iEOD_No;
+        m_oRs値割引[m_i値割引_LineNo].SHOP_ID = global.m_iShopCode;
+        m_oRs値割引[m_i値割引_LineNo].TERM_NO = global.m_iTermCode;
+        m_oRs値割引[m_i値割引_LineNo].EOD_DATE = global.m_sEOD_DATE;
+        m_oRs値割引[m_i値割引_LineNo].EOD_NO = global.m_iEOD_No;
         m_oRs値割引[m_i値割引_LineNo].DEN_NO = m_iDEN_No;
         m_oRs値割引[m_i値割引_LineNo].LINE_NO = m_i値割引_LineNo + 1;
         m_oRs値割引[m_i値割引_LineNo].KUBUN = m_iKUBUN;
@@ -502,9 +514,9 @@ internal class clsRegi
         m_oRs値割引[m_i値割引_LineNo].NEWARIBIKI_LINE_NO = m_i対象明細_LineNo;
         m_oRs値割引[m_i値割引_LineNo].WARIBIKI_RITSU = m_i率;
         m_oRs値割引[m_i値割引_LineNo].CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs値割引[m_i値割引_LineNo].CREATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs値割引[m_i値割引_LineNo].CREATE_STAFF = global.m_sSTAFF_ID;
         m_oRs値割引[m_i値割引_LineNo].UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs値割引[m_i値割引_LineNo].UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs値割引[m_i値割引_LineNo].UPDATE_STAFF = global.m_sSTAFF_ID;
         m_i値割引_LineNo = m_i値割引_LineNo + 1;
     }
 
@@ -521,14 +533,14 @@ internal class clsRegi
         wk = m_oRs明細[m_i対象明細_LineNo].Tanka_Komi - m_dcサ券値引額;
         m_oRs明細[m_i対象明細_LineNo].Tanka_Komi = wk;
         m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi = 1m * wk;
-        m_oRs明細[m_i対象明細_LineNo].Tanka_Nuki = wk - Math.Floor(wk * (decimal)cPublic.m_iTAX_RATE / (decimal)(cPublic.m_iTAX_RATE + 100));
+        m_oRs明細[m_i対象明細_LineNo].Tanka_Nuki = wk - Math.Floor(wk * (decimal)global.m_iTAX_RATE / (decimal)(global.m_iTAX_RATE + 100));
         m_oRs明細[m_i対象明細_LineNo].Tanka_Zei = m_oRs明細[m_i対象明細_LineNo].Tanka_Komi - m_oRs明細[m_i対象明細_LineNo].Tanka_Nuki;
-        m_oRs明細[m_i対象明細_LineNo].Kingaku_Nuki = m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi - Math.Floor(m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi * (decimal)cPublic.m_iTAX_RATE / (decimal)(cPublic.m_iTAX_RATE + 100));
+        m_oRs明細[m_i対象明細_LineNo].Kingaku_Nuki = m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi - Math.Floor(m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi * (decimal)global.m_iTAX_RATE / (decimal)(global.m_iTAX_RATE + 100));
         m_oRs明細[m_i対象明細_LineNo].Kingaku_Zei = m_oRs明細[m_i対象明細_LineNo].Kingaku_Komi - m_oRs明細[m_i対象明細_LineNo].Kingaku_Nuki;
-        m_oRsサ券値引[m_iサ券値引_LineNo].SHOP_ID = cPublic.m_iShopCode;
-        m_oRsサ券値引[m_iサ券値引_LineNo].TERM_NO = cPublic.m_iTermCode;
-        m_oRsサ券値引[m_iサ券値引_LineNo].EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRsサ券値引[m_iサ券値引_LineNo].EOD_NO = cPublic.m_iEOD_No;
+        m_oRsサ券値引[m_iサ券値引_LineNo].SHOP_ID = global.m_iShopCode;
+        m_oRsサ券値引[m_iサ券値引_LineNo].TERM_NO = global.m_iTermCode;
+        m_oRsサ券値引[m_iサ券値引_LineNo].EOD_DATE = global.m_sEOD_DATE;
+        m_oRsサ券値引[m_iサ券値引_LineNo].EOD_NO = global.m_iEOD_No;
         m_oRsサ券値引[m_iサ券値引_LineNo].DEN_NO = m_iDEN_No;
         m_oRsサ券値引[m_iサ券値引_LineNo].LINE_NO = m_iサ券値引_LineNo + 1;
         m_oRsサ券値引[m_iサ券値引_LineNo].KUBUN = m_iKUBUN;
@@ -540,9 +552,9 @@ internal class clsRegi
         // while lines are unshifted.
         m_oRsサ券値引[m_iサ券値引_LineNo].NEBIKI_LINE_NO = m_i対象明細_LineNo + 1;
         m_oRsサ券値引[m_iサ券値引_LineNo].CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRsサ券値引[m_iサ券値引_LineNo].CREATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRsサ券値引[m_iサ券値引_LineNo].CREATE_STAFF = global.m_sSTAFF_ID;
         m_oRsサ券値引[m_iサ券値引_LineNo].UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRsサ券値引[m_iサ券値引_LineNo].UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRsサ券値引[m_iサ券値引_LineNo].UPDATE_STAFF = global.m_sSTAFF_ID;
         m_iサ券値引_LineNo = m_iサ券値引_LineNo + 1;
     }
 
@@ -552,7 +564,7 @@ internal class clsRegi
     /// </summary>
     public void Set_TRAM_POS_Item_値割引(int m_i対象明細_LineNo, decimal m_dc値割引額, string m_s値割引名, string m_s値割引CD)
     {
-        m_oRs明細[m_i対象明細_LineNo].NEWARIBIKI_ID = cPublic.g_cls共通.getInt(m_s値割引CD);
+        m_oRs明細[m_i対象明細_LineNo].NEWARIBIKI_ID = global.getInt(m_s値割引CD);
         m_oRs明細[m_i対象明細_LineNo].NEWARIBIKI_GAKU = m_dc値割引額;
         m_oRs明細[m_i対象明細_LineNo].NEWARIBIKI_NAME = m_s値割引名;
     }
@@ -569,10 +581,10 @@ internal class clsRegi
         // * 引数　　：
         // * 戻値　　：
         // * ---
-        m_oRs明細[m_i明細_LineNo].SHOP_ID = cPublic.m_iShopCode;
-        m_oRs明細[m_i明細_LineNo].TERM_NO = cPublic.m_iTermCode;
-        m_oRs明細[m_i明細_LineNo].EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRs明細[m_i明細_LineNo].EOD_NO = cPublic.m_iEOD_No;
+        m_oRs明細[m_i明細_LineNo].SHOP_ID = global.m_iShopCode;
+        m_oRs明細[m_i明細_LineNo].TERM_NO = global.m_iTermCode;
+        m_oRs明細[m_i明細_LineNo].EOD_DATE = global.m_sEOD_DATE;
+        m_oRs明細[m_i明細_LineNo].EOD_NO = global.m_iEOD_No;
         m_oRs明細[m_i明細_LineNo].DEN_NO = m_iDEN_No;
         m_oRs明細[m_i明細_LineNo].LINE_NO = m_i明細_LineNo + 1;
         m_oRs明細[m_i明細_LineNo].KUBUN = m_iKUBUN;
@@ -585,13 +597,13 @@ internal class clsRegi
         m_oRs明細[m_i明細_LineNo].Kingaku_Komi = m_i数量 * m_i単価税込;
         // The before-tax unit price is the inclusive price minus floor of the inclusive tax, so
         // any rounding loss lands in the before-tax amount.
-        m_oRs明細[m_i明細_LineNo].Tanka_Nuki = m_i単価税込 - Math.Floor(m_i単価税込 * (decimal)cPublic.m_iTAX_RATE / (decimal)(cPublic.m_iTAX_RATE + 100));
+        m_oRs明細[m_i明細_LineNo].Tanka_Nuki = m_i単価税込 - Math.Floor(m_i単価税込 * (decimal)global.m_iTAX_RATE / (decimal)(global.m_iTAX_RATE + 100));
         m_oRs明細[m_i明細_LineNo].Tanka_Zei = m_oRs明細[m_i明細_LineNo].Tanka_Komi - m_oRs明細[m_i明細_LineNo].Tanka_Nuki;
         // Tax on the line is worked out from the line total, not as quantity × unit tax, so the
         // two can differ by rounding.
-        m_oRs明細[m_i明細_LineNo].Kingaku_Nuki = m_oRs明細[m_i明細_LineNo].Kingaku_Komi - Math.Floor(m_oRs明細[m_i明細_LineNo].Kingaku_Komi * (decimal)cPublic.m_iTAX_RATE / (decimal)(cPublic.m_iTAX_RATE + 100));
+        m_oRs明細[m_i明細_LineNo].Kingaku_Nuki = m_oRs明細[m_i明細_LineNo].Kingaku_Komi - Math.Floor(m_oRs明細[m_i明細_LineNo].Kingaku_Komi * (decimal)global.m_iTAX_RATE / (decimal)(global.m_iTAX_RATE + 100));
         m_oRs明細[m_i明細_LineNo].Kingaku_Zei = m_oRs明細[m_i明細_LineNo].Kingaku_Komi - m_oRs明細[m_i明細_LineNo].Kingaku_Nuki;
-        m_oRs明細[m_i明細_LineNo].USER_ID = cPublic.g_cls共通.getInt(m_sUSER_ID);
+        m_oRs明細[m_i明細_LineNo].USER_ID = global.getInt(m_sUSER_ID);
         m_oRs明細[m_i明細_LineNo].work_STAFF_ID = m_iWK_STAFF_ID;
         m_oRs明細[m_i明細_LineNo].work_STAFF_NAME = m_sWK_STAFF_NAME;
         m_oRs明細[m_i明細_LineNo].work_STAFF_POINT = m_iWK_POINT;
@@ -600,9 +612,9 @@ internal class clsRegi
         m_oRs明細[m_i明細_LineNo].LINE_DELETE_ID = "0";
         m_oRs明細[m_i明細_LineNo].LINE_DELETE_RIYU = "";
         m_oRs明細[m_i明細_LineNo].CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs明細[m_i明細_LineNo].CREATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs明細[m_i明細_LineNo].CREATE_STAFF = global.m_sSTAFF_ID;
         m_oRs明細[m_i明細_LineNo].UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs明細[m_i明細_LineNo].UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs明細[m_i明細_LineNo].UPDATE_STAFF = global.m_sSTAFF_ID;
         m_i明細_LineNo = m_i明細_LineNo + 1;
     }
 
@@ -730,10 +742,10 @@ internal class clsRegi
             m_oRs会計[m_i会計_LineNo].HIURIAGE_FLG = 1;
         }
 
-        m_oRs会計[m_i会計_LineNo].SHOP_ID = cPublic.m_iShopCode;
-        m_oRs会計[m_i会計_LineNo].TERM_NO = cPublic.m_iTermCode;
-        m_oRs会計[m_i会計_LineNo].EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRs会計[m_i会計_LineNo].EOD_NO = cPublic.m_iEOD_No;
+        m_oRs会計[m_i会計_LineNo].SHOP_ID = global.m_iShopCode;
+        m_oRs会計[m_i会計_LineNo].TERM_NO = global.m_iTermCode;
+        m_oRs会計[m_i会計_LineNo].EOD_DATE = global.m_sEOD_DATE;
+        m_oRs会計[m_i会計_LineNo].EOD_NO = global.m_iEOD_No;
         m_oRs会計[m_i会計_LineNo].DEN_NO = m_iDEN_No;
         m_oRs会計[m_i会計_LineNo].LINE_NO = m_i会計_LineNo + 1;
         m_oRs会計[m_i会計_LineNo].KUBUN = m_iKUBUN;
@@ -752,9 +764,9 @@ internal class clsRegi
         m_oRs会計[m_i会計_LineNo].CARD_NUMBER = m_PカードNo;
         m_oRs会計[m_i会計_LineNo].COUPON_CODE = m_s金券CD;
         m_oRs会計[m_i会計_LineNo].CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs会計[m_i会計_LineNo].CREATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs会計[m_i会計_LineNo].CREATE_STAFF = global.m_sSTAFF_ID;
         m_oRs会計[m_i会計_LineNo].UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs会計[m_i会計_LineNo].UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs会計[m_i会計_LineNo].UPDATE_STAFF = global.m_sSTAFF_ID;
         m_i会計_LineNo = m_i会計_LineNo + 1;
         Set_会計_現金最終行へ();
     }
@@ -808,9 +820,9 @@ internal class clsRegi
             Array.Copy(work, 0, m_oRs会計, m_i会計_LineNo, 1);
             m_oRs会計[m_i会計_LineNo].LINE_NO = m_i会計_LineNo;
             m_oRs会計[m_i会計_LineNo].CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-            m_oRs会計[m_i会計_LineNo].CREATE_STAFF = cPublic.m_sSTAFF_ID;
+            m_oRs会計[m_i会計_LineNo].CREATE_STAFF = global.m_sSTAFF_ID;
             m_oRs会計[m_i会計_LineNo].UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-            m_oRs会計[m_i会計_LineNo].UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+            m_oRs会計[m_i会計_LineNo].UPDATE_STAFF = global.m_sSTAFF_ID;
             m_i会計_LineNo = m_i会計_LineNo + 1;
             j = 0;
             var mTmp会計 = new m_obj会計[m_i会計_LineMax - 1 - 1 + 1];
@@ -929,10 +941,10 @@ internal class clsRegi
         // * 引数　　：
         // * 戻値　　：
         // * ---
-        m_oRs合計.SHOP_ID = cPublic.m_iShopCode;
-        m_oRs合計.TERM_NO = cPublic.m_iTermCode;
-        m_oRs合計.EOD_DATE = cPublic.m_sEOD_DATE;
-        m_oRs合計.EOD_NO = cPublic.m_iEOD_No;
+        m_oRs合計.SHOP_ID = global.m_iShopCode;
+        m_oRs合計.TERM_NO = global.m_iTermCode;
+        m_oRs合計.EOD_DATE = global.m_sEOD_DATE;
+        m_oRs合計.EOD_NO = global.m_iEOD_No;
         m_oRs合計.DEN_NO = m_iDEN_No;
         m_oRs合計.KUBUN = m_iKUBUN;
         // Update_E_Jnl depends on this "yyyy/MM/dd HH:mm:ss" format when it cuts out the date and
@@ -953,9 +965,9 @@ internal class clsRegi
         m_oRs合計.LINE_DELETE_ID = "0";
         m_oRs合計.LINE_DELETE_RIYU = "";
         m_oRs合計.CREATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs合計.CREATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs合計.CREATE_STAFF = global.m_sSTAFF_ID;
         m_oRs合計.UPDATE_DATE = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-        m_oRs合計.UPDATE_STAFF = cPublic.m_sSTAFF_ID;
+        m_oRs合計.UPDATE_STAFF = global.m_sSTAFF_ID;
     }
 
     public void Set_TRAM_POS_TTL_UPDATE()
@@ -1180,11 +1192,11 @@ internal class clsRegi
         bool bRtn;
         var cStr = new clsStr();
         returnValue = true;
-        sFileWR = cPublic.GetAppPath() + @"Device\OK.DAT";
+        sFileWR = global.GetAppPath() + @"Device\OK.DAT";
         if (File.Exists(sFileWR))
         {
             {
-                Encoding sjisEnc = Encoding.GetEncoding(cPublic.m_sEncoding);
+                Encoding sjisEnc = Encoding.GetEncoding(global.m_sEncoding);
                 var withBlock = new StreamReader(sFileWR, sjisEnc);
                 // Short pause after opening the file, before the first read.
                 System.Threading.Thread.Sleep(20);             // 20ミリ秒待機
@@ -1197,7 +1209,7 @@ internal class clsRegi
                     // Here POS_DATETIME is passed whole, while the other journal writers pass only
                     // its first 10 characters. Substring(11) needs the "yyyy/MM/dd HH:mm:ss" form.
                     // Example: 2:05:09 in the afternoon becomes "140509".
-                    bRtn = cPublic.g_cls共通.m_objDB.execDB_proc_TRAN_POS_E_JNL(cPublic.m_iShopCode.ToString(), cPublic.m_iTermCode.ToString(), cPublic.m_sEOD_DATE, cPublic.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME, m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
+                    bRtn = global.m_objDB.execDB_proc_TRAN_POS_E_JNL(global.m_iShopCode.ToString(), global.m_iTermCode.ToString(), global.m_sEOD_DATE, global.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME, m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
                     if (bRtn == false)
                     {
                         MessageBox.Show("エラー：execDB_proc_TRAN_POS_E_JNL");
@@ -1212,11 +1224,11 @@ internal class clsRegi
 
         // ERROR.DAT lines are numbered on from where OK.DAT stopped, so both files share one run
         // of line numbers for the slip.
-        sFileWR = cPublic.GetAppPath() + @"Device\ERROR.DAT";
+        sFileWR = global.GetAppPath() + @"Device\ERROR.DAT";
         if (File.Exists(sFileWR))
         {
             {
-                Encoding sjisEnc = Encoding.GetEncoding(cPublic.m_sEncoding);
+                Encoding sjisEnc = Encoding.GetEncoding(global.m_sEncoding);
                 var withBlock1 = new StreamReader(sFileWR, sjisEnc);
                 var iLoopCount = default(int);
                 while (true)
@@ -1234,7 +1246,7 @@ internal class clsRegi
                         if (sLine == null)
                             break;
                         iLine = iLine + 1;
-                        bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(cPublic.m_iShopCode.ToString(), cPublic.m_iTermCode.ToString(), cPublic.m_sEOD_DATE, cPublic.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
+                        bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(global.m_iShopCode.ToString(), global.m_iTermCode.ToString(), global.m_sEOD_DATE, global.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
                         if (bRtn == false)
                         {
                             MessageBox.Show("エラー：execDB_proc_TRAN_POS_E_JNL");
@@ -1269,7 +1281,7 @@ internal class clsRegi
         while (!object.ReferenceEquals((sLine = objStr.ReadLine()), null))
         {
             iLine = iLine + 1;
-            bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(cPublic.m_iShopCode.ToString(), cPublic.m_iTermCode.ToString(), srtEOD_DATE, m_sDEO_No, m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
+            bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(global.m_iShopCode.ToString(), global.m_iTermCode.ToString(), srtEOD_DATE, m_sDEO_No, m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
             if (bRtn == false)
             {
                 MessageBox.Show("エラー：execDB_proc_TRAN_POS_E_JNL");
@@ -1296,7 +1308,7 @@ internal class clsRegi
         while (!object.ReferenceEquals((sLine = objStr.ReadLine()), null))
         {
             iLine = iLine + 1;
-            bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(cPublic.m_iShopCode.ToString(), cPublic.m_iTermCode.ToString(), cPublic.m_sEOD_DATE, cPublic.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
+            bRtn = GetDB().execDB_proc_TRAN_POS_E_JNL(global.m_iShopCode.ToString(), global.m_iTermCode.ToString(), global.m_sEOD_DATE, global.m_iEOD_No.ToString(), m_oRs合計.DEN_NO.ToString(), m_oRs合計.POS_DATETIME.Substring(0, 10), m_oRs合計.POS_DATETIME.Substring(11).Replace(":", ""), m_oRs合計.KUBUN.ToString(), iLine.ToString(), sLine);
             if (bRtn == false)
             {
                 MessageBox.Show("エラー：execDB_proc_TRAN_POS_E_JNL");
@@ -1384,35 +1396,35 @@ internal class clsRegi
             // あったら一行目のみセット
             {
                 ref var withBlock = ref m_oRs合計;
-                withBlock.SHOP_ID = cPublic.g_cls共通.getInt(rs_TTL[0, 0]);
-                withBlock.TERM_NO = cPublic.g_cls共通.getInt(rs_TTL[0, 1]);
+                withBlock.SHOP_ID = global.getInt(rs_TTL[0, 0]);
+                withBlock.TERM_NO = global.getInt(rs_TTL[0, 1]);
                 withBlock.EOD_DATE = rs_TTL[0, 2];
-                withBlock.EOD_NO = cPublic.g_cls共通.getInt(rs_TTL[0, 3]);
-                withBlock.DEN_NO = cPublic.g_cls共通.getInt(rs_TTL[0, 4]);
-                withBlock.KUBUN = cPublic.g_cls共通.getInt(rs_TTL[0, 5]);
+                withBlock.EOD_NO = global.getInt(rs_TTL[0, 3]);
+                withBlock.DEN_NO = global.getInt(rs_TTL[0, 4]);
+                withBlock.KUBUN = global.getInt(rs_TTL[0, 5]);
                 withBlock.POS_DATETIME = rs_TTL[0, 6];
-                withBlock.DELETE_FLG = cPublic.g_cls共通.getInt(rs_TTL[0, 7]);
-                withBlock.MOTO_DEN_NO = cPublic.g_cls共通.getInt(rs_TTL[0, 8]);
-                withBlock.YOYAKU_ID = cPublic.g_cls共通.getInt(rs_TTL[0, 9]);
-                withBlock.USER_ID = cPublic.g_cls共通.getInt(rs_TTL[0, 10]);
+                withBlock.DELETE_FLG = global.getInt(rs_TTL[0, 7]);
+                withBlock.MOTO_DEN_NO = global.getInt(rs_TTL[0, 8]);
+                withBlock.YOYAKU_ID = global.getInt(rs_TTL[0, 9]);
+                withBlock.USER_ID = global.getInt(rs_TTL[0, 10]);
                 withBlock.USER_NAME = rs_TTL[0, 11];
-                withBlock.USER_SHOP_ID = cPublic.g_cls共通.getInt(rs_TTL[0, 12]);
-                withBlock.MAIN_STAFF_ID = cPublic.g_cls共通.getInt(rs_TTL[0, 13]);
+                withBlock.USER_SHOP_ID = global.getInt(rs_TTL[0, 12]);
+                withBlock.MAIN_STAFF_ID = global.getInt(rs_TTL[0, 13]);
                 withBlock.MAIN_STAFF_NAME = rs_TTL[0, 14];
-                withBlock.STAFF_NOMINATION_FLG = cPublic.g_cls共通.getInt(rs_TTL[0, 15]);
-                withBlock.Item_GyouSu = cPublic.g_cls共通.getInt(rs_TTL[0, 16]);
+                withBlock.STAFF_NOMINATION_FLG = global.getInt(rs_TTL[0, 15]);
+                withBlock.Item_GyouSu = global.getInt(rs_TTL[0, 16]);
                 // Money columns are read through getInt, so stored amounts come back as whole
                 // numbers.
-                withBlock.Goukei_Kingaku_Komi = cPublic.g_cls共通.getInt(rs_TTL[0, 17]);
-                withBlock.Goukei_Kingaku_Nuki = cPublic.g_cls共通.getInt(rs_TTL[0, 18]);
-                withBlock.Goukei_Kingaku_Zei = cPublic.g_cls共通.getInt(rs_TTL[0, 19]);
-                withBlock.Newaribiki_Gaku = cPublic.g_cls共通.getInt(rs_TTL[0, 20]);
-                withBlock.AZUKARI_Gaku = cPublic.g_cls共通.getInt(rs_TTL[0, 21]);
-                withBlock.TURI = cPublic.g_cls共通.getInt(rs_TTL[0, 22]);
-                withBlock.SYOHINKEN_TURI = cPublic.g_cls共通.getInt(rs_TTL[0, 23]);
+                withBlock.Goukei_Kingaku_Komi = global.getInt(rs_TTL[0, 17]);
+                withBlock.Goukei_Kingaku_Nuki = global.getInt(rs_TTL[0, 18]);
+                withBlock.Goukei_Kingaku_Zei = global.getInt(rs_TTL[0, 19]);
+                withBlock.Newaribiki_Gaku = global.getInt(rs_TTL[0, 20]);
+                withBlock.AZUKARI_Gaku = global.getInt(rs_TTL[0, 21]);
+                withBlock.TURI = global.getInt(rs_TTL[0, 22]);
+                withBlock.SYOHINKEN_TURI = global.getInt(rs_TTL[0, 23]);
                 withBlock.P_CARD1 = rs_TTL[0, 24];
                 // Columns 25 and 26 (REGMINUS_FLG, RYOSYUSYO_FLG) are read but not kept.
-                withBlock.HIURIAGE_FLG = cPublic.g_cls共通.getInt(rs_TTL[0, 27]);
+                withBlock.HIURIAGE_FLG = global.getInt(rs_TTL[0, 27]);
                 withBlock.LINE_DELETE_ID = rs_TTL[0, 28];
                 withBlock.LINE_DELETE_RIYU = rs_TTL[0, 29];
                 withBlock.CREATE_DATE = rs_TTL[0, 30];
@@ -1466,34 +1478,34 @@ internal class clsRegi
             {
                 for (int i = 0, loopTo = iRecCT_ITEM - 1; i <= loopTo; i++)
                 {
-                    m_oRs明細[i].SHOP_ID = cPublic.g_cls共通.getInt(rs_ITEM[i, 0]);
-                    m_oRs明細[i].TERM_NO = cPublic.g_cls共通.getInt(rs_ITEM[i, 1]);
+                    m_oRs明細[i].SHOP_ID = global.getInt(rs_ITEM[i, 0]);
+                    m_oRs明細[i].TERM_NO = global.getInt(rs_ITEM[i, 1]);
                     m_oRs明細[i].EOD_DATE = rs_ITEM[i, 2];
-                    m_oRs明細[i].EOD_NO = cPublic.g_cls共通.getInt(rs_ITEM[i, 3]);
-                    m_oRs明細[i].DEN_NO = cPublic.g_cls共通.getInt(rs_ITEM[i, 4]);
-                    m_oRs明細[i].LINE_NO = cPublic.g_cls共通.getInt(rs_ITEM[i, 5]);
-                    m_oRs明細[i].KUBUN = cPublic.g_cls共通.getInt(rs_ITEM[i, 6]);
+                    m_oRs明細[i].EOD_NO = global.getInt(rs_ITEM[i, 3]);
+                    m_oRs明細[i].DEN_NO = global.getInt(rs_ITEM[i, 4]);
+                    m_oRs明細[i].LINE_NO = global.getInt(rs_ITEM[i, 5]);
+                    m_oRs明細[i].KUBUN = global.getInt(rs_ITEM[i, 6]);
                     m_oRs明細[i].POS_DATETIME = rs_ITEM[i, 7];
-                    m_oRs明細[i].LINE_DELETE_FLG = cPublic.g_cls共通.getInt(rs_ITEM[i, 8]);
-                    m_oRs明細[i].DELETE_FLG = cPublic.g_cls共通.getInt(rs_ITEM[i, 9]);
-                    m_oRs明細[i].BUMON_ID = cPublic.g_cls共通.getInt(rs_ITEM[i, 10]);
+                    m_oRs明細[i].LINE_DELETE_FLG = global.getInt(rs_ITEM[i, 8]);
+                    m_oRs明細[i].DELETE_FLG = global.getInt(rs_ITEM[i, 9]);
+                    m_oRs明細[i].BUMON_ID = global.getInt(rs_ITEM[i, 10]);
                     m_oRs明細[i].PLU_CODE = rs_ITEM[i, 11];
                     m_oRs明細[i].PLU_NAME = rs_ITEM[i, 12];
-                    m_oRs明細[i].Suryo = cPublic.g_cls共通.getInt(rs_ITEM[i, 13]);
-                    m_oRs明細[i].Tanka_Komi = cPublic.g_cls共通.getInt(rs_ITEM[i, 14]);
-                    m_oRs明細[i].Tanka_Nuki = cPublic.g_cls共通.getInt(rs_ITEM[i, 15]);
-                    m_oRs明細[i].Tanka_Zei = cPublic.g_cls共通.getInt(rs_ITEM[i, 16]);
-                    m_oRs明細[i].Kingaku_Komi = cPublic.g_cls共通.getInt(rs_ITEM[i, 17]);
-                    m_oRs明細[i].Kingaku_Nuki = cPublic.g_cls共通.getInt(rs_ITEM[i, 18]);
-                    m_oRs明細[i].Kingaku_Zei = cPublic.g_cls共通.getInt(rs_ITEM[i, 19]);
-                    m_oRs明細[i].USER_ID = cPublic.g_cls共通.getInt(rs_ITEM[i, 20]);
+                    m_oRs明細[i].Suryo = global.getInt(rs_ITEM[i, 13]);
+                    m_oRs明細[i].Tanka_Komi = global.getInt(rs_ITEM[i, 14]);
+                    m_oRs明細[i].Tanka_Nuki = global.getInt(rs_ITEM[i, 15]);
+                    m_oRs明細[i].Tanka_Zei = global.getInt(rs_ITEM[i, 16]);
+                    m_oRs明細[i].Kingaku_Komi = global.getInt(rs_ITEM[i, 17]);
+                    m_oRs明細[i].Kingaku_Nuki = global.getInt(rs_ITEM[i, 18]);
+                    m_oRs明細[i].Kingaku_Zei = global.getInt(rs_ITEM[i, 19]);
+                    m_oRs明細[i].USER_ID = global.getInt(rs_ITEM[i, 20]);
                     m_oRs明細[i].LINE_DELETE_ID = rs_ITEM[i, 21];
                     m_oRs明細[i].LINE_DELETE_RIYU = rs_ITEM[i, 22];
-                    m_oRs明細[i].NEWARIBIKI_ID = cPublic.g_cls共通.getInt(rs_ITEM[i, 23]);
-                    m_oRs明細[i].NEWARIBIKI_GAKU = cPublic.g_cls共通.getInt(rs_ITEM[i, 24]);
+                    m_oRs明細[i].NEWARIBIKI_ID = global.getInt(rs_ITEM[i, 23]);
+                    m_oRs明細[i].NEWARIBIKI_GAKU = global.getInt(rs_ITEM[i, 24]);
                     m_oRs明細[i].NEWARIBIKI_NAME = rs_ITEM[i, 25];
-                    m_oRs明細[i].HIURIAGE_FLG = cPublic.g_cls共通.getInt(rs_ITEM[i, 26]);
-                    m_oRs明細[i].BUMON_KUBUN = cPublic.g_cls共通.getInt(rs_ITEM[i, 27]);
+                    m_oRs明細[i].HIURIAGE_FLG = global.getInt(rs_ITEM[i, 26]);
+                    m_oRs明細[i].BUMON_KUBUN = global.getInt(rs_ITEM[i, 27]);
                     // Column 28, RYOUKIN_MEMO, is skipped, so the date and staff columns start at
                     // index 29.
                     m_oRs明細[i].CREATE_DATE = rs_ITEM[i, 29];
@@ -1543,23 +1555,23 @@ internal class clsRegi
             {
                 for (int i = 0, loopTo1 = iRecCT_KAIKEI - 1; i <= loopTo1; i++)
                 {
-                    m_oRs会計[i].SHOP_ID = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 0]);
-                    m_oRs会計[i].TERM_NO = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 1]);
+                    m_oRs会計[i].SHOP_ID = global.getInt(rs_KAIKEI[i, 0]);
+                    m_oRs会計[i].TERM_NO = global.getInt(rs_KAIKEI[i, 1]);
                     m_oRs会計[i].EOD_DATE = rs_KAIKEI[i, 2];
-                    m_oRs会計[i].EOD_NO = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 3]);
-                    m_oRs会計[i].DEN_NO = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 4]);
-                    m_oRs会計[i].LINE_NO = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 5]);
-                    m_oRs会計[i].KUBUN = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 6]);
+                    m_oRs会計[i].EOD_NO = global.getInt(rs_KAIKEI[i, 3]);
+                    m_oRs会計[i].DEN_NO = global.getInt(rs_KAIKEI[i, 4]);
+                    m_oRs会計[i].LINE_NO = global.getInt(rs_KAIKEI[i, 5]);
+                    m_oRs会計[i].KUBUN = global.getInt(rs_KAIKEI[i, 6]);
                     m_oRs会計[i].POS_DATETIME = rs_KAIKEI[i, 7];
-                    m_oRs会計[i].DELETE_FLG = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 8]);
+                    m_oRs会計[i].DELETE_FLG = global.getInt(rs_KAIKEI[i, 8]);
                     m_oRs会計[i].KAIKEI_NAME = rs_KAIKEI[i, 9];
-                    m_oRs会計[i].KAIKEI_TYPE = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 10]);
-                    m_oRs会計[i].KAIKEI_ID = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 11]);
-                    m_oRs会計[i].KAIKEI_QTY = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 12]);
-                    m_oRs会計[i].KAIKEI_AZUKARI = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 13]);
-                    m_oRs会計[i].KAIKEI_URIAGE = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 14]);
-                    m_oRs会計[i].GENKIN_TURI = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 15]);
-                    m_oRs会計[i].SYOHINKEN_TURI = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 16]);
+                    m_oRs会計[i].KAIKEI_TYPE = global.getInt(rs_KAIKEI[i, 10]);
+                    m_oRs会計[i].KAIKEI_ID = global.getInt(rs_KAIKEI[i, 11]);
+                    m_oRs会計[i].KAIKEI_QTY = global.getInt(rs_KAIKEI[i, 12]);
+                    m_oRs会計[i].KAIKEI_AZUKARI = global.getInt(rs_KAIKEI[i, 13]);
+                    m_oRs会計[i].KAIKEI_URIAGE = global.getInt(rs_KAIKEI[i, 14]);
+                    m_oRs会計[i].GENKIN_TURI = global.getInt(rs_KAIKEI[i, 15]);
+                    m_oRs会計[i].SYOHINKEN_TURI = global.getInt(rs_KAIKEI[i, 16]);
                     m_oRs会計[i].CARD_NUMBER = rs_KAIKEI[i, 17];
                     m_oRs会計[i].CARD_NAME = rs_KAIKEI[i, 18];
                     m_oRs会計[i].MEMBER_ID = rs_KAIKEI[i, 19];
@@ -1567,7 +1579,7 @@ internal class clsRegi
                     m_oRs会計[i].TOKUISAKI_NAME = rs_KAIKEI[i, 21];
                     m_oRs会計[i].COUPON_CODE = rs_KAIKEI[i, 22];
                     m_oRs会計[i].CARD_GAISYA_CODE = rs_KAIKEI[i, 23];
-                    m_oRs会計[i].HIURIAGE_FLG = cPublic.g_cls共通.getInt(rs_KAIKEI[i, 24]);
+                    m_oRs会計[i].HIURIAGE_FLG = global.getInt(rs_KAIKEI[i, 24]);
                     m_oRs会計[i].CREATE_DATE = rs_KAIKEI[i, 25];
                     m_oRs会計[i].CREATE_STAFF = rs_KAIKEI[i, 26];
                     m_oRs会計[i].UPDATE_DATE = rs_KAIKEI[i, 27];
@@ -1675,11 +1687,11 @@ internal class clsRegi
             rs_TTL[0, 8] = m_sDEN_No;
             // getInt turns an empty HIURIAGE_FLG into a number, so the INSERT never receives a
             // blank value.
-            rs_TTL[0, 27] = cPublic.g_cls共通.getInt(rs_TTL[0, 27]).ToString();
+            rs_TTL[0, 27] = global.getInt(rs_TTL[0, 27]).ToString();
             rs_TTL[0, 30] = DateTime.Now.ToString();
-            rs_TTL[0, 31] = cPublic.m_sSTAFF_ID;
+            rs_TTL[0, 31] = global.m_sSTAFF_ID;
             rs_TTL[0, 32] = DateTime.Now.ToString();
-            rs_TTL[0, 33] = cPublic.m_sSTAFF_ID;
+            rs_TTL[0, 33] = global.m_sSTAFF_ID;
             sSql = "";
             sSql += " INSERT INTO TRAN_POS_TTL  ";
             sSql += " ( ";
@@ -1816,12 +1828,12 @@ internal class clsRegi
                     rs_ITEM[i1, 9] = "0";
                     // Columns 25 and 27 are run through getInt so they are always inserted as
                     // numbers.
-                    rs_ITEM[i1, 25] = cPublic.g_cls共通.getInt(rs_ITEM[i1, 25]).ToString();
-                    rs_ITEM[i1, 27] = cPublic.g_cls共通.getInt(rs_ITEM[i1, 27]).ToString();
+                    rs_ITEM[i1, 25] = global.getInt(rs_ITEM[i1, 25]).ToString();
+                    rs_ITEM[i1, 27] = global.getInt(rs_ITEM[i1, 27]).ToString();
                     rs_ITEM[i1, 30] = DateTime.Now.ToString();
-                    rs_ITEM[i1, 31] = cPublic.m_sSTAFF_ID;
+                    rs_ITEM[i1, 31] = global.m_sSTAFF_ID;
                     rs_ITEM[i1, 32] = DateTime.Now.ToString();
-                    rs_ITEM[i1, 33] = cPublic.m_sSTAFF_ID;
+                    rs_ITEM[i1, 33] = global.m_sSTAFF_ID;
                     sSql = "";
                     sSql += " INSERT INTO TRAN_POS_ITEM  ";
                     sSql += " ( ";
@@ -1952,11 +1964,11 @@ internal class clsRegi
                     rs_KAIKEI[i1, 6] = 3.ToString();
                     rs_KAIKEI[i1, 7] = DateTime.Now.ToString();
                     rs_KAIKEI[i1, 8] = "0";
-                    rs_KAIKEI[i1, 24] = cPublic.g_cls共通.getInt(rs_KAIKEI[i1, 24]).ToString();
+                    rs_KAIKEI[i1, 24] = global.getInt(rs_KAIKEI[i1, 24]).ToString();
                     rs_KAIKEI[i1, 25] = DateTime.Now.ToString();
-                    rs_KAIKEI[i1, 26] = cPublic.m_sSTAFF_ID;
+                    rs_KAIKEI[i1, 26] = global.m_sSTAFF_ID;
                     rs_KAIKEI[i1, 27] = DateTime.Now.ToString();
-                    rs_KAIKEI[i1, 28] = cPublic.m_sSTAFF_ID;
+                    rs_KAIKEI[i1, 28] = global.m_sSTAFF_ID;
                     sSql = "";
                     sSql += " INSERT INTO TRAN_POS_KAIKEI ";
                     sSql += " ( ";
@@ -2064,9 +2076,9 @@ internal class clsRegi
                     rs_NEWARIBIKI[i1, 7] = DateTime.Now.ToString();
                     rs_NEWARIBIKI[i1, 8] = "0";
                     rs_NEWARIBIKI[i1, 15] = DateTime.Now.ToString();
-                    rs_NEWARIBIKI[i1, 16] = cPublic.m_sSTAFF_ID;
+                    rs_NEWARIBIKI[i1, 16] = global.m_sSTAFF_ID;
                     rs_NEWARIBIKI[i1, 17] = DateTime.Now.ToString();
-                    rs_NEWARIBIKI[i1, 18] = cPublic.m_sSTAFF_ID;
+                    rs_NEWARIBIKI[i1, 18] = global.m_sSTAFF_ID;
                     sSql = "";
                     sSql += " INSERT INTO TRAN_POS_NEWARIBIKI ";
                     sSql += " ( ";
@@ -2135,7 +2147,7 @@ internal class clsRegi
             sSql += "      LINE_DELETE_ID=" + l理由CD;
             sSql += "     ,LINE_DELETE_RIYU=" + cStr.StrChange(m_s理由名);
             sSql += " Where ";
-            sSql += "      EOD_DATE=" + cStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSql += "      EOD_DATE=" + cStr.StrDateTime(global.m_sEOD_DATE);
             sSql += "  and DEN_NO  =" + m_sDEN_No;
             sSql = sSql ?? "";
             // The && short-circuit stops the UPDATE from being sent when the reason code is not a
@@ -2148,7 +2160,7 @@ internal class clsRegi
             sSql += "     ,LINE_DELETE_ID=" + l理由CD;
             sSql += "     ,LINE_DELETE_RIYU=" + cStr.StrChange(m_s理由名);
             sSql += " Where ";
-            sSql += "      EOD_DATE=" + cStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSql += "      EOD_DATE=" + cStr.StrDateTime(global.m_sEOD_DATE);
             sSql += "  and DEN_NO  =" + m_sDEN_No;
             sSql = sSql ?? "";
             regminus = b理由CD && GetDB().SQL_Execute(sSql);
@@ -2159,7 +2171,7 @@ internal class clsRegi
                 m_sMSG = "元伝票の更新に失敗しました。元伝票No=" + m_sDEN_No + "\t" + "レジマイナス伝票No=" + iNEWDEN_No;
                 iNEWDEN_No = -1;
                 // レコードが更新できてない時も正常終了扱いになるので、エラーとして返す
-                cPublic.g_cls共通.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, " -->> Show_ErrorMessage:" + m_sMSG);
+                global.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, " -->> Show_ErrorMessage:" + m_sMSG);
             }
         }
 
@@ -2250,9 +2262,9 @@ internal class clsRegi
             rs_TTL[0, 7] = m_sDEN_No;        // 元伝票Ｎｏ
             rs_TTL[0, 8] = DateTime.Now.ToString();
             rs_TTL[0, 25] = DateTime.Now.ToString();
-            rs_TTL[0, 26] = cPublic.m_sSTAFF_ID;
+            rs_TTL[0, 26] = global.m_sSTAFF_ID;
             rs_TTL[0, 27] = DateTime.Now.ToString();
-            rs_TTL[0, 28] = cPublic.m_sSTAFF_ID;
+            rs_TTL[0, 28] = global.m_sSTAFF_ID;
             sSql = "";
             sSql += " INSERT INTO TRAN_POS_TTL  ";
             sSql += " ( ";
@@ -2363,11 +2375,11 @@ internal class clsRegi
                     rs_ITEM[i1, 6] = 20.ToString();
                     rs_ITEM[i1, 7] = DateTime.Now.ToString();
                     rs_ITEM[i1, 9] = "0";
-                    rs_ITEM[i1, 24] = cPublic.g_cls共通.getInt(rs_ITEM[i1, 24]).ToString();
+                    rs_ITEM[i1, 24] = global.getInt(rs_ITEM[i1, 24]).ToString();
                     rs_ITEM[i1, 25] = DateTime.Now.ToString();
-                    rs_ITEM[i1, 26] = cPublic.m_sSTAFF_ID;
+                    rs_ITEM[i1, 26] = global.m_sSTAFF_ID;
                     rs_ITEM[i1, 27] = DateTime.Now.ToString();
-                    rs_ITEM[i1, 28] = cPublic.m_sSTAFF_ID;
+                    rs_ITEM[i1, 28] = global.m_sSTAFF_ID;
                     sSql = "";
                     sSql += " INSERT INTO TRAN_POS_ITEM  ";
                     sSql += " ( ";
@@ -2480,9 +2492,9 @@ internal class clsRegi
                     rs_KAIKEI[i1, 7] = DateTime.Now.ToString();
                     rs_KAIKEI[i1, 8] = "0";
                     rs_KAIKEI[i1, 23] = DateTime.Now.ToString();
-                    rs_KAIKEI[i1, 24] = cPublic.m_sSTAFF_ID;
+                    rs_KAIKEI[i1, 24] = global.m_sSTAFF_ID;
                     rs_KAIKEI[i1, 25] = DateTime.Now.ToString();
-                    rs_KAIKEI[i1, 26] = cPublic.m_sSTAFF_ID;
+                    rs_KAIKEI[i1, 26] = global.m_sSTAFF_ID;
                     sSql = "";
                     sSql += " INSERT INTO TRAN_POS_KAIKEI ";
                     sSql += " \t( ";
@@ -2567,7 +2579,7 @@ internal class clsRegi
                 m_sMSG = "元伝票の更新に失敗しました。元伝票No=" + m_sDEN_No + "\t" + "領収書伝票No=" + iNEWDEN_No;
                 iNEWDEN_No = -1;
                 // レコードが更新できてない時も正常終了扱いになるので、エラーとして返す
-                cPublic.g_cls共通.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, " -->> Show_ErrorMessage:" + m_sMSG);
+                global.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, " -->> Show_ErrorMessage:" + m_sMSG);
             }
         }
 
@@ -2589,20 +2601,20 @@ internal class clsRegi
         try
         {
             // ﾕｰｻﾞが有効無効を選択できる
-            if (cPublic.m_sRealTRAN_FLG != "1")
+            if (global.m_sRealTRAN_FLG != "1")
             {
                 return;
             }
 
             // ﾀﾞｲﾚｸﾄﾘが存在しない場合は作成
-            if (!Directory.Exists(cPublic.m_sRealTRAN_DIR))
+            if (!Directory.Exists(global.m_sRealTRAN_DIR))
             {
-                Directory.CreateDirectory(cPublic.m_sRealTRAN_DIR);
+                Directory.CreateDirectory(global.m_sRealTRAN_DIR);
             }
 
             // TRANDATﾌｧｲﾙ用文字ﾊﾞｯﾌｧ
             string sLogData = "";
-            sLogData = sLogData + "H0" + "\t" + cPublic.m_sAppFileVer + Environment.NewLine;
+            sLogData = sLogData + "H0" + "\t" + global.m_sAppFileVer + Environment.NewLine;
 
             // SQL文作成（POS合計テーブル）
             string sSqlWk;
@@ -2651,7 +2663,7 @@ internal class clsRegi
             sSqlWk += " ,UPDATE_STAFF_ID";
             sSqlWk += " From  TRAN_POS_TTL  ";
             sSqlWk += " Where ";
-            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
             sSqlWk += " and  DEN_No  =" + m_iDEN_No.ToString();
             iRecCNT = GetDB().SQL_Select(sSqlWk, rs);
             // 34 header columns are exported, indexes 0 to 33. Trim takes off the trailing tab.
@@ -2696,7 +2708,7 @@ internal class clsRegi
             sSqlWk += " ,UPDATE_STAFF_ID ";
             sSqlWk += " From TRAN_POS_KAIKEI ";
             sSqlWk += " Where ";
-            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
             sSqlWk += " and  DEN_No  =" + m_iDEN_No.ToString();
             iRecCNT = GetDB().SQL_Select(sSqlWk, rs);
             sLogWork = "";
@@ -2739,7 +2751,7 @@ internal class clsRegi
             sSqlWk += " ,UPDATE_STAFF_ID ";
             sSqlWk += " From TRAN_POS_NEWARIBIKI ";
             sSqlWk += " Where ";
-            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
             sSqlWk += " and  DEN_No  =" + m_iDEN_No.ToString();
             iRecCNT = GetDB().SQL_Select(sSqlWk, rs);
             sLogWork = "";
@@ -2798,7 +2810,7 @@ internal class clsRegi
             sSqlWk += " ,UPDATE_STAFF_ID ";
             sSqlWk += " From TRAN_POS_ITEM  ";
             sSqlWk += " Where ";
-            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
             sSqlWk += " and  DEN_No  =" + m_iDEN_No.ToString();
 
             iRecCNT = GetDB().SQL_Select(sSqlWk, rs);
@@ -2833,7 +2845,7 @@ internal class clsRegi
             sSqlWk += "  ,CREATE_DATE ";
             sSqlWk += " From TRAN_POS_E_JNL ";
             sSqlWk += " Where ";
-            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSqlWk += "      EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
             sSqlWk += "  and DEN_No  =" + m_iDEN_No.ToString();
             sSqlWk += " Order by ";
             sSqlWk += "     DEN_NO ";
@@ -2860,19 +2872,19 @@ internal class clsRegi
             string logPathFileName;
             // The file is written under a temporary name and then copied to the final name, so the
             // final name never appears half-written.
-            pTmpPathFileName = cPublic.m_sRealTRAN_DIR + "~#temp#~" + "TRAN_DATA.dat";
+            pTmpPathFileName = global.m_sRealTRAN_DIR + "~#temp#~" + "TRAN_DATA.dat";
             // Final name pattern: TRAN_<4-digit shop>_<2-digit terminal>_<business date
             // yyyyMMdd>_<6-digit slip>.dat. Example: shop 12, terminal 3, slip 45 gives
             // TRAN_0012_03_<yyyyMMdd>_000045.dat. The business date string must parse with
             // Convert.ToDateTime.
-            logPathFileName = cPublic.m_sRealTRAN_DIR + "TRAN_" + cPublic.m_iShopCode.ToString("0000") + "_" + cPublic.m_iTermCode.ToString("00") + "_" + Convert.ToDateTime(cPublic.m_sEOD_DATE).ToString("yyyyMMdd") + "_" + m_iDEN_No.ToString("000000") + ".dat";
+            logPathFileName = global.m_sRealTRAN_DIR + "TRAN_" + global.m_iShopCode.ToString("0000") + "_" + global.m_iTermCode.ToString("00") + "_" + Convert.ToDateTime(global.m_sEOD_DATE).ToString("yyyyMMdd") + "_" + m_iDEN_No.ToString("000000") + ".dat";
 
             // 一時保存データがあったら削除する
             if (File.Exists(pTmpPathFileName))
                 File.Delete(pTmpPathFileName);
 
             // Written with StreamWriter's default encoding. The journal files above are read with
-            // cPublic.m_sEncoding instead.
+            // global.m_sEncoding instead.
             var SW2 = new StreamWriter(pTmpPathFileName, false);
             SW2.Write(sLogData);
             SW2.Close();
@@ -2885,7 +2897,7 @@ internal class clsRegi
         }
         catch (Exception ex)
         {
-            cPublic.g_cls共通.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, ex.Message);
+            global.Set_Log("clsRegi", MethodBase.GetCurrentMethod().Name, ex.Message);
         }
     }
 

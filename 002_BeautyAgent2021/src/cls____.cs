@@ -349,8 +349,8 @@ internal class cls現金管理
                                  m_iKUBUN.ToString(),
             //STAFF_ID",			//スタッフID"
                                  global.m_sSTAFF_ID,
-            //CUST_ID",			//CUST_ID"
-                                 "",
+            //RIYUU_CODE		//入金・出金の区分
+                                 (m_iKUBUN == 42 ? m_iSyukkin_Kubun : m_iNyuukin_Kubun).ToString(),
             //GENKIN_SU10000,KIN_GAKU10000,		//１万"
                                  m_lgSu_10000.ToString(), m_lgKin_10000.ToString(),
             //GENKII_SU5000,KIN_GAKU5000,		//5千
@@ -371,8 +371,8 @@ internal class cls現金管理
                                  m_lgSu_5.ToString(), m_lgKin_5.ToString(),
             //GENKII_SU1,KIN_GAKU1				//１円
                                  m_lgSu_1.ToString(), m_lgKin_1.ToString(),
-            //BIKO#
-                                 ""
+            //RYOUGAE_KINSYU	//両替の金種
+                                 m_iRyougaeKinsyu.ToString()
         );
     }
 

@@ -211,7 +211,8 @@ public partial class frm現金_出金 : Form
         {
             // Row i-1 of the master goes to button_Kubun{i}. Column 1 becomes the Tag, which is
             // read back as the category code on selection, and column 2 becomes the caption.
-            for (int i = 1; i <= lgCON; i++)
+            // Rows past the 12th button are not shown.
+            for (int i = 1; i <= lgCON && i <= MAX_ROW; i++)
             {
                 if (global.cMST.m_sMST_POS_SYUKKIN[i - 1, 1] == null)
                 {

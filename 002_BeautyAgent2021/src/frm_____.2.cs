@@ -584,6 +584,8 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         Panel_Header.Name = "Panel_Header";
         Panel_Header.Size = new System.Drawing.Size(1024, 48);
         Panel_Header.TabIndex = 710;
+        Panel_Header.MouseDown += Panel_Header_MouseDown;
+        Panel_Header.MouseMove += Panel_Header_MouseMove;
         // 
         // Btn_ヘルプ
         // 

@@ -217,8 +217,8 @@ public partial class frm現金_入金 : Form
 
         // Row ii fills button_Kubun(ii + 1): column 1 becomes the Tag (later parsed as the
         // category number) and column 2 the caption. The first row whose column 1 is null ends the
-        // fill, so any buttons after it stay hidden.
-        for (int ii = 0; ii < i_upper_row; ii++)
+        // fill, so any buttons after it stay hidden. Rows past the 12th button are not shown.
+        for (int ii = 0; ii < i_upper_row && ii < i_cnt; ii++)
         {
             if (@global.cMST.m_sMST_POS_NYUKIN[ii, 1] == null)
             {

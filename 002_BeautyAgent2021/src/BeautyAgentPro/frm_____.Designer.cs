@@ -1,23 +1,5 @@
-namespace BeautyAgentPro
-{
     public partial class frm現金_入金
     {
-        /// <summary>
-        /// 必要なデザイナー変数です。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        /// <summary>
-        /// フォームの実行中に使用されているリソースをすべてクリーンアップします。
-        /// </summary>
-        /// <param name="disposing">マネージド リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         #region Windows フォーム デザイナーで生成されたコード
         /// <summary>
         /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
@@ -929,4 +911,3 @@ namespace BeautyAgentPro
         }
         #endregion
     }
-}

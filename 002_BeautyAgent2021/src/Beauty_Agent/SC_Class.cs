@@ -12,8 +12,6 @@ using System.Drawing.Printing;
 using System.ComponentModel;
 using CButtonLib;
 
-namespace Beauty_Agent
-{
     partial class frm現金_出金 : System.Windows.Forms.Form
     {
 #region Windows フォーム デザイナにより生成されたコード
@@ -1009,4 +1007,3 @@ namespace Beauty_Agent
 
 #endregion
     }
-}

@@ -9,8 +9,6 @@ using Microsoft.VisualBasic;
 
 using CButtonLib;
 
-namespace Beauty_Agent_2021
-{
     public partial class frm現金_出金 : Form
     {
 
@@ -735,4 +733,3 @@ namespace Beauty_Agent_2021
             this.ResumeLayout(false);
         }
     }
-}

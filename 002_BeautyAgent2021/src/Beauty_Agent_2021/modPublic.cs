@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Beauty_Agent_2021
-{
     public partial class frm現金_在高手計算 : Form
     {
         // Note: The following procedure is required by the Windows Form Designer
@@ -362,6 +360,7 @@ namespace Beauty_Agent_2021
             // 
             timer_now.Enabled = true;
             timer_now.Interval = 1000;
+            timer_now.Tick += timer_now_Tick;
             // 
             // button_Plus1_1
             // 
@@ -2893,7 +2892,7 @@ namespace Beauty_Agent_2021
             Btn_キャンセル.FocusPtTracker = designerRectTracker86;
             Btn_キャンセル.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
             Btn_キャンセル.ForeColor = Color.DimGray;
-            Btn_キャンセル.Image = Properties.Resources.BTN_CANCEL;
+            Btn_キャンセル.Image = Beauty_Agent_2021.Properties.Resources.BTN_CANCEL;
             Btn_キャンセル.ImageIndex = 0;
             Btn_キャンセル.ImageSize = new Size(24, 24);
             Btn_キャンセル.Location = new Point(85, 4);
@@ -2945,7 +2944,7 @@ namespace Beauty_Agent_2021
             Btn_登録.FocusPtTracker = designerRectTracker88;
             Btn_登録.Font = new Font("Meiryo UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 128);
             Btn_登録.ForeColor = Color.DimGray;
-            Btn_登録.Image = Properties.Resources.BTN_SAVE;
+            Btn_登録.Image = Beauty_Agent_2021.Properties.Resources.BTN_SAVE;
             Btn_登録.ImageIndex = 0;
             Btn_登録.ImageSize = new Size(24, 24);
             Btn_登録.Location = new Point(15, 4);
@@ -3054,10 +3053,10 @@ namespace Beauty_Agent_2021
             Name = "frm現金_在高手計算";
             StartPosition = FormStartPosition.CenterScreen;
             Load += frmKanri_Genkin_Aridaka_Tenyuuryoku_Receipt_Load;
+            Paint += frmKanri_Genkin_Seisan_Paint;
             Panel_Header.ResumeLayout(false);
             Panel_Header.PerformLayout();
             Panel_Footer.ResumeLayout(false);
             ResumeLayout(false);
         }
     }
-}

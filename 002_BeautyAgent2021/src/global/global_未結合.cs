@@ -13,9 +13,6 @@ internal static partial class global
     public static void Show_MST_会計編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_会計編集"); }
     public static void Show_MST_値割引編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_値割引編集"); }
 
-    //---- 7 現金管理 (issue 7) ----
-    public static void Show_現金管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理"); }
-
     //---- 8 レポート・設定 (issue 8) ----
     public static void Show_レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レポート"); }
     public static void Show_システム設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_システム設定"); }
