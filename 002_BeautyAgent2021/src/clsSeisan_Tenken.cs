@@ -55,7 +55,7 @@ class clsSeisan_Tenken
             if (Str.GetVal(m_sEOD_NO) == "0")
             {
                 l1 = l1 ?? "";
-                l1 = l1 + " Select EOD_NO from MST_SYSTEM ";
+                l1 = l1 + " Select ITEM_VALUE from MST_SYSTEM ";
                 l1 = l1 + " Where ";
                 l1 = l1 + "       SHOP_ID = " + Str.GetVal(m_sSHOP_ID);
                 l1 = l1 + " and   TERM_ID = " + Str.GetVal(m_sTERM_ID);

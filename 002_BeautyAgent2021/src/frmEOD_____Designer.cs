@@ -257,6 +257,7 @@ public partial class frmEOD確定処理
         this.Btn_閉じる.Size = new System.Drawing.Size(48, 48);
         this.Btn_閉じる.TabIndex = 14;
         this.Btn_閉じる.Text = "✕";
+        this.Btn_閉じる.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_閉じる_ClickButtonArea);
         this.Btn_閉じる.Text1_Font = new System.Drawing.Font("Meiryo UI", 9F);
         this.Btn_閉じる.Text1_ForeColor = System.Drawing.Color.DarkRed;
         this.Btn_閉じる.Text2_Font = new System.Drawing.Font("Meiryo UI", 9F);

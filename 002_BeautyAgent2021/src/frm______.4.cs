@@ -534,7 +534,7 @@ public partial class frm点検レポート : Form
                 }
             }
         }
-        if (objButton == null)
+        if (objButton == null || objButton.Text2 != m_sR00)
         {
             MessageBox.Show("Error:" + m_sR00);
             return;
@@ -598,8 +598,14 @@ public partial class frm点検レポート : Form
                 Btn_R71_車種別_ClickButtonArea(objButton, null);
                 break;
 
-            case "R90":
+            case "R00":
                 Btn_R00_EJNL_ClickButtonArea(objButton, null);
+                break;
+            case "R91":
+                Btn_R91_スタッフ顧客_ClickButtonArea(objButton, null);
+                break;
+            case "R92":
+                Btn_R92_作業ポイント_ClickButtonArea(objButton, null);
                 break;
 
             

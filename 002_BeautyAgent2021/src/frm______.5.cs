@@ -161,7 +161,7 @@ public partial class frm申送事項確認 : Form
         SQL += " Where ";
         // The update is limited to this shop's row for the date.
         SQL += "    Shop_ID = " + @global.m_iShopCode.ToString();
-        SQL += " and EOD_DATE=" + objstr.StrDateTime(@global.m_sEOD_DATE);//日付指定
+        SQL += " and EOD_DATE=" + objstr.StrDateTime(@global.m_s申送事項FLG);//日付指定
 
         bool bln = @global.m_objDB.SQL_Execute(SQL);
         // Both the in-memory flag and its INI copy are cleared so they agree.

@@ -16,15 +16,6 @@ internal static partial class global
     //---- 7 現金管理 (issue 7) ----
     public static void Show_現金管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理"); }
 
-    //---- 8 レポート・設定 (issue 8) ----
-    public static void Show_レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レポート"); }
-    public static void Show_システム設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_システム設定"); }
-    public static void Show_ライセンス認証(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_ライセンス認証"); }
-    public static void Show_データインポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データインポート"); }
-    public static void Show_データエクスポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データエクスポート"); }
-    public static void Show_SQL実行(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_SQL実行"); }
-    public static bool Set_ライセンス認証(ref string m_sMSG) { m_sMSG = "未結合"; return false; }
-
     //---- 9 メニュー・スタッフ・DM・予約 (issue 9) ----
     public static void Show_メニュー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_メニュー管理"); }
     public static void Show_DM発行管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_DM発行管理"); }
