@@ -1178,7 +1178,6 @@ static class clsStr拡張
 {
     public static int getInt(this string s)
     {
-        int i;
-        return int.TryParse(s, out i) ? i : 0;
+        return global.getInt(s);
     }
 }

@@ -2,13 +2,11 @@ using System;
 using System.IO;
 
 /// <summary>
-/// 004 Printer_DirectWin（レシート印刷）が読む global。値は 004 の開始時に Printer_DirectWin.ini から入る。
+/// 004 Printer_DirectWin（レシート印刷）が読む global。文言と仕分の値は 004 がジョブごとに
+/// Printer_DirectWin.ini から入れる（m_iTAX_RATE は global.cs、ジョブの &lt;TYPE_TAX_RATE&gt; で上書き）。
 /// </summary>
 internal static partial class global
 {
-    // 税率（%）：印刷ジョブの <TYPE_TAX_RATE> で上書きされる
-    public static int m_iTAX_RATE = 10;
-
     // この金額以上の領収書に収入印紙欄を印字する
     public static decimal m_dc収入印紙税額 = 50000;
 
