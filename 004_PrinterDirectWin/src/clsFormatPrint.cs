@@ -344,7 +344,7 @@ class clsFormatPrint
                 // The rate string is cleared for the same reason: getKeyValue appends to the
                 // existing value.
                 m_sTAX_RATE = "";
-                if (getKeyValue(tmp, ref key_tmp, ref m_sTAX_RATE) == false)
+                if (getKeyValue(tmp, ref key_tmp, ref m_sTAX_RATE) == true)
                 {
                     @global.m_iTAX_RATE = Convert.ToInt32(m_sTAX_RATE);
                 }
@@ -5426,6 +5426,9 @@ class clsFormatPrint
             m_dicGoukei.Clear();
             m_listJNL.Clear();
             m_listDenKensaku.Clear();
+            m_listTenken.Clear(); m_listDen_Direct.Clear(); m_listDump.Clear(); m_listYoyakuList.Clear(); m_sPrintViewer_FLG = false;
+            m_dicCARD_PointInfo_2.Clear(); m_dicKikaiSeisa_msg.Clear(); m_strType一回取消理由 = ""; m_strTypeCommentText = ""; m_strType現金管理コメント = "";
+            foreach (Dictionary<string, string> dic in new[] { m_dic10000_b, m_dic5000_b, m_dic2000_b, m_dic1000_b, m_dic500_b, m_dic100_b, m_dic50_b, m_dic10_b, m_dic5_b, m_dic1_b, m_dicGoukeiSatsu_b, m_dicGoukeiKouka_b, m_dicGoukei_b }) dic.Clear();
         }
         catch
         {

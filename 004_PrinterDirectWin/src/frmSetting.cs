@@ -538,6 +538,8 @@ public partial class frmSetting : Form
 		}
 		combo_PrinterMaker.Text = text;
 		txt_レシート控印刷.Text = clsIniFile.GetPara("SYSTEM", "Receipt_Hikae");
+		txt_領収書控え文字サイズ.Text = clsIniFile.GetPara("SYSTEM", "Ryoushuusho_Hikae_MojiSize");
+		txt_EOD控え表題.Text = clsIniFile.GetPara("SYSTEM", "EOD_Report_Copy_Title");
 		txt_レシート現金以外控印刷.Text = clsIniFile.GetPara("SYSTEM", "Receipt_Hikae_Genkin");
 		txt_領収書文言変更.Text = clsIniFile.GetPara("SYSTEM", "Ryoushusho_MongonHenkou");
 		txt_領収書但書文言.Text = clsIniFile.GetPara("SYSTEM", "Ryoushusho_TadashigakiMongon");
@@ -690,7 +692,7 @@ public partial class frmSetting : Form
 	{
 		try
 		{
-			string text = GetAppPath() + "Device\\";
+			string text = GetAppPath();
 			string text2 = text + "OK.DAT";
 			string text3 = text + "ERROR.DAT";
 			if (File.Exists(text2))

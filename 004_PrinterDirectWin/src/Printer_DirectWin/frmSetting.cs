@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Printer_DirectWin
-{
     public partial class frmSetting : Form
     {
         private void Btn_領収書_支払区分仕分け_無効_Click(object sender, EventArgs e) {
@@ -111,4 +109,3 @@ namespace Printer_DirectWin
             base.Dispose(disposing);
         }
     }
-}
