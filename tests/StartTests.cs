@@ -93,6 +93,8 @@ public class StartTests
         global.cMST.Load_MST_TERM();
         Assert.Equal(1, global.m_iSOD_FLG);
         Assert.Equal("2026/12/01", global.m_sSOD_DATE);
+        Assert.Equal("2026/12/01", global.m_sEOD_DATE);
+        Assert.Equal(1, global.m_iEOD_No);
     }
 
     /// <summary>Types into the login form and presses ログイン; an error dialog is closed by a timer. True when it closed.</summary>

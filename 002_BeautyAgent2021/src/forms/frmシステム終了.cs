@@ -30,6 +30,8 @@ public class frmシステム終了 : Form
         global.m_objDB.CloseDB();
         global.Set_DB最適化_proc(this);
         Application.Exit();
+        // 入れ子のダイアログから呼ばれた時もプロセスを終える
+        Environment.Exit(0);
     }
 
     private void Btn_キャンセル_ClickButtonArea(object Sender, MouseEventArgs e)

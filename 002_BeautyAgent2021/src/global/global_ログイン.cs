@@ -91,7 +91,7 @@ internal static partial class global
     }
 
     /// <summary>
-    /// 開局（業務日と開局フラグを記録する）
+    /// 開局（業務日と開局フラグを記録する。業務日は精算の対象日、精算番号は初回 1）
     /// </summary>
     public static void Set_SOD_Proc(DateTime m_dt業務日)
     {
@@ -99,6 +99,13 @@ internal static partial class global
         m_iSOD_FLG = 1;
         Set_DB_INI("SYSTEM", "SOD_DATE", m_sSOD_DATE);
         Set_DB_INI("SYSTEM", "SOD_FLG", "1");
+        m_sEOD_DATE = m_sSOD_DATE;
+        Set_DB_INI("SYSTEM", "EOD_DATE", m_sEOD_DATE);
+        if (Get_DB_INI_Int("SYSTEM", "EOD_NO") == 0)
+        {
+            m_iEOD_No = 1;
+            Set_DB_INI("SYSTEM", "EOD_NO", "1");
+        }
         Set_Log("global", "Set_SOD_Proc", m_sSOD_DATE + " " + m_sSTAFF_ID);
     }
 }
