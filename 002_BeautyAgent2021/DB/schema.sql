@@ -1010,6 +1010,21 @@ CREATE TABLE TRAN_USER_HISTORY (
  ,CREATE_DATE DATE
 );
 
+-- 来店履歴（003 のコンバータの起動時と同じ列）。受付管理のチェックインが DEN_NO=0 で記録する
+CREATE TABLE TRAN_USER_HISTORY_TTL (
+  USER_VISIT_DATETIME  DATE
+ ,USER_ID              INTEGER DEFAULT 0
+ ,USER_NAME            nvarchar(20)
+ ,USER_NAME_KANA       nvarchar(40)
+ ,EOD_DATE             DATE
+ ,EOD_NO               INTEGER DEFAULT 0
+ ,DEN_NO               INTEGER DEFAULT 0
+ ,GOUKEI_KINGAKU_KOMI  INTEGER DEFAULT 0
+ ,MAIN_STAFF_ID        INTEGER DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(20)
+ ,STAFF_NOMINATION_FLG BYTE DEFAULT 0
+);
+
 --==================================================
 -- 初期データ
 --==================================================

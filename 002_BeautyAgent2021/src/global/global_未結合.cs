@@ -39,17 +39,6 @@ internal static partial class global
     public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_理由編集"); }
 
     //---- 11 メニュー未収録画面 (issue 11) ----
-    public static void Show_伝票検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_伝票検索"); }
-    public static void Show_受付管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_受付管理"); }
-    public static void Show_バックアップ管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バックアップ管理"); }
-    public static void Show_デバイス設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_デバイス設定"); }
-    public static void Show_クラウド設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_クラウド設定"); }
-    public static void Show_分析レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_分析レポート"); }
-    public static void Show_在庫管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_在庫管理"); }
-    public static void Show_サポート情報(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_サポート情報"); }
-    public static void Show_バージョン情報(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バージョン情報"); }
-    public static void Show_データコンバータ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データコンバータ"); }
-    public static void Show_レイバー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レイバー管理"); }
     public static void Show_データ復元(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データ復元"); }
 }
 
