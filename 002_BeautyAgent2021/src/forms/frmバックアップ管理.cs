@@ -28,12 +28,13 @@ public class frmバックアップ管理 : Form
     }
 
     /// <summary>
-    /// 自動バックアップの予定（システム設定の区分名）
+    /// 自動バックアップの予定（システム設定の区分名。未設定は既定の 0）
     /// </summary>
     private string Get_予定名(string m_sCODE_ID, string m_sITEM)
     {
+        string sValue = global.Get_DB_INI("SYSTEM", m_sITEM);
         ComboBox cmb = new ComboBox();
-        global.Set_CodeCombo(cmb, m_sCODE_ID, global.Get_DB_INI("SYSTEM", m_sITEM));
+        global.Set_CodeCombo(cmb, m_sCODE_ID, sValue == "" ? "0" : sValue);
         return cmb.SelectedIndex < 0 ? "" : cmb.Text.Split(':')[1];
     }
 

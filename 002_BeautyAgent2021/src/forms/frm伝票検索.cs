@@ -26,8 +26,8 @@ public class frm伝票検索 : Form
         frm共通部品.Set_Button(this, "Btn_検索", "検索", Color.SteelBlue, 665, 50, 120, 40, Btn_検索_ClickButtonArea);
         label_件数 = frm共通部品.Set_Label(this, "label_件数", "", 800, 55, 140, 28);
         ListView_伝票 = global.Set_ListView(this, "ListView_伝票", 20, 100, 560, 460,
-            new string[] { "業務日", "伝票No", "区分", "登録日時", "顧客", "担当", "合計" },
-            new int[] { 95, 65, 70, 150, 110, 90, 90 });
+            new string[] { "業務日", "伝票No", "区分", "時刻", "顧客", "担当", "合計" },
+            new int[] { 95, 65, 70, 60, 115, 80, 70 });
         ListView_伝票.SelectedIndexChanged += new EventHandler(ListView_伝票_SelectedIndexChanged);
         txt_ジャーナル = frm共通部品.Set_TextBox(this, "txt_ジャーナル", 595, 100, 345);
         txt_ジャーナル.Multiline = true;
@@ -82,7 +82,7 @@ public class frm伝票検索 : Form
             ListViewItem itm = new ListViewItem(Convert.ToDateTime(buf[i, 0]).ToString("yyyy/MM/dd"));
             itm.SubItems.Add(buf[i, 1]);
             itm.SubItems.Add(global.Get_取引区分名(buf[i, 2]) + (global.getInt(buf[i, 9]) != 0 ? "(取消)" : ""));
-            itm.SubItems.Add(buf[i, 3]);
+            itm.SubItems.Add(Convert.ToDateTime(buf[i, 3]).ToString("HH:mm"));
             itm.SubItems.Add(buf[i, 4]);
             itm.SubItems.Add(buf[i, 5]);
             itm.SubItems.Add(global.getDbl(buf[i, 6]).ToString("#,##0"));

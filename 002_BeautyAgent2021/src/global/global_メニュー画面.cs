@@ -298,6 +298,7 @@ internal static partial class global
             Directory.CreateDirectory(sDir);
             string sFile = Path.Combine(sDir, Path.GetFileNameWithoutExtension(Get_実パス(Get_DBファイル())) + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".mdb");
             File.Copy(Get_実パス(Get_DBファイル()), sFile, true);
+            File.SetLastWriteTime(sFile, DateTime.Now);
             Set_Log("global", "Set_バックアップ_DB単体", sFile);
             return sFile;
         }
