@@ -69,6 +69,21 @@ public class MenuScreensTests
     }
 
     [Fact]
+    public void Backups_at_exit_follow_the_schedules_in_the_settings()
+    {
+        TestDB.Init();
+        string dir = global.Get_バックアップDIR().Replace("\\", "/");
+        if (Directory.Exists(dir)) Directory.Delete(dir, true);
+        global.m_iバックアップ_完全版 = 1;     // 毎週日曜日
+        global.m_iバックアップ_DB単体 = 9;     // しない
+        global.Set_バックアップ_終了時_proc(new DateTime(2024, 3, 4));   // 月曜
+        Assert.False(Directory.Exists(dir));
+        global.Set_バックアップ_終了時_proc(new DateTime(2024, 3, 3));   // 日曜
+        Assert.Single(Directory.GetFiles(dir, "*.zip"));
+        Assert.Empty(Directory.GetFiles(dir, "*.mdb"));
+    }
+
+    [Fact]
     public void 在庫管理_lists_stock_linked_items_with_the_units_sold()
     {
         TestDB.Init();

@@ -29,6 +29,7 @@ public class frmシステム終了 : Form
         global.All_Off();
         global.m_objDB.CloseDB();
         global.Set_DB最適化_proc(this);
+        global.Set_バックアップ_終了時_proc(DateTime.Now);
         Application.Exit();
         // 入れ子のダイアログから呼ばれた時もプロセスを終える
         Environment.Exit(0);

@@ -288,6 +288,17 @@ internal static partial class global
     }
 
     /// <summary>
+    /// 終了時の自動バックアップ（システム設定の予定。完全 931：0=毎月25日 1=毎週日曜日、DB単体 932：0=毎回 1=毎月25日 2=毎週日曜日、9=しない）
+    /// </summary>
+    public static void Set_バックアップ_終了時_proc(DateTime m_dt)
+    {
+        bool b25日 = m_dt.Day == 25;
+        bool b日曜 = m_dt.DayOfWeek == DayOfWeek.Sunday;
+        if ((m_iバックアップ_完全版 == 0 && b25日) || (m_iバックアップ_完全版 == 1 && b日曜)) Set_バックアップ_完全();
+        if (m_iバックアップ_DB単体 == 0 || (m_iバックアップ_DB単体 == 1 && b25日) || (m_iバックアップ_DB単体 == 2 && b日曜)) Set_バックアップ_DB単体();
+    }
+
+    /// <summary>
     /// DB単体バックアップ：BeautyAgent_SYS_yyyyMMdd_HHmmss.mdb（作ったファイル名を返す。失敗時 ""）
     /// </summary>
     public static string Set_バックアップ_DB単体()
