@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using cPublic = @global;
 
 internal class clsRegi
 {
@@ -41,6 +42,18 @@ internal class clsRegi
     public const int KUBUN_GENKIN_KAISYUU_END_ALL = 55;
     public const int KUBUN_TENKEN_X = 80;
     public const int KUBUN_KAIKEI_TORIKESHI = 89;
+    /// <summary>
+    /// clsPosDrawer の取引区分（値は上の KUBUN_*。URIAGE2/TRAINING_URIAGE は個別売上、SEISAN_PRINT は点検X）
+    /// </summary>
+    public enum EM_KBN
+    {
+        TYPE_URIAGE = KUBUN_URI, TYPE_HENPIN = KUBUN_HENPIN, TYPE_REGMINUS = KUBUN_REGMINUS, TYPE_TRAINING = KUBUN_TRAINING,
+        TYPE_URIAGE2 = KUBUN_KOBETSU, TYPE_DRAWER_OPEN = KUBUN_DRAWER_OPNE, TYPE_TRAINING_URIAGE = KUBUN_KOBETSU_TRAINING,
+        TYPE_GENKIN_JYUNBIKIN = KUBUN_GENKIN_JYUNBIKIN, TYPE_GENKIN_SYUKKIN = KUBUN_GENKIN_SYUKKIN, TYPE_GENKIN_NYUUKIN = KUBUN_GENKIN_NYUUKIN,
+        TYPE_GENKIN_KAISYUU = KUBUN_GENKIN_KAISYUU, TYPE_GENKIN_RYOUGAE = KUBUN_GENKIN_RYOUGAE, TYPE_GENKIN_SEISAN = KUBUN_GENKIN_SEISAN,
+        TYPE_GENKIN_ARIDAKA = KUBUN_GENKIN_ARIDAKA, TYPE_GENKIN_ARIDAKA_PRINT = KUBUN_GENKIN_ARIDAKA_PRINT,
+        TYPE_GENKIN_SEISAN_PRINT = KUBUN_TENKEN_X, TYPE_GENKIN_HOJYUU = KUBUN_GENKIN_HOJYUU
+    }
     public const int MAX_TOUROKU = 100;
     public const int MAX_TRAN_ITEM = 400;
     public const int MAX_TRAN_ITEM_SUB = 0;
@@ -355,6 +368,7 @@ internal class clsRegi
     /// <summary>
     /// Removes an item line by its LINE_NO. Later entries are shifted up by copying arrays, the
     /// slot at the old count is blanked with SHOP_ID 0 and LINE_NO -1, and the count drops by one.
+    /// The remaining lines are renumbered 1.. and discount rows follow their lines.
     /// </summary>
     public void Set_TRAM_POS_Item_Del(int m_iLine)
     {
@@ -389,6 +403,13 @@ internal class clsRegi
         m_oRs明細[m_i明細_LineNo].LINE_NO = -1;
         // 行↑
         m_i明細_LineNo = m_i明細_LineNo - 1;
+        // 行番号を詰め直し、値割引行の対象行も合わせる（消した行の値割引は取消）
+        for (i = iPosLine; i < m_i明細_LineNo; i++) m_oRs明細[i].LINE_NO = i + 1;
+        for (i = 0; i < m_i値割引_LineNo; i++)
+        {
+            if (m_oRs値割引[i].NEWARIBIKI_LINE_NO == iPosLine) { m_oRs値割引[i].DELETE_FLG = 1; m_oRs値割引[i].NEWARIBIKI_GAKU = 0; m_oRs値割引[i].NEWARIBIKI_LINE_NO = -1; }
+            else if (m_oRs値割引[i].NEWARIBIKI_LINE_NO > iPosLine) m_oRs値割引[i].NEWARIBIKI_LINE_NO--;
+        }
     }
 
     public void Set_TRAM_POS_値割引_UPDATE()
@@ -2625,12 +2646,12 @@ internal class clsRegi
             sSqlWk += " ,POS_DATETIME ";
             sSqlWk += " ,DELETE_FLG ";
             sSqlWk += " ,MOTO_DEN_NO ";
-            sSqlWk += " ,PARK_TICKET_NO ";
-            sSqlWk += " ,PARK_TOKUISAKI_ID ";
-            sSqlWk += " ,PARK_TOKUISAKI_NAME ";
-            sSqlWk += " ,PARK_KUBUN ";
+            sSqlWk += " ,YOYAKU_ID ";
+            sSqlWk += " ,USER_ID ";
+            sSqlWk += " ,USER_NAME ";
+            sSqlWk += " ,USER_SHOP_ID ";
             sSqlWk += " ,MAIN_STAFF_ID ";
-            sSqlWk += " ,PARK_MAIN_STAFF_NAME ";
+            sSqlWk += " ,MAIN_STAFF_NAME ";
             sSqlWk += " ,ITEM_GYOUSU ";
             sSqlWk += " ,GOUKEI_KINGAKU_KOMI ";
             sSqlWk += " ,GOUKEI_KINGAKU_NUKI ";
@@ -2687,8 +2708,8 @@ internal class clsRegi
             sSqlWk += " ,MEMBER_ID ";
             sSqlWk += " ,TOKUISAKI_ID ";
             sSqlWk += " ,TOKUISAKI_NAME ";
-            sSqlWk += " ,COUPON_CODE ";
-            sSqlWk += " ,CARD_GAISYA_CODE ";
+            sSqlWk += " ,COUPON_ID ";
+            sSqlWk += " ,CARD_GAISYA_ID ";
             sSqlWk += " ,HIURIAGE_FLG ";
             sSqlWk += " ,CREATE_DATE ";
             sSqlWk += " ,CREATE_STAFF_ID ";
@@ -2780,10 +2801,10 @@ internal class clsRegi
             sSqlWk += " ,KINGAKU_KOMI ";
             sSqlWk += " ,KINGAKU_NUKI ";
             sSqlWk += " ,KINGAKU_ZEI ";
-            sSqlWk += " ,PARK_TICKET_NO ";
-            sSqlWk += " ,RYOUKIN_CODE ";
-            sSqlWk += " ,RYOUKIN_NAME ";
-            sSqlWk += " ,PARTS_NO ";
+            sSqlWk += " ,USER_ID ";
+            sSqlWk += " ,WORK_STAFF_ID ";
+            sSqlWk += " ,WORK_STAFF_NAME ";
+            sSqlWk += " ,WORK_POINT ";
             sSqlWk += " ,LINE_DELETE_ID ";
             sSqlWk += " ,LINE_DELETE_RIYU ";
             sSqlWk += " ,NEWARIBIKI_ID ";

@@ -1377,7 +1377,7 @@ public class frmMST_値割引_編集 : System.Windows.Forms.Form
       txt_値引額.Text = lit.SubItems[3].Text;
       txt_割引率.Text = lit.SubItems[4].Text;
       txt_表示順.Text = lit.SubItems[6].Text;
-      global.Set_ComboValue(combo_多重使用, lit.SubItems[13].Text);
+      global.Set_ComboValue(combo_多重使用, lit.SubItems[11].Text);
       global.Set_ComboValue(combo_要スタッフ, lit.SubItems[15].Text);
     }
 

@@ -70,8 +70,8 @@ public partial class frm売上登録 : Form
 		}
 		frm会計後確認 frm会計後確認 = new frm会計後確認();
 		frm会計後確認.BackColor = BackColor;
-		frm会計後確認.Label_顧客ID.Text = cRegi.m_oRs合計.MAIN_STAFF_ID.ToString();
-		frm会計後確認.Label_顧客名.Text = cRegi.m_oRs合計.YOYAKU_ID.ToString("#");
+		frm会計後確認.Label_顧客ID.Text = cRegi.m_oRs合計.USER_ID.ToString();
+		frm会計後確認.Label_顧客名.Text = cRegi.m_oRs合計.USER_NAME;
 		frm会計後確認.Label_伝票No.Text = m_iTermCode.ToString("0000") + "-" + cRegi.m_oRs合計.DEN_NO.ToString("000000");
 		frm会計後確認.Label_合計.Text = "￥" + ((decimal)num * cRegi.m_oRs合計.Goukei_Kingaku_Komi).ToString("#,##0");
 		frm会計後確認.Label_預り.Text = "￥" + ((decimal)num * cRegi.m_oRs合計.AZUKARI_Gaku).ToString("#,##0");
@@ -502,6 +502,7 @@ public partial class frm売上登録 : Form
 		if (e.Button == MouseButtons.Right && m_i明細選択中_DB_LineNo > 0)
 		{
 			cRegi.Set_TRAM_POS_Item_Del(m_i明細選択中_DB_LineNo);
+			m_i明細選択中_DB_LineNo = 0;
 			cRegi.Set_POS_Calc();
 			Set_POS会計_Display();
 		}

@@ -614,7 +614,7 @@ public partial class frm顧客検索 : Form
         //郵便番号
         if (txt_郵便.Text.Length > 0)
         {
-            m_sSQL = m_sSQL + "  AND USER_NAME_KANA Like" + cls_Str.StrChange("%" + txt_郵便.Text + "%");
+            m_sSQL = m_sSQL + "  AND ZIP_CODE Like" + cls_Str.StrChange("%" + txt_郵便.Text + "%");
         }
         //住所
         if (txt_住所.Text.Length > 0)

@@ -2,8 +2,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-namespace Beauty_Agent_2021
-{
 	internal class clsPosDrawer
 	{
 
@@ -271,4 +269,3 @@ namespace Beauty_Agent_2021
 			return result;
 		}
 	}
-}

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Beauty_Agent_2021
-{
     /// <summary>
     /// Back-office form listing this shop's MST_POS_KAIKEI rows and adding, editing or deleting
     /// them. A row is keyed by SHOP_ID, KAIKEI_TYPE and KAIKEI_ID, and every query here filters on
@@ -1475,4 +1473,3 @@ namespace Beauty_Agent_2021
 
         #endregion
     }
-}

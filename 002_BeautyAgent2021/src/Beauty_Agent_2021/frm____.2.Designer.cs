@@ -10,8 +10,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace Beauty_Agent_2021
-{
     public partial class frm売上登録 : Form
     {
         #region == デザイナー変数・メソッド ==
@@ -965,4 +963,3 @@ namespace Beauty_Agent_2021
 
         #endregion
     }
-}

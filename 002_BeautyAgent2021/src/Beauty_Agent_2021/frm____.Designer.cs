@@ -1,5 +1,3 @@
-namespace Beauty_Agent_2021
-{
     public partial class frm売上登録
     {
         #region Windows Form デザイナーで生成されたコード
@@ -1020,4 +1018,3 @@ namespace Beauty_Agent_2021
 
         #endregion
     }
-}

@@ -1,5 +1,3 @@
-namespace Beauty_Agent_2021
-{
     partial class frm予約操作確認DLG
     {
         /// <summary>
@@ -343,4 +341,3 @@ namespace Beauty_Agent_2021
         private CButtonLib.CButton Btn_会計画面;
         public System.Windows.Forms.Label Label_参照;
     }
-}

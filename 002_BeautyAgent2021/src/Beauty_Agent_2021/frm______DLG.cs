@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-namespace Beauty_Agent_2021
-{
     public partial class frm予約操作確認DLG : Form
     {
         /// <summary>
@@ -45,4 +43,3 @@ namespace Beauty_Agent_2021
             this.Close();
         }
     }
-}

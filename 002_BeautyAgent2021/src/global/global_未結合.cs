@@ -8,13 +8,9 @@ internal static partial class global
         Show_MSG(m_frmOwner, new frmError(), m_sName + " は未結合です。");
     }
 
-    //---- 6 売上登録 (issue 6) ----
-    public static void Show_売上登録(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_売上登録"); }
-    public static void Show_MST_会計編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_会計編集"); }
-    public static void Show_MST_値割引編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_値割引編集"); }
-
     //---- 7 現金管理 (issue 7) ----
     public static void Show_現金管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理"); }
+    public static void Show_現金管理_ドロワオープン(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理_ドロワオープン"); }
 
     //---- 8 レポート・設定 (issue 8) ----
     public static void Show_レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レポート"); }
@@ -33,10 +29,13 @@ internal static partial class global
     public static void Show_バーコード対応化ツール(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バーコード対応化ツール"); }
     public static void Show_AI最適提案日(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_AI最適提案日"); }
     public static void Show_スタッフ管理(Form m_frmOwner, string m_sArg, bool m_bFLG) { Show_未結合(m_frmOwner, "Show_スタッフ管理"); }
+    public static void Show_Print_A4(Form m_frmOwner, string m_sArg, string m_sOpt) { Show_未結合(m_frmOwner, "Show_Print_A4"); }
 
     //---- 10 顧客 (issue 10) ----
     public static void Show_顧客カルテ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_顧客カルテ"); }
     public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_理由編集"); }
+    public static string Show_顧客仮登録(Form m_frmOwner) { Show_未結合(m_frmOwner, "Show_顧客仮登録"); return ""; }
+    public static void Set_Combo_コメント(ComboBox m_objCombo, string m_sKey) { }
 
     //---- 11 メニュー未収録画面 (issue 11) ----
     public static void Show_伝票検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_伝票検索"); }
@@ -51,12 +50,4 @@ internal static partial class global
     public static void Show_データコンバータ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データコンバータ"); }
     public static void Show_レイバー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レイバー管理"); }
     public static void Show_データ復元(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データ復元"); }
-}
-
-//---- 6 売上登録 (issue 6) ----
-public class frm売上登録 : Form
-{
-    public string m_sUSER_ID = "";
-    public void Call_Data(string m_sID) { }
-    public void Set_商品明細追加_共通_Proc(string m_sCODE, string m_sNAME, int m_iSU) { }
 }
