@@ -73,7 +73,7 @@ public partial class frm売上登録 : Form
 
     private void frm売上登録_Load(object sender, EventArgs e)
     {
-        ClientSize = new Size(Panel_アイテム.Right, ClientSize.Height);
+        ClientSize = new Size(Panel_アイテム.Right, Panel_アイテム.Bottom + 5 + Panel_Footer.Height);   // 支払・値割引パネル（右側）を隠した幅
         Panel_Header.Width = Panel_Footer.Width = ClientSize.Width;
         global.p_iSTAFF_P_INPUT = global.Get_DB_INI_Int("SYSTEM", "STAFF_P_INPUT");
         global.m_sPOS_ポップアップ通知 = global.Get_DB_INI("SYSTEM", "POS_画面表示_ポップアップ通知");
