@@ -225,7 +225,7 @@ internal static partial class global
         try
         {
             if (cMST.Load_MST_ALL()) return true;
-            m_sPOS_画面表示 = Get_DB_INI("SYSTEM", "POS_画面表示");
+            m_sPOS_画面表示 = Get_DB_INI("SYSTEM", "POS_画面表示_タイプ");
             if (m_sPOS_画面表示 == "") m_sPOS_画面表示 = "0";
             m_i開局タイミング = Get_DB_INI_Int("SYSTEM", "開局タイミング");
             m_sAPP_Edition = Get_DB_INI("SYSTEM", "グレード");
