@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
+using Beauty_Agent_Cloud_Setup;
 
 static class Program
 {

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.IO;
 
-using ClsLibBeautyAgent;    // 各プロシージャ貼付
 
 
 #pragma warning disable CS0168

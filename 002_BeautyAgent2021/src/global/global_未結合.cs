@@ -50,7 +50,6 @@ internal static partial class global
     public static void Show_バージョン情報(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バージョン情報"); }
     public static void Show_データコンバータ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データコンバータ"); }
     public static void Show_レイバー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レイバー管理"); }
-    public static void Show_データ復元(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データ復元"); }
 }
 
 //---- 6 売上登録 (issue 6) ----
