@@ -58,7 +58,7 @@ public class RestoreTests
         Directory.CreateDirectory(Path.Combine(src, "USER_IMAGES", id));
         File.WriteAllText(Path.Combine(src, "USER_IMAGES", id, "顧客.jpg"), "img");
         string zip = Path.Combine(一時フォルダ(), "full.zip");
-        using (ZipFile z = new ZipFile()) { z.AddDirectory(src); z.Save(zip); }
+        using (ZipFile z = new ZipFile { AlternateEncoding = System.Text.Encoding.UTF8, AlternateEncodingUsage = ZipOption.AsNecessary }) { z.AddDirectory(src); z.Save(zip); }
         string old = Path.Combine(app, "USER_DATA", "USER_IMAGES", id + "_old.jpg");
         Directory.CreateDirectory(Path.GetDirectoryName(old));
         File.WriteAllText(old, "old");

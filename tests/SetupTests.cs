@@ -15,18 +15,23 @@ public class SetupTests
     public void 起動_スプラッシュのあと履歴表を作りセットアップ画面を出す()
     {
         string dir = 準備();
-        frmMain shown = null;
+        string sDIR = null;
         System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
         t.Tick += (s, e) =>
         {
-            foreach (Form f in Application.OpenForms) if (f is frmMain && f.Visible) { shown = (frmMain)f; f.Close(); return; }
+            foreach (Form f in Application.OpenForms)
+            {
+                if (!(f is frmMain) || !f.Visible) continue;
+                sDIR = 画面操作.部品<TextBox>(f, "txt_SETUP_DIR").Text;
+                f.Close();
+                return;
+            }
         };
         t.Start();
         typeof(frmMain).Assembly.GetType("Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
         t.Stop();
 
-        Assert.NotNull(shown);
-        Assert.Equal(dir, 画面操作.部品<TextBox>(shown, "txt_SETUP_DIR").Text);
+        Assert.Equal(dir, sDIR);
         Assert.Equal(0, global.m_objDB.SQL_Select("SELECT USER_ID FROM TRAN_USER_HISTORY_TTL", new string[2, 2]));
     }
 
@@ -34,19 +39,22 @@ public class SetupTests
     public void ライセンス条項_License_rtf_を表示する()
     {
         準備();
-        frmMain f = 画面();
-        画面操作.押す(f, "Btn_ライセンス_Click");
-        Assert.True(画面操作.部品<Panel>(f, "panel_ライセンス").Visible);
-        Assert.Contains("ライセンス条項", 画面操作.部品<RichTextBox>(f, "richTextBox1").Text);
+        bool bVisible = false;
+        string sText = "";
+        押す("Btn_ライセンス_Click", f =>
+        {
+            bVisible = 画面操作.部品<Panel>(f, "panel_ライセンス").Visible;
+            sText = 画面操作.部品<RichTextBox>(f, "richTextBox1").Text;
+        });
+        Assert.True(bVisible);
+        Assert.Contains("ライセンス条項", sText);
     }
 
     [Fact]
     public void セットアップ開始_同意ありはプログラムを写し_ショートカットを二つ作る()
     {
         string dir = 準備();
-        frmMain f = 画面();
-        画面操作.部品<CheckBox>(f, "check_同意").Checked = true;
-        List<string> msgs = 画面操作.応答(() => 画面操作.押す(f, "Btn_開始_Click"));
+        List<string> msgs = 押す("Btn_開始_Click", null, f => 画面操作.部品<CheckBox>(f, "check_同意").Checked = true);
 
         Assert.Equal(new[] { "完了" }, msgs);
         Assert.True(File.Exists(dir + "BeautyAgent2021.exe"));
@@ -59,11 +67,11 @@ public class SetupTests
     public void セットアップ開始_同意なしは断って何も写さない()
     {
         string dir = 準備();
-        frmMain f = 画面();
-        List<string> msgs = 画面操作.応答(() => 画面操作.押す(f, "Btn_開始_Click"));
+        Color c = Color.Empty;
+        List<string> msgs = 押す("Btn_開始_Click", f => c = 画面操作.部品<CheckBox>(f, "check_同意").BackColor);
 
         Assert.Equal(new[] { "同意確認" }, msgs);
-        Assert.Equal(Color.Pink, 画面操作.部品<CheckBox>(f, "check_同意").BackColor);
+        Assert.Equal(Color.Pink, c);
         Assert.False(Directory.Exists(dir));
     }
 
@@ -71,10 +79,25 @@ public class SetupTests
     public void キャンセル_確認のうえ画面を閉じる()
     {
         準備();
-        frmMain f = 画面();
-        List<string> msgs = 画面操作.応答(() => 画面操作.押す(f, "Btn_キャンセル_Click"));
+        frmMain main = null;
+        List<string> msgs = 押す("Btn_キャンセル_Click", null, f => main = f);
         Assert.Equal(new[] { "確認" }, msgs);
-        Assert.True(f.IsDisposed);
+        Assert.True(main.IsDisposed);
+    }
+
+    // セットアップ画面を開き（Application.Run）、ボタンの処理を呼んで出たメッセージに「はい」で答える。
+    // 処理の中の Application.Exit はこのメッセージループが受ける
+    private static List<string> 押す(string m_sMethod, Action<frmMain> m_after = null, Action<frmMain> m_before = null)
+    {
+        frmMain f = new frmMain();
+        if (m_before != null) m_before(f);
+        f.Shown += (s, e) => f.BeginInvoke((Action)(() =>
+        {
+            画面操作.押す(f, m_sMethod);
+            if (m_after != null) m_after(f);
+            if (!f.IsDisposed) f.Close();
+        }));
+        return 画面操作.応答(() => Application.Run(f));
     }
 
     // 新しい DB と、[SETUP] のある INI（インストール先・デスクトップは一時フォルダ）。インストール先を返す
@@ -88,12 +111,5 @@ public class SetupTests
             "INSTALL_SHORTCUT_NAME=BeautyAgent2021.desktop\nINSTALL_SHORTCUT_TARGET_FILE=BeautyAgent2021.exe\nINSTALL_SHORTCUT_DESCRIPTION=本体\n" +
             "INSTALL_SHORTCUT_NAME2=BeautyAgent2021_データ復元.desktop\nINSTALL_SHORTCUT_TARGET_FILE2=ValdaRio.exe\nINSTALL_SHORTCUT_DESCRIPTION2=復元\n");
         return tmp + "/BeautyAgent2021/";
-    }
-
-    private static frmMain 画面()
-    {
-        frmMain f = new frmMain();
-        f.Show();
-        return f;
     }
 }
