@@ -61,6 +61,7 @@ public class SetupTests
         string desk = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
         Assert.Contains("Exec=\"" + dir + "BeautyAgent2021.exe\"", File.ReadAllText(Path.Combine(desk, "BeautyAgent2021.desktop")));
         Assert.Contains("Exec=\"" + dir + "ValdaRio.exe\"", File.ReadAllText(Path.Combine(desk, "BeautyAgent2021_データ復元.desktop")));
+        Directory.Delete(Path.GetDirectoryName(desk), true);
     }
 
     [Fact]
