@@ -5,7 +5,7 @@
 -- 実行時にコードが DROP/CREATE する表は含めない:
 --   temp_TRAN_SEISAN_Z / temp_TRAN_POS_TTL / _ITEM / _NEWARIBIKI / _KAIKEI / _GENKIN (clsSeisan_Tenken)
 --   temp_DM_LIST_UP (frmDM発行管理), temp_AI_LIST_UP / temp_AI_LIST_CALC (cls_AI_Proc),
---   tmp_QR_LIST_USER / tmp_QR_LIST_STAFF (frmツール_BCD対応化), TRAN_USER_HISTORY_TTL (003 Program)
+--   tmp_QR_LIST_USER / tmp_QR_LIST_STAFF (frmツール_BCD対応化)
 
 --==================================================
 -- 設定
