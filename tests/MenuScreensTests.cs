@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Threading;
-using Ionic.Zip;
 using Xunit;
 
 /// <summary>
@@ -51,7 +50,7 @@ public class MenuScreensTests
     }
 
     [Fact]
-    public void バックアップ管理_writes_a_DB_copy_and_a_full_zip_with_the_DB_and_images()
+    public void バックアップ管理_writes_a_DB_copy_and_a_full_zip_that_the_restore_tool_unpacks()
     {
         string db = TestDB.Init();
         string img = global.GetAppPath().Replace("\\", "/") + "USER_DATA/USER_IMAGES/";
@@ -60,12 +59,11 @@ public class MenuScreensTests
         string sCopy = global.Set_バックアップ_DB単体();
         Assert.True(File.Exists(sCopy));
         Assert.Equal(File.ReadAllBytes(db), File.ReadAllBytes(sCopy));
-        string sZip = global.Set_バックアップ_完全();
-        using (ZipFile zip = ZipFile.Read(sZip))
-        {
-            Assert.True(zip.ContainsEntry(Path.GetFileName(db)));
-            Assert.True(zip.ContainsEntry("USER_IMAGES/U_1.jpg"));
-        }
+        // the restore tool unpacks with global.Un_zip and takes the top-level *.mdb and USER_IMAGES\
+        string tmp = Path.Combine(Path.GetTempPath(), "wt11_" + Guid.NewGuid().ToString("N")) + "/";
+        global.Un_zip(global.Set_バックアップ_完全(), tmp);
+        Assert.Equal(File.ReadAllBytes(db), File.ReadAllBytes(tmp + Path.GetFileName(db)));
+        Assert.Equal("jpg", File.ReadAllText(tmp + "USER_IMAGES/U_1.jpg"));
     }
 
     [Fact]
