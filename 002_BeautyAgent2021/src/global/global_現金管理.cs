@@ -31,7 +31,7 @@ internal static partial class global
     public static void Show_現金管理_両替(Form m_frmOwner, string m_sArg) { Show_現金管理_画面(m_frmOwner, new frm現金_両替()); }
 
     /// <summary>
-    /// ドロワ開（取引区分 25 でドロワを開ける。伝票は作らない）
+    /// ドロワ開（取引区分 25 でドロワを開ける：Set_DrawerOpen は global_売上登録.cs。伝票は作らない）
     /// </summary>
     public static void Show_現金管理_ドロワオープン(Form m_frmOwner, string m_sArg)
     {
@@ -58,19 +58,6 @@ internal static partial class global
     }
 
     //==================================================
-    // ドロワ
-    //==================================================
-    /// <summary>
-    /// ドロワを開ける：取引区分の札を付けた Device\###_DRAWER_OPEN.DAT を書く（ドロワを開けない区分は何もしない）
-    /// </summary>
-    public static void Set_DrawerOpen(int m_iKUBUN)
-    {
-        clsRegi cRegi = new clsRegi();
-        cRegi.m_iKUBUN = m_iKUBUN;
-        if (!clsPosDrawer.DoDrawerOpen(ref cRegi)) Set_Log("global", "Set_DrawerOpen", "ドロワ開の指示を書けません KUBUN=" + m_iKUBUN.ToString());
-    }
-
-    //==================================================
     // 画面背景
     //==================================================
     public static void DrawForm(Form m_frm, Color m_color, Graphics g, LinearGradientMode m_mode)
@@ -81,35 +68,5 @@ internal static partial class global
         {
             g.FillRectangle(b, r);
         }
-    }
-
-    //==================================================
-    // clsRegi・clsPosPrint が読む設定（売上登録と共用）
-    //==================================================
-    public static string m_sAppFileVer = Application.ProductVersion;
-    /// <summary>"1" なら伝票ごとに m_sRealTRAN_DIR へ取引ファイルを書く</summary>
-    public static string m_sRealTRAN_FLG = "";
-    public static string m_sRealTRAN_DIR = "";
-    /// <summary>小計行の商品コード</summary>
-    public static string m_sSB_小計CD = "";
-    /// <summary>1=外税 それ以外=内税（レシートの税表示）</summary>
-    public static int m_iTAX_FLG = 0;
-    /// <summary>"1" ならレシートを画面にも出す（印刷ジョブに &lt;PRINT_VIEWER&gt;）</summary>
-    public static string m_sPrintViewerFLG = "";
-    /// <summary>レシートの言語（印刷ジョブの &lt;TYPE_LANGUAGE&gt;）</summary>
-    public static int m_iLanguage = 0;
-
-    /// <summary>金額表示（3桁区切り）</summary>
-    public static string getKingaku(string s)
-    {
-        return getDbl(s).ToString("#,##0");
-    }
-
-    /// <summary>
-    /// レシート明細名の前に付ける印：印の指定（1～3番目の引数）が無ければ空
-    /// </summary>
-    public static string MakeHeadPrn(int m_i印1, int m_i印2, int m_i印3, int m_iSuryo)
-    {
-        return (m_i印1 != 0 || m_i印2 != 0 || m_i印3 != 0) ? "*" : "";
     }
 }
