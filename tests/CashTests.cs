@@ -8,7 +8,8 @@ using Xunit;
 /// <summary>
 /// 現金管理（issue 7）：各画面をボタンから動かし、TRAN_POS_GENKIN の行と Device のジョブファイル（印刷・ドロワ）を見る
 /// </summary>
-public class CashTests
+[Collection("DB")]
+public class CashTests : IDisposable
 {
     private readonly string m_sDevice;
 
@@ -26,6 +27,14 @@ public class CashTests
         clsPosPrint.m_strPath = m_sDevice;
         clsPosPrint.m_bNoWait = true;
         typeof(clsPosDrawer).GetField("m_strPath", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, m_sDevice);
+    }
+
+    public void Dispose()
+    {
+        global.m_sPrinterApp = "";
+        clsPosPrint.m_strPath = "";
+        clsPosPrint.m_bNoWait = false;
+        typeof(clsPosDrawer).GetField("m_strPath", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
     }
 
     private static void Click(Form frm, string m_sName, int m_iCount = 1)
