@@ -373,7 +373,7 @@ public partial class frmDM発行管理 : Form
     }
 
     /// <summary>
-    /// Setting 0 disables the button and 6 only shows a message. Every other value runs the
+    /// Setting 0 disables the button and 5 and 6 (AIアシスト, code 921) only show a message. Every other value runs the
     /// extraction after confirmation.
     /// </summary>
     private void Btn_自動算出_ClickButtonArea(Object Sender, MouseEventArgs e)
@@ -386,6 +386,7 @@ public partial class frmDM発行管理 : Form
 
                 break;
 
+            case 5:
             case 6://AIアシスト
                 global.Show_MSG(this, new frmMsg(), "ＡＩアシストは現在チューンング中につき使用できません");
               

@@ -12,6 +12,7 @@ using System.Drawing.Imaging;
 using Microsoft.VisualBasic;
 using Ionic.Zip;
 using CButtonLib;
+using Beauty_Agent_2021;
 
 
 /// ***************************************************************************
@@ -52,8 +53,6 @@ public partial class frm予約表 : Form
     // コントロール初期化
     private void Ctrl_Initialize()
     {
-        // 検索日時初期化
-        dtp_予約日.Value = DateTime.Now;
         // Call_Data replaces every booking label, so the stored selection would otherwise point at
         // a removed control.
         m_objSELECT_TIME_OBJ = null;

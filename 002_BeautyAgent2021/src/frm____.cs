@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using Beauty_Agent_2021;
 
 public class frm予約管理: Form
 {

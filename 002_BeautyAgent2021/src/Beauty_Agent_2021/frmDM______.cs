@@ -1010,9 +1010,9 @@ namespace Beauty_Agent_2021
             cmdText = cmdText + " From temp_DM_LIST ";
             cmdText = cmdText + " WHERE ";
             cmdText = cmdText + "  SELECT_FLG=1";
-            // Only rows whose MAIL1 contains '@' are mailed. Selected customers without such an
-            // address are skipped silently. There is no SHOP_ID condition here, so selected rows
-            // of any shop are included.
+            // Only this shop's rows whose MAIL1 contains '@' are mailed. Selected customers without
+            // such an address are skipped silently.
+            cmdText = cmdText + "  and SHOP_ID=" + global.m_iShopCode.ToString();
             cmdText = cmdText + "  and MAIL1 like '%@%' ";
             cmdText = cmdText + " ORDER BY ";
             cmdText = cmdText + "  USER_ID ";

@@ -292,7 +292,7 @@ internal static partial class global
     // システムコード (MST_SYSTEM_CODE)
     //==================================================
     /// <summary>
-    /// 区分値を追加する（同じ区分・値が既にあれば何もしない）
+    /// 区分値を追加する（同じ区分・値・名称が既にあれば何もしない）
     /// </summary>
     public static bool Set_SystemCode_Add(string m_sCODE_ID, string m_sDISPLAY_NO, string m_sVALUE_CODE, string m_sVALUE_NAME)
     {
@@ -304,6 +304,7 @@ internal static partial class global
         SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
         SQL += "   and SYSTEM_CODE_ID=" + getInt(m_sCODE_ID).ToString();
         SQL += "   and VALUE_CODE=" + sValue;
+        SQL += "   and VALUE_NAME=" + c.StrChange(m_sVALUE_NAME);
         m_objDB.SQL_Select(SQL, buf);
         if (getInt(buf[0, 0]) > 0) return true;
 

@@ -7,7 +7,6 @@ using System.IO;
 internal static partial class global
 {
     // 税率（%）：印刷ジョブの <TYPE_TAX_RATE> で上書きされる
-    public static int m_iTAX_RATE = 10;
 
     // この金額以上の領収書に収入印紙欄を印字する
     public static decimal m_dc収入印紙税額 = 50000;

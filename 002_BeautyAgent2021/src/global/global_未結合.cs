@@ -25,18 +25,15 @@ internal static partial class global
     public static void Show_SQL実行(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_SQL実行"); }
     public static bool Set_ライセンス認証(ref string m_sMSG) { m_sMSG = "未結合"; return false; }
 
-    //---- 9 メニュー・スタッフ・DM・予約 (issue 9) ----
-    public static void Show_メニュー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_メニュー管理"); }
-    public static void Show_DM発行管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_DM発行管理"); }
-    public static void Show_予約管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_予約管理"); }
-    public static void Show_予約一覧表(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_予約一覧表"); }
-    public static void Show_バーコード対応化ツール(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バーコード対応化ツール"); }
-    public static void Show_AI最適提案日(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_AI最適提案日"); }
-    public static void Show_スタッフ管理(Form m_frmOwner, string m_sArg, bool m_bFLG) { Show_未結合(m_frmOwner, "Show_スタッフ管理"); }
-
     //---- 10 顧客 (issue 10) ----
     public static void Show_顧客カルテ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_顧客カルテ"); }
     public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_理由編集"); }
+
+    //---- 9 が呼ぶ他業務の入口（6: frm顧客検索、8: ライセンス、10: frm顧客仮登録。各業務の結合時に消す） ----
+    public static string Show_DM顧客検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_DM顧客検索"); return ""; }
+    public static string Show_DM顧客検索M2(Form m_frmOwner, bool m_b印刷BTN, bool m_b書出BTN) { Show_未結合(m_frmOwner, "Show_DM顧客検索M2"); return ""; }
+    public static string Show_顧客仮登録(Form m_frmOwner) { Show_未結合(m_frmOwner, "Show_顧客仮登録"); return ""; }
+    public static void Show_LT版制限画面_有料版案内(Form m_frmOwner) { Show_未結合(m_frmOwner, "Show_LT版制限画面_有料版案内"); }
 
     //---- 11 メニュー未収録画面 (issue 11) ----
     public static void Show_伝票検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_伝票検索"); }
