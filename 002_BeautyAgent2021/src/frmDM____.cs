@@ -210,6 +210,7 @@ public partial class frmDM発行管理 : Form
             item.SubItems.Add(sData[ii, adr]); adr++;
             item.SubItems.Add(sData[ii, adr]); adr++;
             item.SubItems.Add(sData[ii, adr]); adr++;
+            item.SubItems.Add(sData[ii, adr]); adr++;
 
 
         }

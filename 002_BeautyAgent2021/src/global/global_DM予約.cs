@@ -320,10 +320,6 @@ internal static partial class global
         using (PrintDocument doc = new PrintDocument())
         {
             doc.DocumentName = sTitle;
-            doc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
-            doc.DefaultPageSettings.Landscape = false;
-            doc.DefaultPageSettings.Margins = new Margins(40, 40, 40, 40);
-            doc.PrintController = new StandardPrintController();
             doc.PrintPage += (s, e) =>
             {
                 Graphics g = e.Graphics;
