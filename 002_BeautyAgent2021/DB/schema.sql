@@ -5,7 +5,7 @@
 -- 実行時にコードが DROP/CREATE する表は含めない:
 --   temp_TRAN_SEISAN_Z / temp_TRAN_POS_TTL / _ITEM / _NEWARIBIKI / _KAIKEI / _GENKIN (clsSeisan_Tenken)
 --   temp_DM_LIST_UP (frmDM発行管理), temp_AI_LIST_UP / temp_AI_LIST_CALC (cls_AI_Proc),
---   tmp_QR_LIST_USER / tmp_QR_LIST_STAFF (frmツール_BCD対応化), TRAN_USER_HISTORY_TTL (003 Program)
+--   tmp_QR_LIST_USER / tmp_QR_LIST_STAFF (frmツール_BCD対応化)
 
 --==================================================
 -- 設定
@@ -1008,6 +1008,21 @@ CREATE TABLE TRAN_USER_HISTORY (
   SHOP_ID     INTEGER DEFAULT 0
  ,USER_ID     LONG DEFAULT 0
  ,CREATE_DATE DATE
+);
+
+-- 来店履歴（003 のコンバータの起動時と同じ列）。受付管理のチェックインが DEN_NO=0 で記録する
+CREATE TABLE TRAN_USER_HISTORY_TTL (
+  USER_VISIT_DATETIME  DATE
+ ,USER_ID              INTEGER DEFAULT 0
+ ,USER_NAME            nvarchar(20)
+ ,USER_NAME_KANA       nvarchar(40)
+ ,EOD_DATE             DATE
+ ,EOD_NO               INTEGER DEFAULT 0
+ ,DEN_NO               INTEGER DEFAULT 0
+ ,GOUKEI_KINGAKU_KOMI  INTEGER DEFAULT 0
+ ,MAIN_STAFF_ID        INTEGER DEFAULT 0
+ ,MAIN_STAFF_NAME      nvarchar(20)
+ ,STAFF_NOMINATION_FLG BYTE DEFAULT 0
 );
 
 --==================================================

@@ -152,11 +152,6 @@ internal static partial class global
         m_objCombo.Text = getStr(m_sText);
     }
 
-    public static void Set_TextCombo(ComboBox m_objCombo, string m_sCODE_ID, string m_sText)
-    {
-        Set_CodeComboStr(m_objCombo, m_sCODE_ID, m_sText);
-    }
-
     private static void Set_IDCombo(ComboBox m_objCombo, string m_sSQL, string m_sID)
     {
         string[,] buf = new string[1000, 3];
@@ -178,32 +173,13 @@ internal static partial class global
         Set_IDCombo(m_objCombo, " SELECT SHOP_ID,SHOP_NAME FROM MST_SHOP Where DELETE_FLG=0 ORDER BY SHOP_ID", m_sID);
     }
 
-    /// <summary>スタッフコンボ（"ID:氏名"、停止・削除を除く）</summary>
-    public static void Set_StaffCombo(ComboBox m_objCombo, string m_sID)
-    {
-        Set_IDCombo(m_objCombo, " SELECT STAFF_ID,STAFF_NAME FROM MST_STAFF Where DELETE_FLG=0 and STOP_FLG=0 ORDER BY CLng(STAFF_ID)", m_sID);
-    }
-
     //==================================================
     // 変換
     //==================================================
-    /// <summary>日付を "yyyy/MM/dd" に（日付でなければ ""）</summary>
-    public static string getDateString(string s)
-    {
-        DateTime dt;
-        return DateTime.TryParse(getStr(s), out dt) ? dt.ToString("yyyy/MM/dd") : "";
-    }
-
     /// <summary>1 以上は "○"、それ以外は ""</summary>
     public static string getInt_to_Bool_Symbol(string s)
     {
         return getInt(s) > 0 ? "○" : "";
-    }
-
-    /// <summary>金額表示（3桁区切り）</summary>
-    public static string getKingaku(string s)
-    {
-        return getDbl(s).ToString("#,##0");
     }
 
     /// <summary>誕生日から今日の満年齢（SQL にそのまま入れる数値文字列）</summary>
@@ -243,12 +219,6 @@ internal static partial class global
     //==================================================
     // Web
     //==================================================
-    /// <summary>ヘルプページ（キーワード指定）</summary>
-    public static void Show_WWW_HELP(string m_sKey)
-    {
-        Show_HELP_Proc(null, m_sKey, "");
-    }
-
     /// <summary>住所の地図検索</summary>
     public static void Show_WWW_Map(string m_sAddress)
     {

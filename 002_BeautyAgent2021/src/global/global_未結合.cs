@@ -8,52 +8,13 @@ internal static partial class global
         Show_MSG(m_frmOwner, new frmError(), m_sName + " は未結合です。");
     }
 
-    //---- 6 売上登録 (issue 6) ----
-    public static void Show_売上登録(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_売上登録"); }
-    public static void Show_MST_会計編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_会計編集"); }
-    public static void Show_MST_値割引編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_値割引編集"); }
-
     //---- 7 現金管理 (issue 7) ----
     public static void Show_現金管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理"); }
-
-    //---- 8 レポート・設定 (issue 8) ----
-    public static void Show_レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レポート"); }
-    public static void Show_システム設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_システム設定"); }
-    public static void Show_ライセンス認証(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_ライセンス認証"); }
-    public static void Show_データインポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データインポート"); }
-    public static void Show_データエクスポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データエクスポート"); }
-    public static void Show_SQL実行(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_SQL実行"); }
-    public static bool Set_ライセンス認証(ref string m_sMSG) { m_sMSG = "未結合"; return false; }
+    public static void Show_現金管理_ドロワオープン(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理_ドロワオープン"); }
 
     //---- 10 顧客 (issue 10) ----
     public static void Show_顧客カルテ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_顧客カルテ"); }
     public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_理由編集"); }
-
-    //---- 9 が呼ぶ他業務の入口（6: frm顧客検索、8: ライセンス、10: frm顧客仮登録。各業務の結合時に消す） ----
-    public static string Show_DM顧客検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_DM顧客検索"); return ""; }
-    public static string Show_DM顧客検索M2(Form m_frmOwner, bool m_b印刷BTN, bool m_b書出BTN) { Show_未結合(m_frmOwner, "Show_DM顧客検索M2"); return ""; }
     public static string Show_顧客仮登録(Form m_frmOwner) { Show_未結合(m_frmOwner, "Show_顧客仮登録"); return ""; }
-    public static void Show_LT版制限画面_有料版案内(Form m_frmOwner) { Show_未結合(m_frmOwner, "Show_LT版制限画面_有料版案内"); }
-
-    //---- 11 メニュー未収録画面 (issue 11) ----
-    public static void Show_伝票検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_伝票検索"); }
-    public static void Show_受付管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_受付管理"); }
-    public static void Show_バックアップ管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バックアップ管理"); }
-    public static void Show_デバイス設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_デバイス設定"); }
-    public static void Show_クラウド設定(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_クラウド設定"); }
-    public static void Show_分析レポート(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_分析レポート"); }
-    public static void Show_在庫管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_在庫管理"); }
-    public static void Show_サポート情報(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_サポート情報"); }
-    public static void Show_バージョン情報(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_バージョン情報"); }
-    public static void Show_データコンバータ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データコンバータ"); }
-    public static void Show_レイバー管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_レイバー管理"); }
-    public static void Show_データ復元(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_データ復元"); }
-}
-
-//---- 6 売上登録 (issue 6) ----
-public class frm売上登録 : Form
-{
-    public string m_sUSER_ID = "";
-    public void Call_Data(string m_sID) { }
-    public void Set_商品明細追加_共通_Proc(string m_sCODE, string m_sNAME, int m_iSU) { }
+    public static void Set_Combo_コメント(ComboBox m_objCombo, string m_sKey) { }
 }
