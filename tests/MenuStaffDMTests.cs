@@ -21,15 +21,14 @@ public class MenuStaffDMTests
     static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
     static object Call(object o, string name, params object[] a) => o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, a);
 
-    // 確認・通知ダイアログに答えながら実行する（はい／OK）
+    // 開いたダイアログに答えながら実行する（はい／OK）
     static void Answer(Action a)
     {
         var t = new System.Windows.Forms.Timer { Interval = 30 };
         t.Tick += (s, e) =>
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                if (f is frmMsg || f is frmError) f.DialogResult = DialogResult.OK;
-                else if (f is frmMsg_YesNo) f.DialogResult = DialogResult.Yes;
+                if (f.Modal) f.DialogResult = f is frmMsg_YesNo ? DialogResult.Yes : DialogResult.OK;
         };
         t.Start();
         try { a(); } finally { t.Stop(); t.Dispose(); }
