@@ -8,9 +8,6 @@ internal static partial class global
         Show_MSG(m_frmOwner, new frmError(), m_sName + " は未結合です。");
     }
 
-    //---- 7 現金管理 (issue 7) ----
-    public static void Show_現金管理(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理"); }
-    public static void Show_現金管理_ドロワオープン(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_現金管理_ドロワオープン"); }
 
     //---- 10 顧客 (issue 10) ----
     public static void Show_顧客カルテ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_顧客カルテ"); }
