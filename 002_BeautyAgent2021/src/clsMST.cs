@@ -954,6 +954,8 @@ class clsMST
     public string Get_得意先名(string m_s得意先ID)
     {
         string Ret = "";
+        // 得意先マスタは一括読込に無いので、初回にここで読む（列位置は 1=ID, 2=名称）
+        if (m_sMST_TOKUISAKI == null) { m_sMST_TOKUISAKI = new string[m_iMAX_配列1000, 30]; GetDB().SQL_Select(" SELECT SHOP_ID,TOKUISAKI_ID,TOKUISAKI_NAME FROM MST_TOKUISAKI", m_sMST_TOKUISAKI); }
 
         for (int i = 0; i < m_sMST_TOKUISAKI.GetUpperBound(0); i++)
         {

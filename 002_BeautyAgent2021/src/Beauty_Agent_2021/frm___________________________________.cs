@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace Beauty_Agent_2021
-{
     public partial class frm顧客施術データ_美容室用 : Form
     {
         private void Set_Save_ストレート()
@@ -612,4 +610,3 @@ namespace Beauty_Agent_2021
             }
         }
     }
-}

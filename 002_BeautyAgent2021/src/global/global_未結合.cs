@@ -34,9 +34,8 @@ internal static partial class global
     public static void Show_AI最適提案日(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_AI最適提案日"); }
     public static void Show_スタッフ管理(Form m_frmOwner, string m_sArg, bool m_bFLG) { Show_未結合(m_frmOwner, "Show_スタッフ管理"); }
 
-    //---- 10 顧客 (issue 10) ----
-    public static void Show_顧客カルテ(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_顧客カルテ"); }
-    public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_MST_理由編集"); }
+    //---- 6 顧客検索 (issue 6 が本物を置いたらこの行を消す。10 の顧客カルテが使う) ----
+    public static string Show_DM顧客検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_DM顧客検索"); return ""; }
 
     //---- 11 メニュー未収録画面 (issue 11) ----
     public static void Show_伝票検索(Form m_frmOwner, string m_sArg) { Show_未結合(m_frmOwner, "Show_伝票検索"); }
