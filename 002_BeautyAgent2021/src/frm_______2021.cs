@@ -592,8 +592,6 @@ public partial class frm顧客基本データ : Form
 
 
 
-            // The loading guard is cleared only on this success path; when no record is found
-            // m_iLoading stays above zero and later calls return at once.
             m_iLoading = 0;
 
 
@@ -612,6 +610,7 @@ public partial class frm顧客基本データ : Form
        }
        else
        {
+            m_iLoading = 0;
             MessageBox.Show("対象データは見つかりませんでした。　\n\n USER_ID=" + m_sCALL_USER_ID);
         }
 
@@ -669,7 +668,7 @@ public partial class frm顧客基本データ : Form
     #region   Show_施術履歴
     /// <summary>
     /// Lists receipts for the current customer at this shop, newest first, together with each
-    /// receipt's departments. It uses the same count combo as the visit list.
+    /// receipt's departments, limited by its own count combo.
     /// </summary>
     private void Show_施術履歴()
     {
@@ -677,7 +676,7 @@ public partial class frm顧客基本データ : Form
 
         try
         {
-            string sWk_cnt = combo_履歴件数_支払.Text;
+            string sWk_cnt = combo_履歴件数_施術.Text;
             string sWk = "";
             // "全" means no TOP limit; a blank count falls back to 30 rows.
             if (sWk_cnt == "全")

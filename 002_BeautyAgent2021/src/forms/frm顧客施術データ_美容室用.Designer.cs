@@ -337,8 +337,9 @@ public partial class frm顧客施術データ_美容室用
                 return;
             }
         }
-        string cmdText = " UPDATE TRAN_USER_HAIR_PARMA Set EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE)
-                       + " ,USER_NAME_KANA=" + objStr.StrChange(global.Get_USER_NAME_KANA(m_sUSER_ID))
+        // 業務日は締めの済んだ DB にだけある
+        string cmdText = " UPDATE TRAN_USER_HAIR_PARMA Set USER_NAME_KANA=" + objStr.StrChange(global.Get_USER_NAME_KANA(m_sUSER_ID))
+                       + (global.m_sEOD_DATE == "" ? "" : " ,EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE))
                        + " ,PARMA_STAFF_ID=" + objStr.StrChange(combo_PARMA_Staff.Text.Split(':')[0])
                        + " ,PARMA_STAFF_NAME=" + objStr.StrChange(combo_PARMA_Staff.Text.Split(':')[1])
                        + " ,PARMA_BIKOU=" + objStr.StrChange(txt_パーマ備考.Text);
