@@ -120,6 +120,9 @@ public class CustomerTests
     [Fact]
     public void Treatment_photo_folder_and_thumbnail()
     {
+        Init();
+        Assert.Equal(1, global.Get_NEW_USER_TEC_ID());
+        new frm顧客施術データ_サロン汎用().Dispose();
         Assert.EndsWith(System.IO.Path.DirectorySeparatorChar + "20240305" + System.IO.Path.DirectorySeparatorChar, global.Get_User_TC_Image_Dir("7", "20240305"));
         using (System.Drawing.Bitmap src = new System.Drawing.Bitmap(400, 100))
         {

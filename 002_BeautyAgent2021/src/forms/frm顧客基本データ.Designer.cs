@@ -68,8 +68,8 @@ public partial class frm顧客基本データ
         Controls.Add(txt_ZipCode);
         Btn_住所検索 = Btn(this, "Btn_住所検索", "住所検索", Color.SteelBlue, 175, y - 2, 90, 30, Btn_住所検索_ClickButtonArea);
         Btn_マップ = Btn(this, "Btn_マップ", "マップ", Color.SteelBlue, 270, y - 2, 90, 30, (s, e) => global.Show_WWW_Map(txt_ADD1.Text + " " + txt_ADD2.Text));
-        Lbl(this, "住所1", 10, y += 32, 70); txt_ADD1 = Txt(this, "txt_ADD1", 80, y, 440);
-        Lbl(this, "住所2", 10, y += 32, 70); txt_ADD2 = Txt(this, "txt_ADD2", 80, y, 440);
+        Lbl(this, "住所1", 10, y += 32, 70); txt_ADD1 = Txt(this, "txt_ADD1", 80, y, 380);
+        Lbl(this, "住所2", 10, y += 32, 70); txt_ADD2 = Txt(this, "txt_ADD2", 80, y, 380);
         Lbl(this, "TEL1", 10, y += 32, 70); txt_TEL1 = Txt(this, "txt_TEL1", 80, y, 150);
         Lbl(this, "TEL2", 240, y, 50); txt_TEL2 = Txt(this, "txt_TEL2", 290, y, 150);
         Lbl(this, "FAX", 10, y += 32, 70); txt_FAX = Txt(this, "txt_FAX", 80, y, 150);
@@ -105,9 +105,9 @@ public partial class frm顧客基本データ
         // メイン画像
         Pic_メイン画像 = new PictureBox { Name = "Pic_メイン画像", Bounds = new Rectangle(470, 95, 150, 150), BorderStyle = BorderStyle.FixedSingle, SizeMode = PictureBoxSizeMode.Zoom, Tag = "" };
         Controls.Add(Pic_メイン画像);
-        Btn_メイン画層参照 = new Button { Name = "Btn_メイン画層参照", Text = "参照", Bounds = new Rectangle(470, 250, 72, 26) };
+        Btn_メイン画層参照 = new Button { Name = "Btn_メイン画層参照", Text = "参照", Bounds = new Rectangle(470, 250, 72, 28) };
         Btn_メイン画層参照.Click += Btn_メイン画層参照_Click;
-        Btn_メイン画像クリア = new Button { Name = "Btn_メイン画像クリア", Text = "クリア", Bounds = new Rectangle(548, 250, 72, 26) };
+        Btn_メイン画像クリア = new Button { Name = "Btn_メイン画像クリア", Text = "クリア", Bounds = new Rectangle(548, 250, 72, 28) };
         Btn_メイン画像クリア.Click += (s, e) => { Pic_メイン画像.Tag = ""; Pic_メイン画像.Image = null; };
         Controls.Add(Btn_メイン画層参照);
         Controls.Add(Btn_メイン画像クリア);
