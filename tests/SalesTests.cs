@@ -213,6 +213,7 @@ public class SalesTests
         c.Set_TRAM_POS_TTL_Add();
         string msg = "";
         clsPosPrint.m_strPath = "";
+        clsPosPrint.m_bNoWait = false;
         bool ok = clsPosPrint.DoPrint(ref c, ref msg);                        // 印刷サービスが居なければ待ち切れで false
         string job = File.ReadAllText(clsPosPrint.m_strPath + "###_PRINT.DAT", Encoding.UTF8);
         File.Delete(clsPosPrint.m_strPath + "###_PRINT.DAT");
