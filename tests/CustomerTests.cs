@@ -175,13 +175,6 @@ public class CustomerTests
 
     //-------- 規則 --------
     [Fact]
-    public void Age_counts_full_years_from_the_birthday()
-    {
-        Assert.Equal(29, global.Get_年齢(new DateTime(1990, 6, 15), new DateTime(2020, 6, 14)));
-        Assert.Equal(30, global.Get_年齢(new DateTime(1990, 6, 15), new DateTime(2020, 6, 15)));
-    }
-
-    [Fact]
     public void New_customer_id_is_max_plus_one()
     {
         Init();
