@@ -157,7 +157,7 @@ public class MenuStaffDMTests
         var srv = new TcpListener(IPAddress.Loopback, 0);
         srv.Start();
         string got = "";
-        var th = new Thread(() => got = Serve(srv, cert));
+        var th = new Thread(() => got = Serve(srv, cert)) { IsBackground = true };
         th.Start();
         global.Set_DB_INI("SYSTEM", "SMTP_HOST", "127.0.0.1");
         global.Set_DB_INI("SYSTEM", "SMTP_PORT", ((IPEndPoint)srv.LocalEndpoint).Port.ToString());
