@@ -164,6 +164,7 @@ public class SalesTests
         Seed();
         List<string> seen = new List<string>();
         mdi基本 mdi = new mdi基本();                 // コンストラクタで窓ハンドルを global_device に登録する
+        global_device.m_bEndScanner = false;          // 先のテストの終了処理（All_Off）が立てたままにしない
         global_device.Scanner_Start();
         frm売上登録 frm = Open();
         global.m_i業務Code = global.m_enm業務CODE.会計レジ;
