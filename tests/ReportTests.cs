@@ -112,6 +112,29 @@ public class ReportTests
     }
 
     [Fact]
+    public void The_date_dialog_sets_the_booking_date_of_the_check_report()
+    {
+        売上を作る();
+        frm点検レポート frm = new frm点検レポート();
+        frm.Show();
+        DateTime dt = DateTime.Today.AddDays(-3);
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!(f is FENLETO.frm日時編集) || !f.Visible) continue;
+                部品<MonthCalendar>(f, "mt日付").SetDate(dt);
+                押す(f, "Btn_確定_ClickButtonArea");
+            }
+        };
+        t.Start();
+        try { 押す(frm, "Btn_日付指定_ClickButtonArea"); } finally { t.Stop(); }
+        Assert.Equal(dt.ToString("yyyy/MM/dd"), typeof(frm点検レポート).GetField("m_s計上日付", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm));
+        frm.Close();
+    }
+
+    [Fact]
     public void Close_of_day_stores_Z_closes_the_day_writes_the_export_and_leaves_the_handover_note()
     {
         売上を作る();
