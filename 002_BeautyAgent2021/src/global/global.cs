@@ -321,20 +321,12 @@ internal static partial class global
     /// </summary>
     public static void Set_CodeCombo(ComboBox m_objCombo, string m_sCODE_ID, string m_sDefault)
     {
-        string[,] buf = new string[500, 3];
         string SQL = "";
         SQL += " SELECT VALUE_CODE,VALUE_NAME FROM MST_SYSTEM_CODE ";
         SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
         SQL += "   and SYSTEM_CODE_ID=" + getInt(m_sCODE_ID).ToString();
         SQL += " ORDER BY DISPLAY_NO,VALUE_CODE";
-        int iMax = m_objDB.SQL_Select(SQL, buf);
-
-        m_objCombo.Items.Clear();
-        for (int i = 0; i < iMax; i++)
-        {
-            m_objCombo.Items.Add(buf[i, 0] + ":" + buf[i, 1]);
-        }
-        Set_ComboValue(m_objCombo, m_sDefault);
+        Set_IDCombo(m_objCombo, SQL, m_sDefault);
     }
 
     /// <summary>

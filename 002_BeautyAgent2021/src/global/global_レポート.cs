@@ -119,20 +119,12 @@ internal static partial class global
     /// </summary>
     public static void Set_Combo部門CD(ComboBox m_objCombo, string m_sDefault, int m_iKUBUN)
     {
-        string[,] buf = new string[500, 3];
         string SQL = "";
         SQL += " SELECT BUMON_ID,BUMON_NAME FROM MST_POS_BUMON ";
         SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
         if (m_iKUBUN != 0) SQL += " and BUMON_KUBUN=" + m_iKUBUN.ToString();
         SQL += " ORDER BY DISPLAY_NO,BUMON_ID";
-        int iMax = m_objDB.SQL_Select(SQL, buf);
-
-        m_objCombo.Items.Clear();
-        for (int i = 0; i < iMax; i++)
-        {
-            m_objCombo.Items.Add(buf[i, 0] + ":" + buf[i, 1]);
-        }
-        Set_ComboValue(m_objCombo, m_sDefault);
+        Set_IDCombo(m_objCombo, SQL, m_sDefault);
     }
 
     /// <summary>
