@@ -17,7 +17,7 @@ public class frmバックアップ管理 : Form
         label_バックアップ先 = frm共通部品.Set_Label(this, "label_バックアップ先", "", 20, 50, 780, 28);
         frm共通部品.Set_Label(this, "label_DB単体", "DB単体：" + Get_予定名("932", "バックアップDB単体_タスク"), 20, 80, 780, 28);
         frm共通部品.Set_Label(this, "label_完全", "完全　：" + Get_予定名("931", "バックアップ完全_タスク"), 20, 108, 780, 28);
-        ListView_バックアップ = global.Set_ListView(this, "ListView_バックアップ", 20, 145, 780, 360,
+        ListView_バックアップ = frm共通部品.Set_ListView(this, "ListView_バックアップ", 20, 145, 780, 360,
             new string[] { "ファイル", "種類", "作成日時", "サイズ(KB)" },
             new int[] { 340, 140, 170, 110 });
         frm共通部品.Set_Button(this, "Btn_DB単体", "DB単体バックアップ", Color.SteelBlue, 20, 525, 220, 48, Btn_DB単体_ClickButtonArea);

@@ -25,7 +25,7 @@ public class frm伝票検索 : Form
         txt_伝票No = frm共通部品.Set_TextBox(this, "txt_伝票No", 535, 55, 110);
         frm共通部品.Set_Button(this, "Btn_検索", "検索", Color.SteelBlue, 665, 50, 120, 40, Btn_検索_ClickButtonArea);
         label_件数 = frm共通部品.Set_Label(this, "label_件数", "", 800, 55, 140, 28);
-        ListView_伝票 = global.Set_ListView(this, "ListView_伝票", 20, 100, 560, 460,
+        ListView_伝票 = frm共通部品.Set_ListView(this, "ListView_伝票", 20, 100, 560, 460,
             new string[] { "業務日", "伝票No", "区分", "時刻", "顧客", "担当", "合計" },
             new int[] { 95, 65, 70, 60, 115, 80, 70 });
         ListView_伝票.SelectedIndexChanged += new EventHandler(ListView_伝票_SelectedIndexChanged);
@@ -81,7 +81,7 @@ public class frm伝票検索 : Form
         {
             ListViewItem itm = new ListViewItem(Convert.ToDateTime(buf[i, 0]).ToString("yyyy/MM/dd"));
             itm.SubItems.Add(buf[i, 1]);
-            itm.SubItems.Add(global.Get_取引区分名(buf[i, 2]) + (global.getInt(buf[i, 9]) != 0 ? "(取消)" : ""));
+            itm.SubItems.Add(global.Get_売上区分名(buf[i, 2]) + (global.getInt(buf[i, 9]) != 0 ? "(取消)" : ""));
             itm.SubItems.Add(Convert.ToDateTime(buf[i, 3]).ToString("HH:mm"));
             itm.SubItems.Add(buf[i, 4]);
             itm.SubItems.Add(buf[i, 5]);

@@ -50,6 +50,26 @@ internal static class frm共通部品
     }
 
     /// <summary>
+    /// 一覧（詳細表示・行選択）
+    /// </summary>
+    public static ListView Set_ListView(Control m_objParent, string m_sName, int x, int y, int w, int h, string[] m_sCols, int[] m_iWidth)
+    {
+        ListView lv = new ListView();
+        lv.Name = m_sName;
+        lv.Font = new Font("Meiryo UI", 11F);
+        lv.Location = new Point(x, y);
+        lv.Size = new Size(w, h);
+        lv.View = View.Details;
+        lv.FullRowSelect = true;
+        lv.GridLines = true;
+        lv.HideSelection = false;
+        lv.MultiSelect = false;
+        for (int i = 0; i < m_sCols.Length; i++) lv.Columns.Add(m_sCols[i], m_iWidth[i]);
+        m_objParent.Controls.Add(lv);
+        return lv;
+    }
+
+    /// <summary>
     /// ダイアログ共通スタイル（ヘッダ付き・枠なし）
     /// </summary>
     public static Label Set_Dialog(Form m_frm, string m_sName, string m_sTitle, int w, int h)

@@ -16,7 +16,7 @@ public class frm受付管理 : Form
         m_sUSER_ID = global.getStr(m_sUID).Trim();
         frm共通部品.Set_Dialog(this, "frm受付管理", "受付管理（チェックイン）", 820, 560);
         label_日付 = frm共通部品.Set_Label(this, "label_日付", DateTime.Now.ToString("yyyy/MM/dd") + " の予約", 20, 50, 400, 30);
-        ListView_予約 = global.Set_ListView(this, "ListView_予約", 20, 85, 780, 390,
+        ListView_予約 = frm共通部品.Set_ListView(this, "ListView_予約", 20, 85, 780, 390,
             new string[] { "時刻", "予約ID", "顧客ID", "氏名", "担当", "受付" },
             new int[] { 80, 90, 90, 220, 180, 100 });
         ListView_予約.DoubleClick += new EventHandler(ListView_予約_DoubleClick);

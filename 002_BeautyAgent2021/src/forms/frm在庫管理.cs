@@ -13,7 +13,7 @@ public class frm在庫管理 : Form
     {
         frm共通部品.Set_Dialog(this, "frm在庫管理", "在庫管理", 720, 560);
         frm共通部品.Set_Label(this, "label_連動", "在庫POS連動：" + (global.Get_DB_INI("SYSTEM", "在庫POS連動") == "1" ? "連動する" : "連動しない"), 20, 50, 680, 28);
-        ListView_在庫 = global.Set_ListView(this, "ListView_在庫", 20, 85, 680, 390,
+        ListView_在庫 = frm共通部品.Set_ListView(this, "ListView_在庫", 20, 85, 680, 390,
             new string[] { "商品CODE", "商品名", "出庫数", "在庫数" },
             new int[] { 110, 330, 110, 110 });
         frm共通部品.Set_Button(this, "Btn_閉じる", "閉じる", Color.Gray, 540, 495, 160, 48, Btn_閉じる_ClickButtonArea);

@@ -101,26 +101,6 @@ internal static partial class global
     }
 
     //==================================================
-    // 一覧の共通スタイル
-    //==================================================
-    public static ListView Set_ListView(Control m_objParent, string m_sName, int x, int y, int w, int h, string[] m_sCols, int[] m_iWidth)
-    {
-        ListView lv = new ListView();
-        lv.Name = m_sName;
-        lv.Font = new Font("Meiryo UI", 11F);
-        lv.Location = new Point(x, y);
-        lv.Size = new Size(w, h);
-        lv.View = View.Details;
-        lv.FullRowSelect = true;
-        lv.GridLines = true;
-        lv.HideSelection = false;
-        lv.MultiSelect = false;
-        for (int i = 0; i < m_sCols.Length; i++) lv.Columns.Add(m_sCols[i], m_iWidth[i]);
-        m_objParent.Controls.Add(lv);
-        return lv;
-    }
-
-    //==================================================
     // 伝票検索
     //==================================================
     /// <summary>
@@ -164,19 +144,6 @@ internal static partial class global
             sb.AppendLine((getInt(buf[i, 3]) == 1 ? "(取消) " : "") + buf[i, 0] + "  x" + getInt(buf[i, 1]) + "  ￥" + getDbl(buf[i, 2]).ToString("#,##0"));
         }
         return sb.ToString();
-    }
-
-    public static string Get_取引区分名(string m_sKUBUN)
-    {
-        switch (getInt(m_sKUBUN))
-        {
-            case 1: return "売上";
-            case 2: return "返品";
-            case 3: return "レジマイナス";
-            case 5: return "廃棄";
-            case 19: return "トレーニング";
-            default: return m_sKUBUN;
-        }
     }
 
     //==================================================

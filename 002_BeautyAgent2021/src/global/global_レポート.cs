@@ -156,15 +156,12 @@ internal static partial class global
         string[,] buf = new string[99999, 2];
         int iMax = m_objDB.SQL_Select(" SELECT USER_ID,BIRTHDAY FROM MST_USER Where BIRTHDAY Is Not Null", buf);
         m_objPBar.Maximum = Math.Max(iMax, 1);
-        DateTime dtNow = DateTime.Today;
         for (int i = 0; i < iMax; i++)
         {
             m_objPBar.Value = i;
             DateTime dt;
             if (!DateTime.TryParse(buf[i, 1], out dt)) continue;
-            int iAge = dtNow.Year - dt.Year;
-            if (dtNow < dt.AddYears(iAge)) iAge--;
-            m_objDB.SQL_Execute(" UPDATE MST_USER SET AEG=" + iAge.ToString() + " Where USER_ID=" + getInt(buf[i, 0]).ToString());
+            m_objDB.SQL_Execute(" UPDATE MST_USER SET AEG=" + Get_AGE(buf[i, 1]) + " Where USER_ID=" + getInt(buf[i, 0]).ToString());
         }
         m_objPBar.Value = 0;
     }

@@ -75,10 +75,7 @@ internal static partial class global
         string sFile = m_sAPP_STAFF_IMAGES_DIR + "STAFF_" + m_sID + "_01.jpg";
         m_objPict.Image = null;
         if (!File.Exists(sFile)) return;
-        using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(sFile)))
-        {
-            m_objPict.Image = new Bitmap(Image.FromStream(ms));
-        }
+        m_objPict.Image = CreateImage(sFile);
     }
 
     /// <summary>

@@ -157,7 +157,7 @@ internal static partial class global
     }
 
     //==================================================
-    // 表示・印字用の変換、コンボ（業務 7・9・10 の global にも同じ名前がある：統合時に一つを残す）
+    // 表示・印字用の変換
     //==================================================
     public static string getKingaku(string s)
     {
@@ -201,12 +201,7 @@ internal static partial class global
     /// </summary>
     public static void Set_TextCombo(ComboBox m_objCombo, string m_sCODE_ID, string m_sText)
     {
-        Set_CodeCombo(m_objCombo, m_sCODE_ID, "");
-        for (int i = 0; i < m_objCombo.Items.Count; i++)
-        {
-            string s = m_objCombo.Items[i].ToString();
-            m_objCombo.Items[i] = s.Substring(s.IndexOf(':') + 1);
-        }
+        Set_CodeComboStr(m_objCombo, m_sCODE_ID, "");
         m_objCombo.SelectedIndex = m_objCombo.Items.IndexOf(getStr(m_sText));
     }
 }

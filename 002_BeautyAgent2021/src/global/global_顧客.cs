@@ -97,14 +97,7 @@ internal static partial class global
     //==================================================
     // 顧客
     //==================================================
-    private static string Get_USER_項目(string m_sUSER_ID, string m_sCOLUMN)
-    {
-        string[,] buf = new string[2, 2];
-        if (m_objDB.SQL_Select(" SELECT " + m_sCOLUMN + " FROM MST_USER Where USER_ID=" + getInt(m_sUSER_ID).ToString(), buf) <= 0) return "";
-        return getStr(buf[0, 0]);
-    }
-
-    public static string Get_USER_NAME_KANA(string m_sUSER_ID) { return Get_USER_項目(m_sUSER_ID, "USER_NAME_KANA"); }
+    public static string Get_USER_NAME_KANA(string m_sUSER_ID) { return Get_USER_Column(m_sUSER_ID, "USER_NAME_KANA"); }
 
     /// <summary>
     /// 管理顧客数（ゴミ箱を除く）
@@ -284,6 +277,7 @@ internal static partial class global
             case 3: return "レジマイナス";
             case 4: return "予約";
             case 5: return "廃棄";
+            case 19: return "トレーニング";
             default: return getStr(m_sKUBUN);
         }
     }
