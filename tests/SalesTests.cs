@@ -26,8 +26,6 @@ public class SalesTests
         TestDB.Init();
         string[] sql = {
             "INSERT INTO MST_POS_BUMON (SHOP_ID,BUMON_ID,BUMON_NAME,DISPLAY_NO) values (1,10,'カット',1)",
-            "INSERT INTO MST_POS_ITEM (SHOP_ID,ITEM_CODE,PLU_CODE,PLU_NAME,PLU_NAME_PRIN,BUMON_ID,BAIKA_KOMI,DISPLAY_NO) values (1,101,'4900000000011','カット','カット',10,4400,1)",
-            "INSERT INTO MST_POS_ITEM (SHOP_ID,ITEM_CODE,PLU_CODE,PLU_NAME,PLU_NAME_PRIN,BUMON_ID,BAIKA_KOMI,DISPLAY_NO) values (1,102,'4900000000028','シャンプー','シャンプー',10,1100,2)",
             "INSERT INTO MST_POS_KAIKEI (SHOP_ID,KAIKEI_TYPE,KAIKEI_ID,KAIKEI_NAME,DISPLAY_NO) values (1,1,1,'現金',1)",
             "INSERT INTO MST_POS_KAIKEI (SHOP_ID,KAIKEI_TYPE,KAIKEI_ID,KAIKEI_NAME,DISPLAY_NO) values (1,20,2,'クレジット',2)",
             "INSERT INTO MST_POS_NEWARIBIKI (SHOP_ID,NEWARIBIKI_ID,NEWARIBIKI_NAME,NEWARIBIKI_RITSU,NEBIKI_SYUBETSU,DISPLAY_NO) values (1,1,'10%引',10,1,1)",
@@ -37,6 +35,13 @@ public class SalesTests
             "INSERT INTO MST_USER (USER_ID,USER_SHOP_ID,USER_NAME,USER_NAME_KANA,SEX,ZIP_CODE,DELETE_FLG) values (124,1,'佐藤一郎','サトウイチロウ','男','5300001',1)",
         };
         foreach (string s in sql) Assert.True(global.m_objDB.SQL_Execute(s), s);
+        // 商品はメニュー管理の画面の保存で作る
+        frmメニュー管理 fm = Open_メニュー管理();
+        Timer t = Answer(DialogResult.OK, new List<string>());
+        Save_商品(fm, "101", "4900000000011", "カット", "4400", "1");
+        Save_商品(fm, "102", "4900000000028", "シャンプー", "1100", "2");
+        t.Stop();
+        fm.Close();
         // 起動時（Program.cs）に入る区分のうちマスター画面が使うもの
         string[,] codes = { { "901", "1" }, { "901", "20" }, { "902", "0" }, { "902", "1" }, { "903", "1" }, { "904", "1" }, { "905", "1" },
                             { "910", "1" }, { "910", "2" }, { "911", "0" }, { "911", "1" }, { "912", "0" } };
@@ -77,6 +82,45 @@ public class SalesTests
         frm.Show();
         Application.DoEvents();
         return frm;
+    }
+
+    private static frmメニュー管理 Open_メニュー管理()
+    {
+        frmメニュー管理 f = new frmメニュー管理();
+        f.Show();
+        Application.DoEvents();
+        return f;
+    }
+
+    private static void Save_商品(frmメニュー管理 f, string code, string jan, string name, string price, string order)
+    {
+        ((TextBox)F(f, "txt_商品CODE")).Text = code;
+        ((TextBox)F(f, "txt_JAN")).Text = jan;
+        ((TextBox)F(f, "txt_商品名")).Text = name;
+        global.Set_ComboValue((ComboBox)F(f, "combo_部門"), "10");
+        ((TextBox)F(f, "txt_税込価格")).Text = price;
+        ((TextBox)F(f, "txt_表示順")).Text = order;
+        M(f, "Btn_保存_ClickButtonArea", null, null);
+    }
+
+    [Fact]
+    public void Menu_item_save_works_out_tax_by_setting_and_reloads_the_cache()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        global.m_iTAX_CALC_FLG = 1;                                           // 切上
+        frmメニュー管理 f = Open_メニュー管理();
+        Timer t = Answer(DialogResult.OK, seen);
+        Save_商品(f, "103", "", "", "1234", "3");                             // 商品名が空
+        Save_商品(f, "103", "", "カラー", "1234", "3");
+        t.Stop();
+        f.Close();
+        global.m_iTAX_CALC_FLG = 0;
+
+        Assert.Contains("frmError:1文字以上「商品名」を入力してください。", seen);
+        Assert.Equal("113", Q("SELECT BAIKA_ZEI FROM MST_POS_ITEM WHERE ITEM_CODE=103"));    // ceil(1234*10/110)
+        Assert.Equal("1121", Q("SELECT BAIKA_NUKI FROM MST_POS_ITEM WHERE ITEM_CODE=103"));
+        Assert.Equal(1234m, global.cMST.Get_商品単価("103"));                 // 売上登録が読む商品は保存で読み直し済み
     }
 
     private static CButtonLib.CButton Key(string tag) { CButtonLib.CButton b = new CButtonLib.CButton(); b.Tag = tag; return b; }

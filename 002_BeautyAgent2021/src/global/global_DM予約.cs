@@ -15,7 +15,7 @@ internal static partial class global
     //==================================================
     public static void Show_メニュー管理(Form m_frmOwner, string m_sArg)
     {
-        new frmメニュー部門管理().ShowDialog(m_frmOwner);
+        using (var frm = new frmメニュー管理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_スタッフ管理(Form m_frmOwner, string m_sArg, bool m_bFLG)
