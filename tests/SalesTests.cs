@@ -113,6 +113,19 @@ public class SalesTests
     }
 
     [Fact]
+    public void Sale_settled_by_a_payment_button_is_saved_with_the_chosen_staff()
+    {
+        Seed();
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, new List<string>());
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        ((Label)F(frm, "lbl_TchSu_Display")).Text = "4,400";
+        M(frm, "Btn_支払_共通_ClickButtonArea", Key("2"), null);                // クレジットで全額
+        t.Stop();
+        Assert.Equal("1", Q("SELECT MAIN_STAFF_ID FROM TRAN_POS_TTL WHERE DEN_NO=1"));
+    }
+
+    [Fact]
     public void Refund_asks_a_reason_and_writes_KUBUN_2_shown_negated()
     {
         Seed();
@@ -145,16 +158,19 @@ public class SalesTests
 
         frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
         frm.Set_商品明細追加_共通_Proc("102", "シャンプー", 1);
+        ((ListView)F(frm, "ListView_明細")).Items[1].Selected = true;
+        M(frm, "ListView_明細_Click", null, null);
+        M(frm, "Btn_値割引_共通_ClickButtonArea", Key("2"), null);              // シャンプーに 500円引
         M(frm, "Btn_小計挿入_ClickButtonArea", null, null);
         clsRegi c = (clsRegi)F(frm, "cRegi");
         Assert.Equal(global.m_sSB_小計CD, c.m_oRs明細[2].PLU_CODE);
-        Assert.Equal(5500m, c.m_oRs明細[2].Kingaku_Komi);
+        Assert.Equal(5000m, c.m_oRs明細[2].Kingaku_Komi);                     // 上の行（値引後）の和
         ((ListView)F(frm, "ListView_明細")).Items[0].Selected = true;
         M(frm, "ListView_明細_Click", null, null);
         M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
         t.Stop();
         Assert.Equal(1, c.m_oRs明細[0].LINE_DELETE_FLG);
-        Assert.Equal(1100m, c.m_oRs合計.Goukei_Kingaku_Komi);
+        Assert.Equal(600m, c.m_oRs合計.Goukei_Kingaku_Komi);
         frm.Close();
     }
 

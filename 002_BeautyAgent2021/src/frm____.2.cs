@@ -475,7 +475,7 @@ public partial class frm売上登録 : Form
 			{
 				if (cRegi.m_oRs明細[j].LINE_DELETE_FLG == 0 && !(cRegi.m_oRs明細[j].PLU_CODE == m_sSB_小計CD))
 				{
-					ACT_URI += cRegi.m_oRs明細[j].Kingaku_Komi - cRegi.m_oRs明細[j].NEWARIBIKI_GAKU;
+					ACT_URI += cRegi.m_oRs明細[j].Kingaku_Komi;
 				}
 			}
 			cRegi.Set_TRAM_POS_Item_Add(m_sUSER_ID, m_sSB_小計CD, m_sSB_小計名, 1, ACT_URI, m_i小計部門CD, 0, "", 0);

@@ -497,7 +497,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form
     /// </summary>
     private void Show_誕生月_通知ポップアップ()
     {
-        if (txt_誕生日.Text == "" || txt_誕生日.Text == "0/0/0") { return; }
+        if (txt_誕生日.Text == "" || txt_誕生日.Text.StartsWith("0/")) { return; }
 
         string Birth = Convert.ToDateTime(txt_誕生日.Text).ToString("MM");
         string Today = System.DateTime.Now.ToString("MM");
@@ -778,6 +778,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form
         lbl_TchSu_Display.Text = "";
         if (cRegi.m_b確定FLG)
         {
+            Set_スタッフ情報();
             cRegi.Set_TRAM_POS_TTL_Add();
             Set_取引確定_proc();
         }
