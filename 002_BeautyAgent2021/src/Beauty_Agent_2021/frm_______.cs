@@ -59,9 +59,6 @@ namespace Beauty_Agent_2021
             Label_店舗メール.Text = global.m_sShop_MAIL;
             Label_グレード.Text = global.Get_GradeStr();
 
-            // The business date is read once at load; the timer refreshes only the clock and staff
-            // details, never this label.
-            label_SOD.Text = global.m_sSOD_DATE;     // 業務日
             Pic_MainLogo.Image = Beauty_Agent_2021.Properties.Resources.App_Main_Logo2021;   // メインメニュー画面
         }
 
@@ -383,6 +380,7 @@ namespace Beauty_Agent_2021
         private void Set_Infomation()
         {
             Label_日時.Text = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+            label_SOD.Text = global.m_sSOD_DATE;     // 業務日
             // Staff details are redrawn only when the signed-in ID differs from the one held in
             // Tag, so the staff picture is not reloaded on every tick.
             if (global.m_sSTAFF_ID != Label_LogIn_Staff.Tag.ToString())
