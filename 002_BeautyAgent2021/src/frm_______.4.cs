@@ -429,6 +429,7 @@ public partial class frm顧客基本データ : System.Windows.Forms.Form
         // 生年月日   
         global.Set_CodeComboStr(combo_年号, "1003", "西暦");
         // 生年年号   
+        spin_生年.Value = 0;
         spin_生年.Text = "";
 
         global.Set_Combo_Date_MM(combo_生年月, "01");
