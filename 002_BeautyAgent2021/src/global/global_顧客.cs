@@ -140,7 +140,7 @@ internal static partial class global
     /// </summary>
     public static string Get_User_Image_Dir(string m_sUSER_ID)
     {
-        return Path.Combine(Path.Combine(GetAppPath().TrimEnd('\\', '/'), "USER_IMAGES"), getInt(m_sUSER_ID).ToString()) + Path.DirectorySeparatorChar;
+        return Path.Combine(Path.Combine(GetAppPath().TrimEnd('\\', '/'), "USER_DATA", "USER_IMAGES"), getInt(m_sUSER_ID).ToString()) + Path.DirectorySeparatorChar;
     }
 
     /// <summary>
