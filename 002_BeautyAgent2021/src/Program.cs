@@ -601,6 +601,7 @@ static class Program
                     {
                         global.m_sPrinterName = sPrinterName;
                     }
+                    global.m_sPrintViewerFLG = global.Get_DB_INI("デバイス設定", "レシートビューワ表示");
 
                     global.m_iSHOP_TYPE = global.Get_DB_INI_Int("SYSTEM", "SHOP_TYPE");
 
