@@ -190,6 +190,8 @@ public class CustomerTests
         int iMax = global.m_iAPP_USER_COUNT_MAX;
         try
         {
+            global.Set_DB_INI("SYSTEM", "ライセンス状態ID", "9");        // 認証済：キーの上限が効く
+            global.Set_DB_INI("SYSTEM", "グレード", "H21");
             global.m_iAPP_USER_COUNT_MAX = 1;
             New顧客("一人目");
             New顧客("二人目");
@@ -199,6 +201,13 @@ public class CustomerTests
             AutoAnswer(() => sTemp = global.Show_顧客仮登録(null));
             Assert.Equal("", sTemp);
             Assert.Equal("2", Q("SELECT count(*) FROM MST_USER"));
+
+            // 認証予約のまま（未認証）：予約キーの上限 5000 を起動時に読んでも 200 まで
+            global.Set_DB_INI("SYSTEM", "ライセンス状態ID", "1");
+            global.Set_DB_INI("SYSTEM", "顧客管理人数上限", "5000");
+            Assert.False(global.Load_MST_ALL_proc());
+            for (int i = 3; i <= 201; i++) global.m_objDB.SQL_Execute("INSERT INTO MST_USER (USER_ID,DELETE_FLG) VALUES (" + i + ",0)");
+            Assert.Equal("", New顧客("二百二人目"));
         }
         finally { global.m_iAPP_USER_COUNT_MAX = iMax; }
     }

@@ -25,7 +25,7 @@ public partial class frm顧客基本データ : Form
 
         // The save is refused once the stored customer count exceeds the licensed maximum; the
         // check runs before an ID is issued, so no ID is used up on a refused save.
-        if (global.Get_USER_COUNT() > global.m_iAPP_USER_COUNT_MAX)
+        if (global.Get_USER_COUNT() > (global.IS_LICENSE() ? global.m_iAPP_USER_COUNT_MAX : 200))
         {
             global.Show_ErrorMessage(this, new frmError(), "保存限界人数まで到達しました。\n管理人数を追加するライセンスを購入するか、\n不要な顧客データを削除してください。", 1);
             return;

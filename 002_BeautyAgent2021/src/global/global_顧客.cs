@@ -60,7 +60,7 @@ internal static partial class global
     /// </summary>
     public static string Show_顧客仮登録(Form m_frmOwner)
     {
-        if (Get_USER_COUNT() > m_iAPP_USER_COUNT_MAX)
+        if (Get_USER_COUNT() > (IS_LICENSE() ? m_iAPP_USER_COUNT_MAX : 200))
         {
             Show_ErrorMessage(m_frmOwner, new frmError(), "保存限界人数まで到達しました。\n管理人数を追加するライセンスを購入するか、\n不要な顧客データを削除してください。", 1);
             return "";
