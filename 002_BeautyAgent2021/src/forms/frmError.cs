@@ -19,7 +19,6 @@ public class frmError : Form
     private void frmError_Load(object sender, EventArgs e)
     {
         lblMessage.Text = global.GetErrorMessage();
-        System.Media.SystemSounds.Hand.Play();
     }
 
     private void button_Close_ClickButtonArea(object Sender, MouseEventArgs e)
