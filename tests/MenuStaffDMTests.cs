@@ -98,6 +98,15 @@ public class MenuStaffDMTests
         Assert.Equal("30", One("SELECT AGE FROM MST_STAFF WHERE STAFF_ID='2'"));
         Assert.True(File.Exists(global.m_sAPP_STAFF_IMAGES_DIR + "STAFF_2_01.jpg"));
         Assert.True(Pages(() => global.Show_Print_A4(f, "STAFF_LIST", "SMART_QR")) == 1, global.GetErrorMessage());
+        // メニューから開いて閉じた画面は破棄される（ファイナライザに残すと次の画面で落ちる）
+        Form shown = null;
+        var t = new System.Windows.Forms.Timer { Interval = 30 };
+        t.Tick += (s, e) => { shown = Application.OpenForms.OfType<frmスタッフ管理>().FirstOrDefault() ?? shown; if (shown != null) shown.DialogResult = DialogResult.Cancel; };
+        t.Start();
+        global.Show_スタッフ管理(null, "", false);
+        t.Dispose();
+        Assert.NotNull(shown);
+        Assert.True(shown.IsDisposed);
     }
 
     [Fact]

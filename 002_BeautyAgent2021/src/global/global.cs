@@ -388,7 +388,7 @@ internal static partial class global
     {
         m_sErrorMessage = m_sMSG;
         m_frmMSG.StartPosition = FormStartPosition.CenterScreen;
-        m_frmMSG.ShowDialog(m_frmOwner);
+        using (m_frmMSG) m_frmMSG.ShowDialog(m_frmOwner);
     }
 
     public static void Show_ErrorMessage(Form m_frmOwner, Form m_frmMSG, string m_sMSG)
@@ -401,7 +401,7 @@ internal static partial class global
     {
         m_sErrorMessage = m_sMSG;
         m_frmMSG.StartPosition = FormStartPosition.CenterScreen;
-        return m_frmMSG.ShowDialog(m_frmOwner);
+        using (m_frmMSG) return m_frmMSG.ShowDialog(m_frmOwner);
     }
 
     public static void Show_Splash(string m_sMSG1, string m_sMSG2, int m_iPer, bool m_bVisible)

@@ -20,22 +20,22 @@ internal static partial class global
 
     public static void Show_スタッフ管理(Form m_frmOwner, string m_sArg, bool m_bFLG)
     {
-        new frmスタッフ管理().ShowDialog(m_frmOwner);
+        using (frmスタッフ管理 frm = new frmスタッフ管理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_DM発行管理(Form m_frmOwner, string m_sArg)
     {
-        new frmDM発行管理().ShowDialog(m_frmOwner);
+        using (frmDM発行管理 frm = new frmDM発行管理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_DM自動算出設定(Form m_frmOwner)
     {
-        new frmDM_自動設定().ShowDialog(m_frmOwner);
+        using (frmDM_自動設定 frm = new frmDM_自動設定()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_Mail_Edit(Form m_frmOwner, string m_sArg)
     {
-        new frmDM_メール準備().ShowDialog(m_frmOwner);
+        using (frmDM_メール準備 frm = new frmDM_メール準備()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -46,12 +46,12 @@ internal static partial class global
         Beauty_Agent_2021.frmDM_メール送信 frm = new Beauty_Agent_2021.frmDM_メール送信();
         frm.m_sTITLE = getStr(m_sTITLE);
         frm.m_sDOC = getStr(m_sDOC);
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_予約管理(Form m_frmOwner, string m_sArg)
     {
-        new frm予約管理().ShowDialog(m_frmOwner);
+        using (frm予約管理 frm = new frm予約管理()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ internal static partial class global
     {
         frm予約管理 frm = new frm予約管理();
         frm.Shown += (s, e) => frm.Set_ListView_予約編集(getInt(m_sYOYAKU_ID).ToString());
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -72,12 +72,12 @@ internal static partial class global
         frm予約表 frm = new frm予約表();
         DateTime dt;
         if (DateTime.TryParse(getStr(m_sDATE), out dt)) frm.dtp_予約日.Value = dt;
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_バーコード対応化ツール(Form m_frmOwner, string m_sArg)
     {
-        new frmツール_BCD対応化().ShowDialog(m_frmOwner);
+        using (frmツール_BCD対応化 frm = new frmツール_BCD対応化()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -104,7 +104,7 @@ internal static partial class global
             Show_MSG(m_frmOwner, new frmMsg(), sERR);
             return;
         }
-        new frmAI_リストアップ().ShowDialog(m_frmOwner);
+        using (frmAI_リストアップ frm = new frmAI_リストアップ()) frm.ShowDialog(m_frmOwner);
     }
 
     //==================================================

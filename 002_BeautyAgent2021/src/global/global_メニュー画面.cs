@@ -16,7 +16,7 @@ internal static partial class global
     //==================================================
     public static void Show_伝票検索(Form m_frmOwner, string m_sArg)
     {
-        new frm伝票検索().ShowDialog(m_frmOwner);
+        using (frm伝票検索 frm = new frm伝票検索()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -24,22 +24,22 @@ internal static partial class global
     /// </summary>
     public static void Show_受付管理(Form m_frmOwner, string m_sArg)
     {
-        new frm受付管理(m_sArg).ShowDialog(m_frmOwner);
+        using (frm受付管理 frm = new frm受付管理(m_sArg)) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_バックアップ管理(Form m_frmOwner, string m_sArg)
     {
-        new frmバックアップ管理().ShowDialog(m_frmOwner);
+        using (frmバックアップ管理 frm = new frmバックアップ管理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_在庫管理(Form m_frmOwner, string m_sArg)
     {
-        new frm在庫管理().ShowDialog(m_frmOwner);
+        using (frm在庫管理 frm = new frm在庫管理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_バージョン情報(Form m_frmOwner, string m_sArg)
     {
-        new frmバージョン情報().ShowDialog(m_frmOwner);
+        using (frmバージョン情報 frm = new frmバージョン情報()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>

@@ -17,22 +17,22 @@ internal static partial class global
     //==================================================
     public static void Show_レポート(Form m_frmOwner, string m_sArg)
     {
-        new frm点検レポート().ShowDialog(m_frmOwner);
+        using (frm点検レポート frm = new frm点検レポート()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_EOD処理(Form m_frmOwner, string m_sArg)
     {
-        new frmEOD確定処理().ShowDialog(m_frmOwner);
+        using (frmEOD確定処理 frm = new frmEOD確定処理()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_EOD天候入力(Form m_frmOwner)
     {
-        new frmEOD天候入力().ShowDialog(m_frmOwner);
+        using (frmEOD天候入力 frm = new frmEOD天候入力()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_EOD申送り事項(Form m_frmOwner)
     {
-        new frmEOD申送り事項().ShowDialog(m_frmOwner);
+        using (frmEOD申送り事項 frm = new frmEOD申送り事項()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -41,47 +41,47 @@ internal static partial class global
     public static void Show_申送事項確認(Form m_frmOwner)
     {
         if (m_bアプリ終了 || getStr(m_s申送事項FLG) == "") return;
-        new frm申送事項確認().ShowDialog(m_frmOwner);
+        using (frm申送事項確認 frm = new frm申送事項確認()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_システム設定(Form m_frmOwner, string m_sArg)
     {
-        new frmシステム設定().ShowDialog(m_frmOwner);
+        using (frmシステム設定 frm = new frmシステム設定()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_システムコードM編集(Form m_frmOwner, string m_sArg)
     {
-        new frmSYSコード編集().ShowDialog(m_frmOwner);
+        using (frmSYSコード編集 frm = new frmSYSコード編集()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_ライセンス認証(Form m_frmOwner, string m_sArg)
     {
-        new frmライセンス認証().ShowDialog(m_frmOwner);
+        using (frmライセンス認証 frm = new frmライセンス認証()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_購入案内(Form m_frmOwner, string m_sArg)
     {
-        new frmLTCM().ShowDialog(m_frmOwner);
+        using (frmLTCM frm = new frmLTCM()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_LT版制限画面_有料版案内(Form m_frmOwner)
     {
-        new frmLTCM().ShowDialog(m_frmOwner);
+        using (frmLTCM frm = new frmLTCM()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_データインポート(Form m_frmOwner, string m_sArg)
     {
-        new frmデータ_インポート().ShowDialog(m_frmOwner);
+        using (frmデータ_インポート frm = new frmデータ_インポート()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_データエクスポート(Form m_frmOwner, string m_sArg)
     {
-        new frmデータ_エクスポート().ShowDialog(m_frmOwner);
+        using (frmデータ_エクスポート frm = new frmデータ_エクスポート()) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_SQL実行(Form m_frmOwner, string m_sArg)
     {
-        new frmシステムSQL実行().ShowDialog(m_frmOwner);
+        using (frmシステムSQL実行 frm = new frmシステムSQL実行()) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>

@@ -20,7 +20,7 @@ internal static partial class global
         try
         {
             frmログイン認証 frm = new frmログイン認証();
-            frm.ShowDialog(m_frmOwner);
+            using (frm) frm.ShowDialog(m_frmOwner);
         }
         finally
         {
@@ -84,7 +84,7 @@ internal static partial class global
     public static void Show_SOD(Form m_frmOwner, string m_sArg)
     {
         frm開局処理 frm = new frm開局処理();
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>

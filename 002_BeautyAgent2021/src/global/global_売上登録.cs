@@ -97,7 +97,7 @@ internal static partial class global
     public static decimal Show_数値入力(Form m_frmOwner, string m_sTitle)
     {
         frm数値入力 frm = new frm数値入力(m_sTitle == "" ? "数値入力" : m_sTitle);
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
         return frm.m_dc値;
     }
 
@@ -117,7 +117,7 @@ internal static partial class global
     public static string Show_DM顧客検索(Form m_frmOwner, string m_sArg)
     {
         frm顧客検索 frm = new frm顧客検索();
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
         return frm.m_sUSER_ID;
     }
 
@@ -130,19 +130,19 @@ internal static partial class global
         frm.m_iSELECT_MODE = 1;
         frm.m_b印刷BTN = m_b印刷;
         frm.m_b書出BTN = m_b書出;
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
         return frm.m_sRS_CHK;
     }
 
     public static void Show_MST_会計編集(Form m_frmOwner, string m_sArg)
     {
-        new frmMST_会計編集().ShowDialog(m_frmOwner);
+        using (frmMST_会計編集 frm = new frmMST_会計編集()) frm.ShowDialog(m_frmOwner);
         cMST.Load_MST_POS_KAIKEI();
     }
 
     public static void Show_MST_値割引編集(Form m_frmOwner, string m_sArg)
     {
-        new frmMST_値割引_編集().ShowDialog(m_frmOwner);
+        using (frmMST_値割引_編集 frm = new frmMST_値割引_編集()) frm.ShowDialog(m_frmOwner);
         cMST.Load_MST_POS_NEWARIBIKI();
     }
 

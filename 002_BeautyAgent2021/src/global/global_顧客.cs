@@ -17,7 +17,7 @@ internal static partial class global
     {
         frm顧客基本データ frm = new frm顧客基本データ();
         frm.m_sUSER_ID = getStr(m_sUSER_ID);
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ internal static partial class global
             frm = new frm顧客施術データ_ネイルサロン用 { m_sUSER_ID = m_sUSER_ID };
         else
             frm = new frm顧客施術データ_サロン汎用 { m_sUSER_ID = m_sUSER_ID, m_sKARUTE_TITLE = sTitle };
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     /// <summary>
@@ -66,7 +66,7 @@ internal static partial class global
             return "";
         }
         frm顧客仮登録 frm = new frm顧客仮登録();
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
         if (frm.m_iUSER_ID <= 0 || Get_USER_NAME(frm.m_iUSER_ID.ToString()) == "") return "";
         return frm.m_iUSER_ID.ToString();
     }
@@ -74,7 +74,7 @@ internal static partial class global
     public static void Show_MST_理由編集(Form m_frmOwner, string m_sArg)
     {
         frmMST_理由_編集 frm = new frmMST_理由_編集();
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
         cMST.Load_MST_RIYU();
     }
 
@@ -86,7 +86,7 @@ internal static partial class global
         frmMST_区分編集 frm = new frmMST_区分編集(m_sTitle, m_sCODE);
         frm.m_s区分名 = m_sTitle;
         frm.m_s区分CODE = m_sCODE;
-        frm.ShowDialog(m_frmOwner);
+        using (frm) frm.ShowDialog(m_frmOwner);
     }
 
     public static void Show_ErrorMessage(Form m_frmOwner, Form m_frmMSG, string m_sMSG, int m_iLevel)
