@@ -112,7 +112,7 @@ public class SalesTests
         frmメニュー管理 f = Open_メニュー管理();
         Timer t = Answer(DialogResult.OK, seen);
         Save_商品(f, "103", "", "", "1234", "3");                             // 商品名が空
-        Save_商品(f, "103", "", "カラー", "1234", "3");
+        Save_商品(f, "103", "", "カラー'S", "1234", "3");                        // 名前の ' はパラメータでそのまま入る
         t.Stop();
         f.Close();
         global.m_iTAX_CALC_FLG = 0;
@@ -120,6 +120,7 @@ public class SalesTests
         Assert.Contains("frmError:1文字以上「商品名」を入力してください。", seen);
         Assert.Equal("113", Q("SELECT BAIKA_ZEI FROM MST_POS_ITEM WHERE ITEM_CODE=103"));    // ceil(1234*10/110)
         Assert.Equal("1121", Q("SELECT BAIKA_NUKI FROM MST_POS_ITEM WHERE ITEM_CODE=103"));
+        Assert.Equal("カラー'S", Q("SELECT PLU_NAME FROM MST_POS_ITEM WHERE ITEM_CODE=103"));
         Assert.Equal(1234m, global.cMST.Get_商品単価("103"));                 // 売上登録が読む商品は保存で読み直し済み
     }
 

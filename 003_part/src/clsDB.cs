@@ -222,7 +222,10 @@ public class clsDB
 	//--------------------------------------------
 
 
-    public bool SQL_Execute(string strExecuteQuery)
+    /// <summary>
+    /// SQL実行（m_oValues：SQL中の ? に順に渡す値。MDBのみ）
+    /// </summary>
+    public bool SQL_Execute(string strExecuteQuery, params object[] m_oValues)
     {
 
         Debug.WriteLine(strExecuteQuery);
@@ -235,6 +238,12 @@ public class clsDB
             Set_Log_SQL(strExecuteQuery);
         }
 
+        //　パラメータはMDB（OLE DB の ? ）のみ。WEB（SQL文字列送信）・SQL Server は受けないのでエラーで返す
+        if (m_oValues.Length > 0 && DB_TYPE_MDB != m_iDB_Type)
+        {
+            SQL_ErrorLog("パラメータ付きSQLはMDBのみ:" + strExecuteQuery);
+            return false;
+        }
         
         if (DB_TYPE_WEB == m_iDB_Type)
         {
@@ -283,6 +292,7 @@ public class clsDB
             {
                 OleDbCommand cmd = new OleDbCommand(strExecuteQuery, m_Connection_MDB);
                 cmd.CommandTimeout = WAIT_FOREVER;
+                foreach (object m_oValue in m_oValues) cmd.Parameters.AddWithValue("?", m_oValue);
                 //--
                 cmd.ExecuteNonQuery();
                 return true;
@@ -324,9 +334,9 @@ public class clsDB
 
 
     /// <summary>
-    /// SQL取得
+    /// SQL取得（m_oValues：SQL中の ? に順に渡す値。MDBのみ）
     /// </summary>
-    public int SQL_Select(string strSelectQuery, string[,] sqlBuff)
+    public int SQL_Select(string strSelectQuery, string[,] sqlBuff, params object[] m_oValues)
     {
 
         Debug.WriteLine(strSelectQuery);
@@ -359,6 +369,13 @@ public class clsDB
         if (global.m_sDEBUG_LOG_SQL == "1")
         {
             Set_Log_SQL(strSelectQuery);
+        }
+
+        //　パラメータはMDB（OLE DB の ? ）のみ。WEB（SQL文字列送信）・SQL Server は受けないのでエラーで返す
+        if (m_oValues.Length > 0 && DB_TYPE_MDB != m_iDB_Type)
+        {
+            SQL_ErrorLog("パラメータ付きSQLはMDBのみ:" + strSelectQuery);
+            return -1;
         }
 
         if (DB_TYPE_WEB == m_iDB_Type)
@@ -498,6 +515,7 @@ public class clsDB
 
                 OleDbCommand cmd = new OleDbCommand(sqlcommad, m_Connection_MDB);
                 cmd.CommandTimeout = WAIT_FOREVER;
+                foreach (object m_oValue in m_oValues) cmd.Parameters.AddWithValue("?", m_oValue);
                 //--
                 OleDbDataReader dr = cmd.ExecuteReader();
                 iCount = 0;

@@ -1,6 +1,8 @@
 // Stand-in for System.Data.OleDb's Jet provider (Mono has no OleDb): the members clsDB calls
-// (OleDbConnection ctor/Open/Close, OleDbCommand ctor/CommandTimeout/ExecuteNonQuery/ExecuteReader,
-// OleDbDataReader FieldCount/Read/this[int]/Close), handing on to SQLite through Mono.Data.Sqlite.
+// (OleDbConnection ctor/Open/Close, OleDbCommand ctor/CommandTimeout/Parameters/ExecuteNonQuery/ExecuteReader,
+// OleDbParameterCollection AddWithValue, OleDbDataReader FieldCount/Read/this[int]/Close), handing on to
+// SQLite through Mono.Data.Sqlite. Parameters are positional ('?' in the SQL, in the order added); a
+// DateTime is passed in the date storage form and a decimal as a number, as JetSql stores literals.
 // Compiled into the main exe, so CS0436 makes these internal types win over System.Data's.
 // The file named by "Data Source=" keeps its .mdb name but is an SQLite database; the Jet SQL is
 // translated by JetSql (JetSql.cs). Errors surface as exceptions, which clsDB catches.
@@ -64,11 +66,21 @@ namespace System.Data.OleDb
         /// <summary>Kept only: SQLite's own busy timeout applies.</summary>
         public int CommandTimeout { get; set; }
 
+        public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
+
+        private SqliteCommand Command()
+        {
+            SqliteCommand c = new SqliteCommand(m_sSQL, m_cn.m_cn);
+            foreach (object v in Parameters.m_値)
+                c.Parameters.Add(new SqliteParameter { Value = v is DateTime ? JetSql.Stored((DateTime)v) : v is decimal ? (double)(decimal)v : v });
+            return c;
+        }
+
         public int ExecuteNonQuery()
         {
             try
             {
-                using (SqliteCommand c = new SqliteCommand(m_sSQL, m_cn.m_cn)) return c.ExecuteNonQuery();
+                using (SqliteCommand c = Command()) return c.ExecuteNonQuery();
             }
             catch (SqliteException e) { throw new InvalidOperationException(e.Message + " [SQLite: " + m_sSQL + "]", e); }
         }
@@ -77,11 +89,19 @@ namespace System.Data.OleDb
         {
             try
             {
-                using (SqliteCommand c = new SqliteCommand(m_sSQL, m_cn.m_cn))
+                using (SqliteCommand c = Command())
                 using (SqliteDataReader r = c.ExecuteReader()) return new OleDbDataReader(r);
             }
             catch (SqliteException e) { throw new InvalidOperationException(e.Message + " [SQLite: " + m_sSQL + "]", e); }
         }
+    }
+
+    /// <summary>The values for the '?' placeholders, in order; the name is not used (OLE DB's are positional).</summary>
+    internal sealed class OleDbParameterCollection
+    {
+        internal readonly List<object> m_値 = new List<object>();
+
+        public void AddWithValue(string parameterName, object value) { m_値.Add(value); }
     }
 
     /// <summary>

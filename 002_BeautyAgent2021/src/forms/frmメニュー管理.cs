@@ -70,7 +70,7 @@ public partial class frmメニュー管理 : Form
     private void Set_Comboメニュー区分(string m_sID)
     {
         string[,] m_arr = new string[255, 2];
-        int iCnt = global.m_objDB.SQL_Select(" SELECT ITEM_KUBUN_ID,ITEM_KUBUN_NAME FROM MST_POS_ITEM_KUBUN Where SHOP_ID=" + global.m_iShopCode.ToString() + " ORDER BY DISPLAY_NO,ITEM_KUBUN_ID", m_arr);
+        int iCnt = global.m_objDB.SQL_Select(" SELECT ITEM_KUBUN_ID,ITEM_KUBUN_NAME FROM MST_POS_ITEM_KUBUN Where SHOP_ID=? ORDER BY DISPLAY_NO,ITEM_KUBUN_ID", m_arr, global.m_iShopCode);
         combo_メニュー区分.Items.Clear();
         for (int i = 0; i < iCnt; i++) combo_メニュー区分.Items.Add(m_arr[i, 0] + ":" + m_arr[i, 1]);
         global.Set_ComboValue(combo_メニュー区分, m_sID);
@@ -101,14 +101,14 @@ public partial class frmメニュー管理 : Form
         SQL += " ,SAGYOU_TIME ";
         SQL += " From MST_POS_ITEM ";
         SQL += " Where ";
-        SQL += "      SHOP_ID=" + global.m_iShopCode.ToString();
+        SQL += "      SHOP_ID=?";
         SQL += " ORDER BY ";
         SQL += "  BUMON_ID";
         SQL += " ,DISPLAY_NO";
         SQL += " ,ITEM_CODE";
 
         m_sITEM = new string[clsMST.m_iMAX_配列2000, 17];
-        int iCnt = global.m_objDB.SQL_Select(SQL, m_sITEM);
+        int iCnt = global.m_objDB.SQL_Select(SQL, m_sITEM, global.m_iShopCode);
 
         for (int i1 = 0; i1 < iCnt; i1++)
         {
@@ -183,8 +183,7 @@ public partial class frmメニュー管理 : Form
             return;
         }
 
-        clsStr clsSTR = new clsStr();
-        string sCODE = long.Parse(m_sITEM_CD).ToString();
+        long lCODE = long.Parse(m_sITEM_CD);
         long l税込 = long.Parse(txt_税込価格.Text.Trim());
         decimal dc税 = Get_内税額(l税込);
         string s印字名 = txt_印字名.Text.Trim() == "" ? txt_商品名.Text.Trim() : txt_印字名.Text.Trim();
@@ -192,47 +191,53 @@ public partial class frmメニュー管理 : Form
         string SQL = "";
         bool check = true;
 
-        global.m_objDB.SQL_Select(" Select count(*) From MST_POS_ITEM Where SHOP_ID=" + global.m_iShopCode.ToString() + " and ITEM_CODE=" + sCODE, arr);
+        global.m_objDB.SQL_Select(" Select count(*) From MST_POS_ITEM Where SHOP_ID=? and ITEM_CODE=?", arr, global.m_iShopCode, lCODE);
         if (arr[0, 0] == "0")
         {
             SQL = "";
             SQL += " INSERT INTO MST_POS_ITEM ";
             SQL += " ( SHOP_ID, ITEM_CODE, CREATE_DATE, CREATE_STAFF_ID ) ";
             SQL += " VALUES ";
-            SQL += " ( " + global.m_iShopCode.ToString();
-            SQL += " ," + sCODE;
-            SQL += " ," + clsSTR.StrDateTime(System.DateTime.Now.ToString());
-            SQL += " ," + global.getInt(global.m_sSTAFF_ID).ToString();
+            SQL += " ( ?";
+            SQL += " ,?";
+            SQL += " ,?";
+            SQL += " ,?";
             SQL += " ) ";
-            check = global.m_objDB.SQL_Execute(SQL);
+            check = global.m_objDB.SQL_Execute(SQL, global.m_iShopCode, lCODE, System.DateTime.Now, global.getInt(global.m_sSTAFF_ID));
         }
 
         SQL = "";
         SQL += " UPDATE MST_POS_ITEM ";
         SQL += " Set ";
-        SQL += "  PLU_CODE              =" + clsSTR.StrChange(sJAN);
-        SQL += " ,PLU_NAME              =" + clsSTR.StrChange(txt_商品名.Text.Trim());
-        SQL += " ,PLU_NAME_PRIN         =" + clsSTR.StrChange(s印字名);
-        SQL += " ,BUMON_ID              =" + long.Parse(s部門).ToString();
-        SQL += " ,BYMON_KUBUN           =" + global.getInt(combo_メニュー区分.Text.Split(':')[0]).ToString();
-        SQL += " ,BAIKA_KOMI            =" + l税込.ToString();
-        SQL += " ,BAIKA_NUKI            =" + (l税込 - dc税).ToString("0");
-        SQL += " ,BAIKA_ZEI             =" + dc税.ToString("0");
-        SQL += " ,ZEI_KUBUN             =" + global.getInt(combo_税区分.Text.Split(':')[0]).ToString();
-        SQL += " ,NEWARIBIKI_TAISYO_FLG =" + global.getBool_to_Int(chk_値割引対象.Checked).ToString();
-        SQL += " ,URI_TANKA_INPUT_FLG   =" + global.getBool_to_Int(chk_単価入力.Checked).ToString();
-        SQL += " ,STOP_FLG              =" + global.getBool_to_Int(chk_禁止.Checked).ToString();
-        SQL += " ,DISPLAY_NO            =" + long.Parse(txt_表示順.Text.Trim()).ToString();
-        SQL += " ,ZAIKO_RENDOU_FLG      =" + global.getBool_to_Int(chk_在庫連動.Checked).ToString();
-        SQL += " ,SAGYOU_POINT          =" + long.Parse(txt_作業P.Text.Trim()).ToString();
-        SQL += " ,SAGYOU_TIME           =" + long.Parse(txt_作業時間.Text.Trim()).ToString();
-        SQL += " ,UPDATE_DATE           =" + clsSTR.StrDateTime(System.DateTime.Now.ToString());
-        SQL += " ,UPDATE_STAFF_ID       =" + global.getInt(global.m_sSTAFF_ID).ToString();
+        SQL += "  PLU_CODE              =?";
+        SQL += " ,PLU_NAME              =?";
+        SQL += " ,PLU_NAME_PRIN         =?";
+        SQL += " ,BUMON_ID              =?";
+        SQL += " ,BYMON_KUBUN           =?";
+        SQL += " ,BAIKA_KOMI            =?";
+        SQL += " ,BAIKA_NUKI            =?";
+        SQL += " ,BAIKA_ZEI             =?";
+        SQL += " ,ZEI_KUBUN             =?";
+        SQL += " ,NEWARIBIKI_TAISYO_FLG =?";
+        SQL += " ,URI_TANKA_INPUT_FLG   =?";
+        SQL += " ,STOP_FLG              =?";
+        SQL += " ,DISPLAY_NO            =?";
+        SQL += " ,ZAIKO_RENDOU_FLG      =?";
+        SQL += " ,SAGYOU_POINT          =?";
+        SQL += " ,SAGYOU_TIME           =?";
+        SQL += " ,UPDATE_DATE           =?";
+        SQL += " ,UPDATE_STAFF_ID       =?";
         SQL += " Where ";
-        SQL += "     SHOP_ID=" + global.m_iShopCode.ToString();
-        SQL += " and ITEM_CODE=" + sCODE;
+        SQL += "     SHOP_ID=?";
+        SQL += " and ITEM_CODE=?";
 
-        if (check) check = global.m_objDB.SQL_Execute(SQL);
+        if (check) check = global.m_objDB.SQL_Execute(SQL,
+            sJAN, txt_商品名.Text.Trim(), s印字名, long.Parse(s部門), global.getInt(combo_メニュー区分.Text.Split(':')[0]),
+            l税込, l税込 - dc税, dc税, global.getInt(combo_税区分.Text.Split(':')[0]),
+            global.getBool_to_Int(chk_値割引対象.Checked), global.getBool_to_Int(chk_単価入力.Checked), global.getBool_to_Int(chk_禁止.Checked),
+            long.Parse(txt_表示順.Text.Trim()), global.getBool_to_Int(chk_在庫連動.Checked), long.Parse(txt_作業P.Text.Trim()), long.Parse(txt_作業時間.Text.Trim()),
+            System.DateTime.Now, global.getInt(global.m_sSTAFF_ID),
+            global.m_iShopCode, lCODE);
 
         if (check)
             global.Show_MSG(this, new frmMsg(), "保存しました");
@@ -258,10 +263,10 @@ public partial class frmメニュー管理 : Form
         SQL += " DELETE ";
         SQL += " From MST_POS_ITEM ";
         SQL += " WHERE ";
-        SQL += "      SHOP_ID =" + global.m_iShopCode.ToString();
-        SQL += "  and ITEM_CODE=" + long.Parse(m_sITEM_CD).ToString();
+        SQL += "      SHOP_ID =?";
+        SQL += "  and ITEM_CODE=?";
 
-        if (!global.m_objDB.SQL_Execute(SQL))
+        if (!global.m_objDB.SQL_Execute(SQL, global.m_iShopCode, long.Parse(m_sITEM_CD)))
         {
             global.Show_ErrorMessage(this, new frmError(), "削除に失敗しました。");
             return;
