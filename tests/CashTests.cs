@@ -112,33 +112,32 @@ public class CashTests : IDisposable
     }
 
     [Fact]
-    public void 入金_13区分のマスタで開き_選んだ区分を記録して印刷する()
+    public void 入金_同梱の区分で開き_選んだ区分を記録して印刷する()
     {
-        for (int i = 1; i <= 13; i++) global.m_objDB.SQL_Execute("INSERT INTO MST_POS_NYUKIN (SHOP_ID,NYUKIN_KUBUN,NYUKIN_KUBUN_NAME) VALUES (1," + i + ",'入金" + i + "')");
-        global.cMST.Load_MST_POS_NYUKIN();
         frm現金_入金 frm = Open<frm現金_入金>();
-        Assert.Equal("入金12", frm.Controls["button_Kubun12"].Text);
-        Click(frm, "button_Kubun5");
+        string sName = frm.Controls["button_Kubun2"].Text;
+        Assert.NotEqual("", sName);
+        Click(frm, "button_Kubun2");
         Click(frm, "button_Plus1_1000");
         Assert.True(frm.Controls.Find("Btn_登録", true)[0].Visible);
         Click(frm, "Btn_登録");
-        Assert.Equal(new[] { "5", "1", "1000" }, Row(43, "RIYUU_CODE,NOTE1000_SURYO,NOTE1000_KINGAKU"));
-        Assert.Contains("<TYPE_GENKIN_COMMENT> 入金5", Job("###_PRINT.DAT"));
+        Assert.Equal(new[] { "2", "1", "1000" }, Row(43, "RIYUU_CODE,NOTE1000_SURYO,NOTE1000_KINGAKU"));
+        Assert.Contains("<TYPE_GENKIN_COMMENT> " + sName, Job("###_PRINT.DAT"));
         Assert.Contains("<TYPE_GENKIN_NYUUKIN>", Job("###_DRAWER_OPEN.DAT"));
         frm.Dispose();
     }
 
     [Fact]
-    public void 出金_選んだ区分を記録して印刷する()
+    public void 出金_同梱の区分で開き_選んだ区分を記録して印刷する()
     {
-        global.m_objDB.SQL_Execute("INSERT INTO MST_POS_SYUKKIN (SHOP_ID,SYUKKIN_KUBUN,SYUKKIN_KUBUN_NAME) VALUES (1,7,'交通費')");
-        global.cMST.Load_MST_POS_SYUKKIN();
         frm現金_出金 frm = Open<frm現金_出金>();
+        string sName = frm.Controls["button_Kubun1"].Text;
+        Assert.NotEqual("", sName);
         Click(frm, "button_Kubun1");
         Click(frm, "button_Plus5_500");
         Click(frm, "Btn_登録");
-        Assert.Equal(new[] { "7", "5", "2500" }, Row(42, "RIYUU_CODE,COIN500_SURYO,COIN500_KINGAKU"));
-        Assert.Contains("<TYPE_GENKIN_COMMENT> 交通費", Job("###_PRINT.DAT"));
+        Assert.Equal(new[] { "1", "5", "2500" }, Row(42, "RIYUU_CODE,COIN500_SURYO,COIN500_KINGAKU"));
+        Assert.Contains("<TYPE_GENKIN_COMMENT> " + sName, Job("###_PRINT.DAT"));
         frm.Dispose();
     }
 

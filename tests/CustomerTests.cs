@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -47,12 +48,13 @@ public class CustomerTests
         try { act(); } finally { t.Stop(); t.Dispose(); }
     }
 
-    private static string New顧客(string name)
+    private static string New顧客(string name, string sex = "")
     {
         frm顧客基本データ frm = new frm顧客基本データ();
         Call(frm, "Ctrl_Initialize", true);
         F<TextBox>(frm, "txt_USER_NAME").Text = name;
         F<TextBox>(frm, "txt_USER_NAME_KANA").Text = "カナ";
+        if (sex != "") F<ComboBox>(frm, "combo_性別").SelectedItem = F<ComboBox>(frm, "combo_性別").Items.Cast<string>().Single(it => it.Contains(sex));
         AutoAnswer(() => Call(frm, "Set_Save_Data", ""));
         return F<TextBox>(frm, "txt_USER_ID").Text;
     }
@@ -61,8 +63,15 @@ public class CustomerTests
     public void Karte_registers_reloads_and_moves_to_trash()
     {
         Init();
-        string id = New顧客("山田花子");
+        string id = New顧客("山田花子", "女");
         Assert.Equal("1", id);
+
+        // 顧客検索は性別一覧の女を女として数える
+        frm顧客検索 search = new frm顧客検索();
+        Call(search, "Ctrl_Initialize_一般");
+        F<ComboBox>(search, "combo_性別").SelectedItem = "女";
+        Call(search, "Btn_検索_一般_ClickButtonArea", null, null);
+        Assert.Equal("1", F<Label>(search, "Label_人数女").Text);
 
         frm顧客基本データ frm = new frm顧客基本データ();
         AutoAnswer(() => Call(frm, "Call_Data", id));

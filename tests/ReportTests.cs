@@ -95,6 +95,11 @@ public class ReportTests
         frm.Show();
         for (int i = 0; i < 100 && !部品<Panel>(frm, "Panel_Footer").Visible; i++) { Application.DoEvents(); Thread.Sleep(50); }
 
+        // 会計取引明細（R81）は現計の会計行を同梱の会計マスターと結んで出す
+        押す(frm, "Btn_R81_会計取引明細_ClickButtonArea", 部品<CButtonLib.CButton>(frm, "Btn_R81_会計取引明細"));
+        Assert.Contains("000001", 部品<TextBox>(frm, "txt_JNL").Text);
+        Assert.Contains("現金", 部品<TextBox>(frm, "txt_JNL").Text);
+
         押す(frm, "Btn_R04_部門_ClickButtonArea", 部品<CButtonLib.CButton>(frm, "Btn_R04_部門"));
         string sText = 部品<TextBox>(frm, "txt_JNL").Text;
         Assert.Contains("部門レポート(点検)", sText);
@@ -179,6 +184,8 @@ public class ReportTests
         部品<TextBox>(frm, "txt_消費税率").Text = "8";
         部品<TextBox>(frm, "txt_レシートH1").Text = "ありがとうございました";
         押す(frm, "Btn_一括印刷おまかせ設定_ClickButtonArea");
+        ComboBox cmb業種 = 部品<ComboBox>(frm, "combo_業種");
+        cmb業種.SelectedItem = cmb業種.Items.Cast<string>().Single(it => it.EndsWith(":理美容室"));
         ((MethodInfo)typeof(frmシステム設定).GetMethod("Set_保存_proc", BindingFlags.Instance | BindingFlags.NonPublic)).Invoke(frm, null);
         frm.Dispose();
 
@@ -190,7 +197,24 @@ public class ReportTests
         Assert.Equal("8", 部品<TextBox>(frm, "txt_消費税率").Text);
         Assert.Equal("ありがとうございました", 部品<TextBox>(frm, "txt_レシートH1").Text);
         Assert.Equal("R01,R04,R05,R37", 部品<TextBox>(frm, "txt_レポート一括印刷").Text);
+        Assert.EndsWith(":理美容室", 部品<ComboBox>(frm, "combo_業種").Text);
         frm.Dispose();
+
+        // 選んだ業種のカルテ（美容室用）がカルテから開く
+        string sChart = "";
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible) continue;
+                if (f.Modal && sChart == "") sChart = f.GetType().Name;
+                f.Close();
+            }
+        };
+        t.Start();
+        try { global.Show_施術カルテ(null, "1"); } finally { t.Stop(); }
+        Assert.Equal("frm顧客施術データ_美容室用", sChart);
 
         frmSYSコード編集 sys = new frmSYSコード編集();
         押す(sys, "frm最適提案日_Load");
