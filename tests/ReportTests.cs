@@ -207,8 +207,8 @@ public class ReportTests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible) continue;
-                if (f.Modal && sChart == "") sChart = f.GetType().Name;
+                if (!f.Visible || !f.Modal || !f.GetType().Name.StartsWith("frm顧客")) continue;
+                sChart = f.GetType().Name;
                 f.Close();
             }
         };
