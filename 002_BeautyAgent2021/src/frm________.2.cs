@@ -81,7 +81,7 @@ public partial class frmメニュー部門管理 : Form
     /// Surrounding spaces and a sign pass (" 7 ", "-5"). Null, empty text, decimals, thousands
     /// separators and values outside the long range fail.
     /// </summary>
-    private static bool IsNumeric(params string[] values)
+    internal static bool IsNumeric(params string[] values)
     {
         long n;
         foreach (string value in values)

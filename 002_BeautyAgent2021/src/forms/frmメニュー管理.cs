@@ -124,17 +124,6 @@ public partial class frmメニュー管理 : Form
         }
     }
 
-    private static bool IsNumeric(params string[] values)
-    {
-        long n;
-        foreach (string value in values)
-        {
-            if (!long.TryParse(value, out n))
-                return false;
-        }
-        return true;
-    }
-
     /// <summary>
     /// 税込価格に含まれる消費税（税率 POS_計算設定_税率、端数 POS_計算設定_端数処理 0=切捨 1=切上 2=四捨五入）
     /// </summary>
@@ -176,8 +165,8 @@ public partial class frmメニュー管理 : Form
         }
         string s部門 = combo_部門.Text.Split(':')[0];
         string sJAN = txt_JAN.Text.Trim();
-        if (!IsNumeric(m_sITEM_CD, s部門, txt_税込価格.Text.Trim(), txt_表示順.Text.Trim(), txt_作業P.Text.Trim(), txt_作業時間.Text.Trim())
-            || (sJAN != "" && !IsNumeric(sJAN)))
+        if (!frmメニュー部門管理.IsNumeric(m_sITEM_CD, s部門, txt_税込価格.Text.Trim(), txt_表示順.Text.Trim(), txt_作業P.Text.Trim(), txt_作業時間.Text.Trim())
+            || (sJAN != "" && !frmメニュー部門管理.IsNumeric(sJAN)))
         {
             global.Show_ErrorMessage(this, new frmError(), "入力内容に誤りがあります");
             return;
@@ -253,7 +242,7 @@ public partial class frmメニュー管理 : Form
         if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "選択アイテムを削除しますか？" + "\n\n" + "コード=" + m_sITEM_CD) == DialogResult.No)
             return;
 
-        if (!IsNumeric(m_sITEM_CD))
+        if (!frmメニュー部門管理.IsNumeric(m_sITEM_CD))
         {
             global.Show_ErrorMessage(this, new frmError(), "削除に失敗しました。");
             return;
