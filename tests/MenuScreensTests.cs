@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
@@ -107,5 +110,35 @@ public class MenuScreensTests
         global.Show_レイバー管理(null, "");
         for (int i = 0; i < 50 && !File.Exists(sh + ".ran"); i++) Thread.Sleep(100);
         Assert.True(File.Exists(sh + ".ran"));
+    }
+
+    [Fact]
+    public void SYSコード編集_refuses_an_empty_name_saves_a_code_changes_it_and_deletes_it()
+    {
+        TestDB.Init();
+        var f = new frmSYSコード編集();
+        Func<string, TextBox> txt = n => (TextBox)typeof(frmSYSコード編集).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+        Action<string> click = n =>
+        {
+            // 開いたメッセージ画面（保存しました・削除しますか？）を「はい」で閉じながら押す
+            var t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) => { foreach (Form d in Application.OpenForms.Cast<Form>().ToArray()) if (d.Modal) d.DialogResult = DialogResult.Yes; };
+            t.Start();
+            try { typeof(frmSYSコード編集).GetMethod(n, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null }); } finally { t.Dispose(); }
+        };
+        string[,] buf = new string[10, 3];
+        string sql = "SELECT ITEM_VALUE,SHOP_ID,TERM_ID FROM MST_SYSTEM Where SECTION_NAME='TEST' and ITEM_NAME='CODE1'";
+        click("Btn_新規_ClickButtonArea");
+        txt("txt_SECTION").Text = "TEST"; txt("txt_VALUE").Text = "1";
+        click("Btn_保存_ClickButtonArea");
+        Assert.Equal(0, global.m_objDB.SQL_Select("SELECT * FROM MST_SYSTEM Where SECTION_NAME='TEST'", buf));
+        txt("txt_ITEM").Text = "CODE1";
+        click("Btn_保存_ClickButtonArea");
+        txt("txt_VALUE").Text = "2";
+        click("Btn_保存_ClickButtonArea");
+        Assert.Equal(1, global.m_objDB.SQL_Select(sql, buf));
+        Assert.Equal(new[] { "2", "1", "1" }, new[] { buf[0, 0], buf[0, 1], buf[0, 2] });
+        click("Btn_削除_ClickButtonArea");
+        Assert.Equal(0, global.m_objDB.SQL_Select(sql, buf));
     }
 }

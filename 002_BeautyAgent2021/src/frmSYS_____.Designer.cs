@@ -60,6 +60,14 @@ public partial class frmSYSコード編集
         this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
         this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
         this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
+        this.label3 = new System.Windows.Forms.Label();
+        this.txt_SECTION = new System.Windows.Forms.TextBox();
+        this.label4 = new System.Windows.Forms.Label();
+        this.txt_ITEM = new System.Windows.Forms.TextBox();
+        this.label5 = new System.Windows.Forms.Label();
+        this.txt_VALUE = new System.Windows.Forms.TextBox();
+        this.label6 = new System.Windows.Forms.Label();
+        this.txt_MEMO = new System.Windows.Forms.TextBox();
         this.Panel_Footer.SuspendLayout();
         this.Panel_Header.SuspendLayout();
         this.SuspendLayout();
@@ -410,6 +418,67 @@ public partial class frmSYSコード編集
         this.listView_設定.TabIndex = 27;
         this.listView_設定.UseCompatibleStateImageBehavior = false;
         this.listView_設定.View = System.Windows.Forms.View.Details;
+        this.listView_設定.Click += new System.EventHandler(this.listView_設定_Click);
+        // 
+        // label3
+        // 
+        this.label3.AutoSize = true;
+        this.label3.ForeColor = System.Drawing.Color.DimGray;
+        this.label3.Location = new System.Drawing.Point(16, 455);
+        this.label3.Name = "label3";
+        this.label3.Text = "SECTION";
+        // 
+        // txt_SECTION
+        // 
+        this.txt_SECTION.Location = new System.Drawing.Point(16, 475);
+        this.txt_SECTION.Name = "txt_SECTION";
+        this.txt_SECTION.Size = new System.Drawing.Size(120, 24);
+        this.txt_SECTION.TabIndex = 28;
+        // 
+        // label4
+        // 
+        this.label4.AutoSize = true;
+        this.label4.ForeColor = System.Drawing.Color.DimGray;
+        this.label4.Location = new System.Drawing.Point(142, 455);
+        this.label4.Name = "label4";
+        this.label4.Text = "ITEM";
+        // 
+        // txt_ITEM
+        // 
+        this.txt_ITEM.Location = new System.Drawing.Point(142, 475);
+        this.txt_ITEM.Name = "txt_ITEM";
+        this.txt_ITEM.Size = new System.Drawing.Size(180, 24);
+        this.txt_ITEM.TabIndex = 29;
+        // 
+        // label5
+        // 
+        this.label5.AutoSize = true;
+        this.label5.ForeColor = System.Drawing.Color.DimGray;
+        this.label5.Location = new System.Drawing.Point(328, 455);
+        this.label5.Name = "label5";
+        this.label5.Text = "VALUE";
+        // 
+        // txt_VALUE
+        // 
+        this.txt_VALUE.Location = new System.Drawing.Point(328, 475);
+        this.txt_VALUE.Name = "txt_VALUE";
+        this.txt_VALUE.Size = new System.Drawing.Size(270, 24);
+        this.txt_VALUE.TabIndex = 30;
+        // 
+        // label6
+        // 
+        this.label6.AutoSize = true;
+        this.label6.ForeColor = System.Drawing.Color.DimGray;
+        this.label6.Location = new System.Drawing.Point(604, 455);
+        this.label6.Name = "label6";
+        this.label6.Text = "MEMO";
+        // 
+        // txt_MEMO
+        // 
+        this.txt_MEMO.Location = new System.Drawing.Point(604, 475);
+        this.txt_MEMO.Name = "txt_MEMO";
+        this.txt_MEMO.Size = new System.Drawing.Size(182, 24);
+        this.txt_MEMO.TabIndex = 31;
         // 
         // columnHeader1
         // 
@@ -447,6 +516,14 @@ public partial class frmSYSコード編集
         this.ClientSize = new System.Drawing.Size(798, 598);
         this.ControlBox = false;
         this.Controls.Add(this.listView_設定);
+        this.Controls.Add(this.label3);
+        this.Controls.Add(this.txt_SECTION);
+        this.Controls.Add(this.label4);
+        this.Controls.Add(this.txt_ITEM);
+        this.Controls.Add(this.label5);
+        this.Controls.Add(this.txt_VALUE);
+        this.Controls.Add(this.label6);
+        this.Controls.Add(this.txt_MEMO);
         this.Controls.Add(this.label2);
         this.Controls.Add(this.Panel_Footer);
         this.Controls.Add(this.Panel_Header);
@@ -482,4 +559,12 @@ public partial class frmSYSコード編集
     private System.Windows.Forms.ColumnHeader columnHeader4;
     private System.Windows.Forms.ColumnHeader columnHeader5;
     private System.Windows.Forms.ColumnHeader columnHeader6;
+    private System.Windows.Forms.Label label3;
+    private System.Windows.Forms.TextBox txt_SECTION;
+    private System.Windows.Forms.Label label4;
+    private System.Windows.Forms.TextBox txt_ITEM;
+    private System.Windows.Forms.Label label5;
+    private System.Windows.Forms.TextBox txt_VALUE;
+    private System.Windows.Forms.Label label6;
+    private System.Windows.Forms.TextBox txt_MEMO;
 }

@@ -7,6 +7,10 @@ public partial class frmSYSコード編集 : Form
 {
     System.Drawing.Point mousePoint;
 
+    // 入力欄の行の SHOP_ID / TERM_ID（一覧で選んだ行のまま。新規はこの店舗・端末）
+    private int m_iSHOP_ID;
+    private int m_iTERM_ID;
+
     public frmSYSコード編集()
     {
         InitializeComponent();
@@ -26,9 +30,75 @@ public partial class frmSYSコード編集 : Form
     
     }
 
+    /// <summary>
+    /// 入力欄を空にする（この店舗・端末の行として）
+    /// </summary>
     private void Ctrl_Initialize()
     {
+        m_iSHOP_ID = global.m_iShopCode;
+        m_iTERM_ID = global.m_iTermCode;
+        txt_SECTION.Text = "";
+        txt_ITEM.Text = "";
+        txt_VALUE.Text = "";
+        txt_MEMO.Text = "";
+    }
 
+    /// <summary>
+    /// SHOP_ID/TERM_ID/SECTION_NAME/ITEM_NAME の行が無ければ作ってから、入力欄の値で更新する
+    /// </summary>
+    private void Set_Save_Data()
+    {
+        if (txt_SECTION.Text.Trim() == "" || txt_ITEM.Text.Trim() == "")
+        {
+            global.Show_ErrorMessage(this, new frmError(), "1文字以上「" + (txt_SECTION.Text.Trim() == "" ? "SECTION" : "ITEM") + "」を入力してください。");
+            return;
+        }
+        string[,] arr = new string[2, 2];
+        bool check = true;
+
+        global.m_objDB.SQL_Select(" Select count(*) From MST_SYSTEM Where SHOP_ID=? and TERM_ID=? and SECTION_NAME=? and ITEM_NAME=?", arr,
+            m_iSHOP_ID, m_iTERM_ID, txt_SECTION.Text.Trim(), txt_ITEM.Text.Trim());
+        if (arr[0, 0] == "0")
+            check = global.m_objDB.SQL_Execute(" INSERT INTO MST_SYSTEM ( SHOP_ID, TERM_ID, SECTION_NAME, ITEM_NAME ) VALUES ( ?, ?, ?, ? )",
+                m_iSHOP_ID, m_iTERM_ID, txt_SECTION.Text.Trim(), txt_ITEM.Text.Trim());
+
+        if (check) check = global.m_objDB.SQL_Execute(" UPDATE MST_SYSTEM Set ITEM_VALUE=?, ITEM_MEMO=? Where SHOP_ID=? and TERM_ID=? and SECTION_NAME=? and ITEM_NAME=?",
+            txt_VALUE.Text, txt_MEMO.Text, m_iSHOP_ID, m_iTERM_ID, txt_SECTION.Text.Trim(), txt_ITEM.Text.Trim());
+
+        if (check)
+            global.Show_MSG(this, new frmMsg(), "保存しました");
+        else
+            global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました");
+
+        Call_Data();
+    }
+
+    private void Set_Delete_Data()
+    {
+        if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "選択コードを削除しますか？" + "\n\n" + txt_SECTION.Text.Trim() + " / " + txt_ITEM.Text.Trim()) == DialogResult.No)
+            return;
+
+        if (!global.m_objDB.SQL_Execute(" DELETE From MST_SYSTEM WHERE SHOP_ID=? and TERM_ID=? and SECTION_NAME=? and ITEM_NAME=?",
+            m_iSHOP_ID, m_iTERM_ID, txt_SECTION.Text.Trim(), txt_ITEM.Text.Trim()))
+        {
+            global.Show_ErrorMessage(this, new frmError(), "削除に失敗しました。");
+            return;
+        }
+        Ctrl_Initialize();
+        Call_Data();
+    }
+
+    private void listView_設定_Click(object sender, EventArgs e)
+    {
+        if (listView_設定.SelectedItems.Count == 0) return;
+        ListViewItem objLvi = listView_設定.SelectedItems[0];
+
+        m_iSHOP_ID = global.getInt(objLvi.SubItems[0].Text);
+        m_iTERM_ID = global.getInt(objLvi.SubItems[1].Text);
+        txt_SECTION.Text = objLvi.SubItems[2].Text;
+        txt_ITEM.Text = objLvi.SubItems[3].Text;
+        txt_VALUE.Text = objLvi.SubItems[4].Text;
+        txt_MEMO.Text = objLvi.SubItems[5].Text;
     }
     private void Call_Data()
     {
@@ -109,16 +179,16 @@ public partial class frmSYSコード編集 : Form
     }
     private void Btn_新規_ClickButtonArea(object Sender, MouseEventArgs e)
     {
-        
+        Ctrl_Initialize();
     }
 
     private void Btn_保存_ClickButtonArea(object Sender, MouseEventArgs e)
     {
-        
+        Set_Save_Data();
     }
 
     private void Btn_削除_ClickButtonArea(object Sender, MouseEventArgs e)
     {
-        
+        Set_Delete_Data();
     }
 }
