@@ -7,10 +7,15 @@ internal static partial class global
 {
     /// <summary>
     /// データ復元ツールを起動する（メインの exe と同じフォルダにある）
+    /// 起動したらメインは終了する（復元で置き換わる DB を開いたまま使い続けないため）
     /// </summary>
     public static void Show_データ復元(Form m_frmOwner, string m_sArg)
     {
-        CreateProcess(GetAppPath() + "ValdaRio.exe", "", 1);
+        if (!CreateProcess(GetAppPath() + "ValdaRio.exe", "", 1)) return;
+        m_bアプリ終了 = true;
+        All_Off();
+        m_objDB.CloseDB();
+        Application.Exit();
     }
 
     /// <summary>
