@@ -115,7 +115,7 @@ internal static partial class global
     /// </summary>
     public static void Set_共通リスト_to_DMリスト変換(Form m_frmOwner, Label m_lblMSG, ref string[,] m_sLIST)
     {
-        m_objDB.SQL_Execute("delete from temp_DM_LIST where SHOP_ID=" + m_iShopCode.ToString());
+        m_objDB.SQL_Execute("delete from temp_DM_LIST where SHOP_ID=?", m_iShopCode);
         int iCnt = 0;
         for (int i = 0; i < m_sLIST.GetLength(0); i++)
         {
@@ -123,9 +123,9 @@ internal static partial class global
             long lID;
             if (!long.TryParse(m_sLIST[i, 0].Trim(), out lID)) continue;
             string sCols = "SHOP_ID,SELECT_FLG,USER_ID,USER_SHOP_ID,USER_TERM_ID,USER_BCD,USER_NAME,USER_NAME_KANA,SEX,AEG,BIRTHDAY,ZIP_CODE,ADDRESS1,ADDRESS2,TEL1,TEL2,FAX,MAIL1,MAIL1_DM_FLG,MAIL2,MAIL2_DM_FLG,MAIN_STAFF_ID,MAIN_STAFF_NAME,SUB_STAFF_ID,SUB_STAFF_NAME,HATSU_RAITEN_BI,SAISYU_RAITEN_BI,SIKKYAKU_FLG,DELETE_FLG,TEMP_FLG";
-            string SQL = " INSERT INTO temp_DM_LIST (" + sCols + ") SELECT " + m_iShopCode.ToString() + ",1" + sCols.Substring(sCols.IndexOf(",USER_ID"));
-            SQL += " FROM MST_USER Where USER_ID=" + lID.ToString();
-            if (m_objDB.SQL_Execute(SQL)) iCnt++;
+            string SQL = " INSERT INTO temp_DM_LIST (" + sCols + ") SELECT ?,1" + sCols.Substring(sCols.IndexOf(",USER_ID"));
+            SQL += " FROM MST_USER Where USER_ID=?";
+            if (m_objDB.SQL_Execute(SQL, m_iShopCode, lID)) iCnt++;
             if (m_lblMSG != null)
             {
                 m_lblMSG.Text = "DMリストに変換中・・・ " + iCnt.ToString() + "件";
@@ -144,18 +144,19 @@ internal static partial class global
     public static void Set_CodeComboStr(ComboBox m_objCombo, string m_sCODE_ID, string m_sText)
     {
         string[,] buf = new string[500, 2];
-        string SQL = " SELECT VALUE_NAME FROM MST_SYSTEM_CODE Where SHOP_ID=" + m_iShopCode.ToString()
-                   + " and SYSTEM_CODE_ID=" + getInt(m_sCODE_ID).ToString() + " ORDER BY DISPLAY_NO,VALUE_CODE";
-        int iMax = m_objDB.SQL_Select(SQL, buf);
+        string SQL = " SELECT VALUE_NAME FROM MST_SYSTEM_CODE Where SHOP_ID=?"
+                   + " and SYSTEM_CODE_ID=? ORDER BY DISPLAY_NO,VALUE_CODE";
+        int iMax = m_objDB.SQL_Select(SQL, buf, m_iShopCode, getInt(m_sCODE_ID));
         m_objCombo.Items.Clear();
         for (int i = 0; i < iMax; i++) m_objCombo.Items.Add(getStr(buf[i, 0]));
         m_objCombo.Text = getStr(m_sText);
     }
 
-    private static void Set_IDCombo(ComboBox m_objCombo, string m_sSQL, string m_sID)
+    /// <summary>"ID:名称" のコンボ（m_oValues：m_sSQL の ? に順に渡す値）</summary>
+    private static void Set_IDCombo(ComboBox m_objCombo, string m_sSQL, string m_sID, params object[] m_oValues)
     {
         string[,] buf = new string[1000, 3];
-        int iMax = m_objDB.SQL_Select(m_sSQL, buf);
+        int iMax = m_objDB.SQL_Select(m_sSQL, buf, m_oValues);
         m_objCombo.Items.Clear();
         for (int i = 0; i < iMax; i++) m_objCombo.Items.Add(buf[i, 0] + ":" + buf[i, 1]);
         Set_ComboValue(m_objCombo, m_sID);
@@ -164,7 +165,7 @@ internal static partial class global
     /// <summary>大分類コンボ（"ID:名称"）</summary>
     public static void Set_Combo大分類CD(ComboBox m_objCombo, string m_sID)
     {
-        Set_IDCombo(m_objCombo, " SELECT DAIBUNRUI_ID,DAIBUNRUI_NAME FROM MST_POS_DAIBUNRUI Where SHOP_ID=" + m_iShopCode.ToString() + " ORDER BY DISPLAY_NO,DAIBUNRUI_ID", m_sID);
+        Set_IDCombo(m_objCombo, " SELECT DAIBUNRUI_ID,DAIBUNRUI_NAME FROM MST_POS_DAIBUNRUI Where SHOP_ID=? ORDER BY DISPLAY_NO,DAIBUNRUI_ID", m_sID, m_iShopCode);
     }
 
     /// <summary>店舗コンボ（"ID:名称"）</summary>
@@ -207,7 +208,7 @@ internal static partial class global
     private static string Get_USER_Column(string m_sUSER_ID, string m_sCOL)
     {
         string[,] buf = new string[2, 2];
-        if (m_objDB.SQL_Select(" SELECT " + m_sCOL + " FROM MST_USER Where USER_ID=" + getInt(m_sUSER_ID).ToString(), buf) <= 0) return "";
+        if (m_objDB.SQL_Select(" SELECT " + m_sCOL + " FROM MST_USER Where USER_ID=?", buf, getInt(m_sUSER_ID)) <= 0) return "";
         return getStr(buf[0, 0]);
     }
 
@@ -235,18 +236,19 @@ internal static partial class global
     /// </summary>
     public static void Show_Print_A4(Form m_frmOwner, string m_sRPT_ID, string m_sOPT)
     {
-        clsStr c = new clsStr();
         List<string[]> rows = new List<string[]>();
         string[] head;
         int iQR = -1;
         string sTitle;
         string SQL;
+        object[] oValues = { };
         switch (getStr(m_sRPT_ID))
         {
             case "STAFF_LIST":
                 sTitle = "スタッフ一覧";
                 head = new[] { "ID", "氏名", "バーコード", "" };
-                SQL = " SELECT STAFF_ID,STAFF_NAME,STAFF_BCD," + c.StrChange(m_sRPT_QRスタッフ_URL) + " + STAFF_BCD FROM MST_STAFF Where DELETE_FLG=0 and STOP_FLG=0 ORDER BY CLng(STAFF_ID)";
+                SQL = " SELECT STAFF_ID,STAFF_NAME,STAFF_BCD,CStr(?) + STAFF_BCD FROM MST_STAFF Where DELETE_FLG=0 and STOP_FLG=0 ORDER BY CLng(STAFF_ID)";
+                oValues = new object[] { m_sRPT_QRスタッフ_URL };
                 if (m_sOPT == "SMART_QR") iQR = 3;
                 break;
             case "PRINT_QR_USER":
@@ -258,7 +260,8 @@ internal static partial class global
             case "PRINT_DM":
                 sTitle = "DM宛名ラベル";
                 head = null;
-                SQL = " SELECT ZIP_CODE,ADDRESS1,ADDRESS2,USER_NAME FROM temp_DM_LIST Where SHOP_ID=" + m_iShopCode.ToString() + " and SELECT_FLG=1 ORDER BY USER_ID";
+                SQL = " SELECT ZIP_CODE,ADDRESS1,ADDRESS2,USER_NAME FROM temp_DM_LIST Where SHOP_ID=? and SELECT_FLG=1 ORDER BY USER_ID";
+                oValues = new object[] { m_iShopCode };
                 break;
             default:
                 sTitle = m_frmOwner == null ? "" : m_frmOwner.Text;
@@ -269,7 +272,7 @@ internal static partial class global
         if (SQL != null)
         {
             string[,] buf = new string[10000, 4];
-            int iMax = m_objDB.SQL_Select(SQL, buf);
+            int iMax = m_objDB.SQL_Select(SQL, buf, oValues);
             for (int i = 0; i < iMax; i++)
             {
                 string[] r = new string[head == null ? 4 : head.Length];

@@ -109,15 +109,16 @@ internal static partial class global
     /// </summary>
     public static int Get_伝票一覧(DateTime m_dtFrom, DateTime m_dtTo, string m_sDEN_NO, string[,] m_sBuf)
     {
-        clsStr c = new clsStr();
         string SQL = "";
         SQL += " SELECT EOD_DATE,DEN_NO,KUBUN,POS_DATETIME,USER_NAME,MAIN_STAFF_NAME,GOUKEI_KINGAKU_KOMI,TERM_ID,EOD_NO,DELETE_FLG ";
         SQL += " FROM TRAN_POS_TTL ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        SQL += "   and EOD_DATE Between " + c.StrDateTime(m_dtFrom.ToString("yyyy/MM/dd")) + " And " + c.StrDateTime(m_dtTo.ToString("yyyy/MM/dd") + " 23:59:59");
-        if (m_sDEN_NO.Trim() != "") SQL += "   and DEN_NO=" + getInt(m_sDEN_NO).ToString();
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and EOD_DATE Between ? And ?";
+        if (m_sDEN_NO.Trim() != "") SQL += "   and DEN_NO=?";
         SQL += " ORDER BY EOD_DATE,TERM_ID,DEN_NO";
-        return m_objDB.SQL_Select(SQL, m_sBuf);
+        DateTime dtTo = m_dtTo.Date.Add(new TimeSpan(23, 59, 59));
+        if (m_sDEN_NO.Trim() != "") return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode, m_dtFrom.Date, dtTo, getInt(m_sDEN_NO));
+        return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode, m_dtFrom.Date, dtTo);
     }
 
     /// <summary>
@@ -125,20 +126,20 @@ internal static partial class global
     /// </summary>
     public static string Get_伝票ジャーナル(string m_sTERM_ID, string m_sEOD_DATE, string m_sEOD_NO, string m_sDEN_NO)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[500, 4];
         string sWhere = "";
-        sWhere += " Where SHOP_ID=" + m_iShopCode.ToString();
-        sWhere += "   and TERM_ID=" + getInt(m_sTERM_ID).ToString();
-        sWhere += "   and EOD_DATE=" + c.StrDateTime(m_sEOD_DATE);
-        sWhere += "   and EOD_NO=" + getInt(m_sEOD_NO).ToString();
-        sWhere += "   and DEN_NO=" + getInt(m_sDEN_NO).ToString();
+        sWhere += " Where SHOP_ID=?";
+        sWhere += "   and TERM_ID=?";
+        sWhere += "   and EOD_DATE=?";
+        sWhere += "   and EOD_NO=?";
+        sWhere += "   and DEN_NO=?";
+        object[] oWhere = { m_iShopCode, getInt(m_sTERM_ID), Convert.ToDateTime(m_sEOD_DATE), getInt(m_sEOD_NO), getInt(m_sDEN_NO) };
         StringBuilder sb = new StringBuilder();
-        int iMax = m_objDB.SQL_Select(" SELECT LINE_STRING FROM TRAN_POS_E_JNL " + sWhere + " ORDER BY LINE_NO", buf);
+        int iMax = m_objDB.SQL_Select(" SELECT LINE_STRING FROM TRAN_POS_E_JNL " + sWhere + " ORDER BY LINE_NO", buf, oWhere);
         for (int i = 0; i < iMax; i++) sb.AppendLine(buf[i, 0]);
         if (iMax > 0) return sb.ToString();
 
-        iMax = m_objDB.SQL_Select(" SELECT PLU_NAME,SURYO,KINGAKU_KOMI,LINE_DELETE_FLG FROM TRAN_POS_ITEM " + sWhere + " ORDER BY LINE_NO", buf);
+        iMax = m_objDB.SQL_Select(" SELECT PLU_NAME,SURYO,KINGAKU_KOMI,LINE_DELETE_FLG FROM TRAN_POS_ITEM " + sWhere + " ORDER BY LINE_NO", buf, oWhere);
         for (int i = 0; i < iMax; i++)
         {
             sb.AppendLine((getInt(buf[i, 3]) == 1 ? "(取消) " : "") + buf[i, 0] + "  x" + getInt(buf[i, 1]) + "  ￥" + getDbl(buf[i, 2]).ToString("#,##0"));
@@ -154,14 +155,13 @@ internal static partial class global
     /// </summary>
     public static int Get_受付予約一覧(DateTime m_dt日付, string[,] m_sBuf)
     {
-        clsStr c = new clsStr();
         string SQL = "";
         SQL += " SELECT YOYAKU_ID,YOYAKU_DATE,USER_ID,USER_NAME,STAFF_ID,STAFF_NAME,STATUS_FLG FROM TRAN_YOYAKU ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        SQL += "   and YOYAKU_DATE Between " + c.StrDateTime(m_dt日付.ToString("yyyy/MM/dd")) + " And " + c.StrDateTime(m_dt日付.ToString("yyyy/MM/dd") + " 23:59:59");
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and YOYAKU_DATE Between ? And ?";
         SQL += "   and CANCEL_FLG=0";
         SQL += " ORDER BY YOYAKU_DATE,YOYAKU_ID";
-        return m_objDB.SQL_Select(SQL, m_sBuf);
+        return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode, m_dt日付.Date, m_dt日付.Date.Add(new TimeSpan(23, 59, 59)));
     }
 
     /// <summary>
@@ -169,20 +169,16 @@ internal static partial class global
     /// </summary>
     public static bool Set_チェックイン(string m_sYOYAKU_ID)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[2, 6];
         string SQL = " SELECT Y.USER_ID,Y.USER_NAME,U.USER_NAME_KANA,Y.STAFF_ID,Y.STAFF_NAME,Y.STATUS_FLG FROM TRAN_YOYAKU AS Y LEFT JOIN MST_USER AS U ON Y.USER_ID=U.USER_ID "
-            + " Where Y.SHOP_ID=" + m_iShopCode.ToString() + " and Y.YOYAKU_ID=" + getInt(m_sYOYAKU_ID).ToString();
-        if (m_objDB.SQL_Select(SQL, buf) <= 0 || getInt(buf[0, 5]) == 1) return false;
+            + " Where Y.SHOP_ID=? and Y.YOYAKU_ID=?";
+        if (m_objDB.SQL_Select(SQL, buf, m_iShopCode, getInt(m_sYOYAKU_ID)) <= 0 || getInt(buf[0, 5]) == 1) return false;
 
         string sEOD = m_sSOD_DATE != "" ? m_sSOD_DATE : DateTime.Now.ToString("yyyy/MM/dd");
         SQL = "";
         SQL += " INSERT INTO TRAN_USER_HISTORY_TTL (USER_VISIT_DATETIME,USER_ID,USER_NAME,USER_NAME_KANA,EOD_DATE,EOD_NO,DEN_NO,GOUKEI_KINGAKU_KOMI,MAIN_STAFF_ID,MAIN_STAFF_NAME,STAFF_NOMINATION_FLG) values (";
-        SQL += c.StrDateTime(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
-        SQL += "," + getInt(buf[0, 0]).ToString() + "," + c.StrChange(buf[0, 1]) + "," + c.StrChange(buf[0, 2]);
-        SQL += "," + c.StrDateTime(sEOD) + "," + m_iEOD_No.ToString() + ",0,0";
-        SQL += "," + getInt(buf[0, 3]).ToString() + "," + c.StrChange(buf[0, 4]) + ",0)";
-        if (!m_objDB.SQL_Execute(SQL)) return false;
+        SQL += "?,?,?,?,?,?,0,0,?,?,0)";
+        if (!m_objDB.SQL_Execute(SQL, DateTime.Now, getInt(buf[0, 0]), buf[0, 1], buf[0, 2], Convert.ToDateTime(sEOD), m_iEOD_No, getInt(buf[0, 3]), buf[0, 4])) return false;
         return Set_予約受付FLG(m_sYOYAKU_ID, 1);
     }
 
@@ -191,22 +187,19 @@ internal static partial class global
     /// </summary>
     public static bool Set_チェックイン取消(string m_sYOYAKU_ID)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[2, 2];
-        if (m_objDB.SQL_Select(" SELECT USER_ID,YOYAKU_DATE FROM TRAN_YOYAKU Where SHOP_ID=" + m_iShopCode.ToString() + " and YOYAKU_ID=" + getInt(m_sYOYAKU_ID).ToString(), buf) <= 0) return false;
-        string sDay = Convert.ToDateTime(buf[0, 1]).ToString("yyyy/MM/dd");
-        string SQL = " DELETE FROM TRAN_USER_HISTORY_TTL Where USER_ID=" + getInt(buf[0, 0]).ToString() + " and DEN_NO=0"
-            + " and USER_VISIT_DATETIME Between " + c.StrDateTime(sDay) + " And " + c.StrDateTime(sDay + " 23:59:59");
-        if (!m_objDB.SQL_Execute(SQL)) return false;
+        if (m_objDB.SQL_Select(" SELECT USER_ID,YOYAKU_DATE FROM TRAN_YOYAKU Where SHOP_ID=? and YOYAKU_ID=?", buf, m_iShopCode, getInt(m_sYOYAKU_ID)) <= 0) return false;
+        DateTime dtDay = Convert.ToDateTime(buf[0, 1]).Date;
+        string SQL = " DELETE FROM TRAN_USER_HISTORY_TTL Where USER_ID=? and DEN_NO=0"
+            + " and USER_VISIT_DATETIME Between ? And ?";
+        if (!m_objDB.SQL_Execute(SQL, getInt(buf[0, 0]), dtDay, dtDay.Add(new TimeSpan(23, 59, 59)))) return false;
         return Set_予約受付FLG(m_sYOYAKU_ID, 0);
     }
 
     private static bool Set_予約受付FLG(string m_sYOYAKU_ID, int m_iFLG)
     {
-        clsStr c = new clsStr();
-        return m_objDB.SQL_Execute(" UPDATE TRAN_YOYAKU SET STATUS_FLG=" + m_iFLG.ToString()
-            + ",UPDATE_DATE=" + c.StrDateTime(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss")) + ",UPDATE_STAFF_ID=" + c.StrChange(m_sSTAFF_ID)
-            + " Where SHOP_ID=" + m_iShopCode.ToString() + " and YOYAKU_ID=" + getInt(m_sYOYAKU_ID).ToString());
+        return m_objDB.SQL_Execute(" UPDATE TRAN_YOYAKU SET STATUS_FLG=?,UPDATE_DATE=?,UPDATE_STAFF_ID=?"
+            + " Where SHOP_ID=? and YOYAKU_ID=?", m_iFLG, DateTime.Now, m_sSTAFF_ID, m_iShopCode, getInt(m_sYOYAKU_ID));
     }
 
     //==================================================
@@ -221,9 +214,9 @@ internal static partial class global
         string SQL = "";
         SQL += " SELECT I.ITEM_CODE,I.PLU_NAME,(SELECT count(*) FROM TRAN_INVENTORY_LOG AS L Where L.SHOP_ID=I.SHOP_ID and L.ITEM_CODE=I.ITEM_CODE) ";
         SQL += " FROM MST_POS_ITEM AS I ";
-        SQL += " Where I.SHOP_ID=" + m_iShopCode.ToString() + " and I.ZAIKO_RENDOU_FLG=1";
+        SQL += " Where I.SHOP_ID=? and I.ZAIKO_RENDOU_FLG=1";
         SQL += " ORDER BY I.BUMON_ID,I.DISPLAY_NO,I.ITEM_CODE";
-        return m_objDB.SQL_Select(SQL, m_sBuf);
+        return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode);
     }
 
     //==================================================

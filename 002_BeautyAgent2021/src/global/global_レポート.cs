@@ -121,10 +121,11 @@ internal static partial class global
     {
         string SQL = "";
         SQL += " SELECT BUMON_ID,BUMON_NAME FROM MST_POS_BUMON ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        if (m_iKUBUN != 0) SQL += " and BUMON_KUBUN=" + m_iKUBUN.ToString();
+        SQL += " Where SHOP_ID=?";
+        if (m_iKUBUN != 0) SQL += " and BUMON_KUBUN=?";
         SQL += " ORDER BY DISPLAY_NO,BUMON_ID";
-        Set_IDCombo(m_objCombo, SQL, m_sDefault);
+        if (m_iKUBUN != 0) Set_IDCombo(m_objCombo, SQL, m_sDefault, m_iShopCode, m_iKUBUN);
+        else Set_IDCombo(m_objCombo, SQL, m_sDefault, m_iShopCode);
     }
 
     /// <summary>
@@ -132,15 +133,14 @@ internal static partial class global
     /// </summary>
     public static int Set_JYOUSHO(string m_sZIP, ref string m_sADD1, ref string m_sADD2, ref string m_sADD3)
     {
-        clsStr c = new clsStr();
         string sZIP = getStr(m_sZIP).Replace("-", "").Trim();
         if (sZIP == "") return 0;
         string[,] buf = new string[2, 3];
         string SQL = "";
         SQL += " SELECT ADDRESS1,ADDRESS2 FROM MST_USER ";
-        SQL += " Where ZIP_CODE=" + c.StrChange(sZIP) + " or ZIP_CODE=" + c.StrChange(sZIP.Length == 7 ? sZIP.Substring(0, 3) + "-" + sZIP.Substring(3) : sZIP);
+        SQL += " Where ZIP_CODE=? or ZIP_CODE=?";
         SQL += " ORDER BY UPDATE_DATE DESC";
-        int iMax = m_objDB.SQL_Select(SQL, buf);
+        int iMax = m_objDB.SQL_Select(SQL, buf, sZIP, sZIP.Length == 7 ? sZIP.Substring(0, 3) + "-" + sZIP.Substring(3) : sZIP);
         if (iMax <= 0) return 0;
         m_sADD1 = getStr(buf[0, 0]);
         m_sADD2 = "";
@@ -161,7 +161,7 @@ internal static partial class global
             m_objPBar.Value = i;
             DateTime dt;
             if (!DateTime.TryParse(buf[i, 1], out dt)) continue;
-            m_objDB.SQL_Execute(" UPDATE MST_USER SET AEG=" + Get_AGE(buf[i, 1]) + " Where USER_ID=" + getInt(buf[i, 0]).ToString());
+            m_objDB.SQL_Execute(" UPDATE MST_USER SET AEG=? Where USER_ID=?", getInt(Get_AGE(buf[i, 1])), getInt(buf[i, 0]));
         }
         m_objPBar.Value = 0;
     }
@@ -171,7 +171,6 @@ internal static partial class global
     /// </summary>
     public static void Chk_最終来店日_proc(ProgressBar m_objPBar)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[99999, 3];
         string SQL = "";
         SQL += " SELECT U.USER_ID,U.SAISYU_RAITEN_BI,Max(T.EOD_DATE) FROM MST_USER U INNER JOIN TRAN_POS_TTL T ON U.USER_ID=T.USER_ID ";
@@ -185,7 +184,7 @@ internal static partial class global
             DateTime dtLast, dtTran;
             if (!DateTime.TryParse(buf[i, 2], out dtTran)) continue;
             if (DateTime.TryParse(buf[i, 1], out dtLast) && dtLast.Date == dtTran.Date) continue;
-            m_objDB.SQL_Execute(" UPDATE MST_USER SET SAISYU_RAITEN_BI=" + c.StrDateTime(dtTran.ToString("yyyy/MM/dd")) + " Where USER_ID=" + getInt(buf[i, 0]).ToString());
+            m_objDB.SQL_Execute(" UPDATE MST_USER SET SAISYU_RAITEN_BI=? Where USER_ID=?", dtTran.Date, getInt(buf[i, 0]));
         }
         m_objPBar.Value = 0;
     }
@@ -339,33 +338,37 @@ internal static partial class global
     /// </summary>
     public static int Set_取込_顧客基本データ(string m_sFile)
     {
-        clsStr c = new clsStr();
         int iCol = 0;
         int iCnt = 0;
         foreach (string sLine in File.ReadAllLines(m_sFile, Encoding.UTF8))
         {
             if (sLine.Length < 3) continue;
             string[] v = sLine.Substring(1, sLine.Length - 3).Split(new string[] { "\",\"" }, StringSplitOptions.None);
-            string sID = getInt(v[0]).ToString();
-            if (sID == "0") continue;
-            m_objDB.SQL_Execute(" DELETE FROM MST_USER Where USER_ID=" + sID);
+            int iID = getInt(v[0]);
+            if (iID == 0) continue;
+            m_objDB.SQL_Execute(" DELETE FROM MST_USER Where USER_ID=?", iID);
             if (iCol == 0)
             {
                 // 列数はファイルに無い（90 列に揃えて書かれる）ので、仮の 1 行を読んで数える
                 string[,] buf = new string[2, 200];
-                m_objDB.SQL_Execute(" INSERT INTO MST_USER (USER_ID) values (" + sID + ")");
-                m_objDB.SQL_Select(" SELECT * FROM MST_USER Where USER_ID=" + sID, buf);
-                m_objDB.SQL_Execute(" DELETE FROM MST_USER Where USER_ID=" + sID);
+                m_objDB.SQL_Execute(" INSERT INTO MST_USER (USER_ID) values (?)", iID);
+                m_objDB.SQL_Select(" SELECT * FROM MST_USER Where USER_ID=?", buf, iID);
+                m_objDB.SQL_Execute(" DELETE FROM MST_USER Where USER_ID=?", iID);
                 while (iCol < 200 && buf[0, iCol] != null) iCol++;
                 if (iCol == 0) return -1;
             }
             string SQL = " INSERT INTO MST_USER values (";
+            object[] oValues = new object[iCol];
             for (int j = 0; j < iCol; j++)
             {
                 string s = j < v.Length ? v[j] : "";
-                SQL += (j == 0 ? "" : ",") + (s == "" ? "Null" : c.StrChange(s));
+                // 日付の形の文字列（yyyy/M/d[ H:m[:s]]）は日付で渡す
+                DateTime dt;
+                bool b日付 = DateTime.TryParseExact(s, new[] { "yyyy/M/d H:m:s", "yyyy/M/d H:m", "yyyy/M/d" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt);
+                SQL += (j == 0 ? "?" : ",?");
+                oValues[j] = s == "" ? DBNull.Value : b日付 ? (object)dt : s;
             }
-            if (!m_objDB.SQL_Execute(SQL + ")")) return -1;
+            if (!m_objDB.SQL_Execute(SQL + ")", oValues)) return -1;
             iCnt++;
         }
         return iCnt;
