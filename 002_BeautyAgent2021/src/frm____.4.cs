@@ -331,7 +331,7 @@ public partial class frm顧客検索 : Form
         txt_性別年齢層_年齢2.Text = "";
     }
 
-    private void Ctrl_Initialize_List(string m_sSQL)
+    private void Ctrl_Initialize_List(string m_sSQL, params object[] m_oValues)
     {
         int i人数全体 = 0;
         int i人数女 = 0;
@@ -363,7 +363,7 @@ public partial class frm顧客検索 : Form
             return;
         }
 
-        m_iRS = global.m_objDB.SQL_Select(m_sSQL, m_sSRS_TMP);
+        m_iRS = global.m_objDB.SQL_Select(m_sSQL, m_sSRS_TMP, m_oValues);
         Array.Copy(m_sSRS_TMP, m_sRS, m_sSRS_TMP.Length);
 
         m_iRS_Count = m_iRS;
@@ -612,9 +612,11 @@ public partial class frm顧客検索 : Form
             m_sSQL = m_sSQL + "       )";
         }
         //郵便番号
+        object[] m_oValues = new object[0];
         if (txt_郵便.Text.Length > 0)
         {
-            m_sSQL = m_sSQL + "  AND ZIP_CODE Like" + cls_Str.StrChange("%" + txt_郵便.Text + "%");
+            m_sSQL = m_sSQL + "  AND ZIP_CODE Like ?";
+            m_oValues = new object[] { "%" + txt_郵便.Text + "%" };
         }
         //住所
         if (txt_住所.Text.Length > 0)
@@ -629,7 +631,7 @@ public partial class frm顧客検索 : Form
         {
             m_sSQL = m_sSQL + "  AND SEX Like" + cls_Str.StrChange("%" + combo_性別.Text + "%");
         }
-        Ctrl_Initialize_List(m_sSQL);
+        Ctrl_Initialize_List(m_sSQL, m_oValues);
     }
 
     private void tabPage1_Click(object sender, EventArgs e)

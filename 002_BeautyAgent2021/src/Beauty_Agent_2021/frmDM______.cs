@@ -1012,11 +1012,11 @@ namespace Beauty_Agent_2021
             cmdText = cmdText + "  SELECT_FLG=1";
             // Only this shop's rows whose MAIL1 contains '@' are mailed. Selected customers without
             // such an address are skipped silently.
-            cmdText = cmdText + "  and SHOP_ID=" + global.m_iShopCode.ToString();
+            cmdText = cmdText + "  and SHOP_ID=?";
             cmdText = cmdText + "  and MAIL1 like '%@%' ";
             cmdText = cmdText + " ORDER BY ";
             cmdText = cmdText + "  USER_ID ";
-            int iRecCnt = global.m_objDB.SQL_Select(cmdText, sREF);
+            int iRecCnt = global.m_objDB.SQL_Select(cmdText, sREF, global.m_iShopCode);
             // Zero also lands here, when nothing is selected or no selected row has an address.
             if (iRecCnt <= 0)
             {

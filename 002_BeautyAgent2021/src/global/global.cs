@@ -246,15 +246,14 @@ internal static partial class global
     //==================================================
     public static string Get_DB_INI(string m_sSection, string m_sItem)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[2, 2];
         string SQL = "";
         SQL += " SELECT ITEM_VALUE FROM MST_SYSTEM ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        SQL += "   and TERM_ID=" + m_iTermCode.ToString();
-        SQL += "   and SECTION_NAME=" + c.StrChange(m_sSection);
-        SQL += "   and ITEM_NAME=" + c.StrChange(m_sItem);
-        if (m_objDB.SQL_Select(SQL, buf) <= 0) return "";
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and TERM_ID=?";
+        SQL += "   and SECTION_NAME=?";
+        SQL += "   and ITEM_NAME=?";
+        if (m_objDB.SQL_Select(SQL, buf, m_iShopCode, m_iTermCode, getStr(m_sSection), getStr(m_sItem)) <= 0) return "";
         return getStr(buf[0, 0]);
     }
 
@@ -265,27 +264,22 @@ internal static partial class global
 
     public static bool Set_DB_INI(string m_sSection, string m_sItem, string m_sValue)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[2, 2];
         string sWhere = "";
-        sWhere += " Where SHOP_ID=" + m_iShopCode.ToString();
-        sWhere += "   and TERM_ID=" + m_iTermCode.ToString();
-        sWhere += "   and SECTION_NAME=" + c.StrChange(m_sSection);
-        sWhere += "   and ITEM_NAME=" + c.StrChange(m_sItem);
+        sWhere += " Where SHOP_ID=?";
+        sWhere += "   and TERM_ID=?";
+        sWhere += "   and SECTION_NAME=?";
+        sWhere += "   and ITEM_NAME=?";
 
-        m_objDB.SQL_Select(" SELECT count(*) FROM MST_SYSTEM " + sWhere, buf);
+        m_objDB.SQL_Select(" SELECT count(*) FROM MST_SYSTEM " + sWhere, buf, m_iShopCode, m_iTermCode, getStr(m_sSection), getStr(m_sItem));
         string SQL = "";
         if (getInt(buf[0, 0]) == 0)
         {
-            SQL += " INSERT INTO MST_SYSTEM (SHOP_ID,TERM_ID,SECTION_NAME,ITEM_NAME,ITEM_VALUE,ITEM_MEMO) values (";
-            SQL += m_iShopCode.ToString() + "," + m_iTermCode.ToString();
-            SQL += "," + c.StrChange(m_sSection) + "," + c.StrChange(m_sItem) + "," + c.StrChange(getStr(m_sValue)) + ",'')";
+            SQL += " INSERT INTO MST_SYSTEM (SHOP_ID,TERM_ID,SECTION_NAME,ITEM_NAME,ITEM_VALUE,ITEM_MEMO) values (?,?,?,?,?,'')";
+            return m_objDB.SQL_Execute(SQL, m_iShopCode, m_iTermCode, getStr(m_sSection), getStr(m_sItem), getStr(m_sValue));
         }
-        else
-        {
-            SQL += " UPDATE MST_SYSTEM SET ITEM_VALUE=" + c.StrChange(getStr(m_sValue)) + sWhere;
-        }
-        return m_objDB.SQL_Execute(SQL);
+        SQL += " UPDATE MST_SYSTEM SET ITEM_VALUE=?" + sWhere;
+        return m_objDB.SQL_Execute(SQL, getStr(m_sValue), m_iShopCode, m_iTermCode, getStr(m_sSection), getStr(m_sItem));
     }
 
     //==================================================
@@ -296,24 +290,20 @@ internal static partial class global
     /// </summary>
     public static bool Set_SystemCode_Add(string m_sCODE_ID, string m_sDISPLAY_NO, string m_sVALUE_CODE, string m_sVALUE_NAME)
     {
-        clsStr c = new clsStr();
         string[,] buf = new string[2, 2];
-        string sValue = getInt(m_sVALUE_CODE).ToString();
+        int iValue = getInt(m_sVALUE_CODE);
         string SQL = "";
         SQL += " SELECT count(*) FROM MST_SYSTEM_CODE ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        SQL += "   and SYSTEM_CODE_ID=" + getInt(m_sCODE_ID).ToString();
-        SQL += "   and VALUE_CODE=" + sValue;
-        SQL += "   and VALUE_NAME=" + c.StrChange(m_sVALUE_NAME);
-        m_objDB.SQL_Select(SQL, buf);
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and SYSTEM_CODE_ID=?";
+        SQL += "   and VALUE_CODE=?";
+        SQL += "   and VALUE_NAME=?";
+        m_objDB.SQL_Select(SQL, buf, m_iShopCode, getInt(m_sCODE_ID), iValue, getStr(m_sVALUE_NAME));
         if (getInt(buf[0, 0]) > 0) return true;
 
         SQL = "";
-        SQL += " INSERT INTO MST_SYSTEM_CODE (SHOP_ID,TERM_ID,SYSTEM_CODE_ID,VALUE_CODE,VALUE_NAME,DISPLAY_NO,INFORMATION,MEMO) values (";
-        SQL += m_iShopCode.ToString() + "," + m_iTermCode.ToString();
-        SQL += "," + getInt(m_sCODE_ID).ToString() + "," + sValue;
-        SQL += "," + c.StrChange(m_sVALUE_NAME) + "," + getInt(m_sDISPLAY_NO).ToString() + ",'','')";
-        return m_objDB.SQL_Execute(SQL);
+        SQL += " INSERT INTO MST_SYSTEM_CODE (SHOP_ID,TERM_ID,SYSTEM_CODE_ID,VALUE_CODE,VALUE_NAME,DISPLAY_NO,INFORMATION,MEMO) values (?,?,?,?,?,?,'','')";
+        return m_objDB.SQL_Execute(SQL, m_iShopCode, m_iTermCode, getInt(m_sCODE_ID), iValue, getStr(m_sVALUE_NAME), getInt(m_sDISPLAY_NO));
     }
 
     /// <summary>

@@ -152,7 +152,7 @@ internal static partial class global
     public static string Get_New_NEWARIBIKI_CODE()
     {
         string[,] buf = new string[2, 2];
-        m_objDB.SQL_Select(" SELECT max(NEWARIBIKI_ID) FROM MST_POS_NEWARIBIKI Where SHOP_ID=" + m_iShopCode.ToString(), buf);
+        m_objDB.SQL_Select(" SELECT max(NEWARIBIKI_ID) FROM MST_POS_NEWARIBIKI Where SHOP_ID=?", buf, m_iShopCode);
         return (getInt(buf[0, 0]) + 1).ToString();
     }
 

@@ -49,9 +49,9 @@ internal static partial class global
     public static string Get_業種名()
     {
         string[,] buf = new string[2, 2];
-        string SQL = " SELECT VALUE_NAME FROM MST_SYSTEM_CODE Where SHOP_ID=" + m_iShopCode.ToString()
-                   + " and SYSTEM_CODE_ID=1060 and VALUE_CODE=" + getInt(Get_DB_INI("SYSTEM", "SHOP_TYPE")).ToString();
-        if (m_objDB.SQL_Select(SQL, buf) <= 0) return "";
+        string SQL = " SELECT VALUE_NAME FROM MST_SYSTEM_CODE Where SHOP_ID=?"
+                   + " and SYSTEM_CODE_ID=1060 and VALUE_CODE=?";
+        if (m_objDB.SQL_Select(SQL, buf, m_iShopCode, getInt(Get_DB_INI("SYSTEM", "SHOP_TYPE"))) <= 0) return "";
         return getStr(buf[0, 0]);
     }
 
