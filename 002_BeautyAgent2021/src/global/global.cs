@@ -313,10 +313,10 @@ internal static partial class global
     {
         string SQL = "";
         SQL += " SELECT VALUE_CODE,VALUE_NAME FROM MST_SYSTEM_CODE ";
-        SQL += " Where SHOP_ID=" + m_iShopCode.ToString();
-        SQL += "   and SYSTEM_CODE_ID=" + getInt(m_sCODE_ID).ToString();
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and SYSTEM_CODE_ID=?";
         SQL += " ORDER BY DISPLAY_NO,VALUE_CODE";
-        Set_IDCombo(m_objCombo, SQL, m_sDefault);
+        Set_IDCombo(m_objCombo, SQL, m_sDefault, m_iShopCode, getInt(m_sCODE_ID));
     }
 
     /// <summary>
