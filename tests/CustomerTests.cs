@@ -182,6 +182,17 @@ public class CustomerTests
         Assert.Equal("好きな色", F<Label>(karte, "label_Custom01").Text);
     }
 
+    [Fact]
+    public void Handover_note_with_a_quote_comes_back_as_typed()
+    {
+        Init();
+        global.m_sEOD_DATE = "2024/05/01";
+        frmEOD申送り事項 frm = new frmEOD申送り事項();
+        F<TextBox>(frm, "txt_申送事項").Text = "O'Neil様 15時来店";
+        Call(frm, "Btn_保存_ClickButtonArea", null, null);
+        Assert.Equal("O'Neil様 15時来店", F<TextBox>(new frmEOD申送り事項(), "txt_申送事項").Text);
+    }
+
     //-------- 規則 --------
     [Fact]
     public void New_customer_id_is_max_plus_one()

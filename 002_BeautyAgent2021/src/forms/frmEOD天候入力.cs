@@ -34,14 +34,13 @@ public class frmEOD天候入力 : Form
 
     private void Call_Data()
     {
-        clsStr objStr = new clsStr();
         string[,] buf = new string[2, 3];
         string SQL = "";
         SQL += " SELECT TENKOU,KION,COMMENT FROM TRAN_TENKOU ";
-        SQL += " Where SHOP_ID=" + global.m_iShopCode.ToString();
-        SQL += "   and EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
-        SQL += "   and EOD_NO=" + global.m_iEOD_No.ToString();
-        if (global.m_objDB.SQL_Select(SQL, buf) <= 0) return;
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and EOD_DATE=?";
+        SQL += "   and EOD_NO=?";
+        if (global.m_objDB.SQL_Select(SQL, buf, global.m_iShopCode, Convert.ToDateTime(global.m_sEOD_DATE), global.m_iEOD_No) <= 0) return;
         combo_天候.Text = buf[0, 0];
         txt_気温.Text = buf[0, 1];
         txt_コメント.Text = buf[0, 2];

@@ -25,13 +25,12 @@ public class frmEOD申送り事項 : Form
 
     private void Call_Data()
     {
-        clsStr objStr = new clsStr();
         string[,] buf = new string[2, 2];
         string SQL = "";
         SQL += " SELECT COMMENT FROM TRAN_MOUSHIOKURI ";
-        SQL += " Where SHOP_ID=" + global.m_iShopCode.ToString();
-        SQL += "   and EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
-        if (global.m_objDB.SQL_Select(SQL, buf) > 0) txt_申送事項.Text = buf[0, 0];
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and EOD_DATE=?";
+        if (global.m_objDB.SQL_Select(SQL, buf, global.m_iShopCode, Convert.ToDateTime(global.m_sEOD_DATE)) > 0) txt_申送事項.Text = buf[0, 0];
     }
 
     private void Btn_保存_ClickButtonArea(object Sender, MouseEventArgs e)
@@ -45,26 +44,20 @@ public class frmEOD申送り事項 : Form
     /// </summary>
     public static void Set_申送事項(string m_sCOMMENT)
     {
-        clsStr objStr = new clsStr();
+        DateTime dtEOD = Convert.ToDateTime(global.m_sEOD_DATE);
         string SQL = "";
         SQL += " DELETE FROM TRAN_MOUSHIOKURI ";
-        SQL += " Where SHOP_ID=" + global.m_iShopCode.ToString();
-        SQL += "   and EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE);
-        global.m_objDB.SQL_Execute(SQL);
+        SQL += " Where SHOP_ID=?";
+        SQL += "   and EOD_DATE=?";
+        global.m_objDB.SQL_Execute(SQL, global.m_iShopCode, dtEOD);
 
         string sFLG = "";
         if (m_sCOMMENT.Trim() != "")
         {
             SQL = "";
-            SQL += " INSERT INTO TRAN_MOUSHIOKURI (SHOP_ID,EOD_DATE,POPUP_FLG,COMMENT,CREATE_DATE,CREATE_STAFF_ID) values (";
-            SQL += global.m_iShopCode.ToString();
-            SQL += "," + objStr.StrDateTime(global.m_sEOD_DATE);
-            SQL += ",1";
-            SQL += "," + objStr.StrChange(m_sCOMMENT.Replace("\r\n", "<BR>").Replace("\n", "<BR>"));
-            SQL += "," + objStr.StrDateTime(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
-            SQL += "," + global.getInt(global.m_sSTAFF_ID).ToString();
-            SQL += ")";
-            if (global.m_objDB.SQL_Execute(SQL)) sFLG = global.m_sEOD_DATE;
+            SQL += " INSERT INTO TRAN_MOUSHIOKURI (SHOP_ID,EOD_DATE,POPUP_FLG,COMMENT,CREATE_DATE,CREATE_STAFF_ID) values (?,?,1,?,?,?)";
+            if (global.m_objDB.SQL_Execute(SQL, global.m_iShopCode, dtEOD, m_sCOMMENT.Replace("\r\n", "<BR>").Replace("\n", "<BR>"),
+                DateTime.Now, global.getInt(global.m_sSTAFF_ID))) sFLG = global.m_sEOD_DATE;
         }
         global.m_s申送事項FLG = sFLG;
         global.Set_DB_INI("SYSTEM", "申送事項FLG", sFLG);

@@ -246,7 +246,6 @@ public partial class frm売上登録 : Form
     private void Update_在庫情報(int m_iDEN_No)
     {
         if (global.Get_DB_INI("SYSTEM", "在庫POS連動") != "1" || cRegi.m_oRs合計.KUBUN != clsRegi.KUBUN_URI) return;
-        clsStr c = new clsStr();
         string[,] rs = global.cMST.m_sMST_POS_ITEM;
         for (int i = 0; i < cRegi.m_i明細_LineNo; i++)
         {
@@ -257,7 +256,7 @@ public partial class frm売上登録 : Form
                 if (rs[j, 1] != m.PLU_CODE || global.getInt(rs[j, 17]) != 1) continue;
                 for (int k = 0; k < m.Suryo; k++)
                 {
-                    global.m_objDB.SQL_Execute(" INSERT INTO TRAN_INVENTORY_LOG (SHOP_ID,ITEM_CODE,CREATE_DATE) values (" + m.SHOP_ID + "," + global.getInt(m.PLU_CODE) + "," + c.StrDateTime(m.POS_DATETIME) + ")");
+                    global.m_objDB.SQL_Execute(" INSERT INTO TRAN_INVENTORY_LOG (SHOP_ID,ITEM_CODE,CREATE_DATE) values (?,?,?)", m.SHOP_ID, global.getInt(m.PLU_CODE), Convert.ToDateTime(m.POS_DATETIME));
                 }
                 break;
             }
@@ -270,7 +269,6 @@ public partial class frm売上登録 : Form
     private void Update_顧客情報_最終来店日(string m_sID, string m_s来店日)
     {
         if (global.getInt(m_sID) <= 0) return;
-        clsStr c = new clsStr();
-        global.m_objDB.SQL_Execute(" UPDATE MST_USER SET SAISYU_RAITEN_BI=" + c.StrDateTime(m_s来店日) + " Where USER_ID=" + global.getInt(m_sID).ToString());
+        global.m_objDB.SQL_Execute(" UPDATE MST_USER SET SAISYU_RAITEN_BI=? Where USER_ID=?", Convert.ToDateTime(m_s来店日), global.getInt(m_sID));
     }
 }

@@ -286,9 +286,9 @@ public partial class frm顧客施術データ_美容室用
         string cmdText = " SELECT TOP 30 SHOP_ID,USER_ID,HAIR_DATE,PARMA_STAFF_ID,PARMA_STAFF_NAME,PARMA_BIKOU";
         foreach (string sCol in m_sパーマ列)
             for (int i = 1; i <= 5; i++) cmdText += "," + sCol + i.ToString("00");
-        cmdText += " From TRAN_USER_HAIR_PARMA Where USER_ID=" + global.getInt(m_sUSER_ID).ToString() + " ORDER BY HAIR_DATE desc";
+        cmdText += " From TRAN_USER_HAIR_PARMA Where USER_ID=? ORDER BY HAIR_DATE desc";
         string[,] rtnDs = new string[99, 50];
-        int i_max = global.m_objDB.SQL_Select(cmdText, rtnDs);
+        int i_max = global.m_objDB.SQL_Select(cmdText, rtnDs, global.getInt(m_sUSER_ID));
         for (int i = 0; i < i_max; i++)
         {
             ListViewItem item = listView_パーマ.Items.Add(rtnDs[i, 0]);
@@ -314,43 +314,42 @@ public partial class frm顧客施術データ_美容室用
 
     private void Set_Save_パーマ()
     {
-        clsStr objStr = new clsStr();
         string[,] rtnDs = new string[2, 2];
-        string sWhere = " Where USER_ID=" + global.getInt(m_sUSER_ID).ToString() + " and SHOP_ID=" + global.m_iShopCode.ToString()
-                      + " and HAIR_DATE=" + objStr.StrDateTime(dtp_Date_PARMA.Value.ToString("yyyy/MM/dd"));
+        string sWhere = " Where USER_ID=? and SHOP_ID=? and HAIR_DATE=?";
+        object[] oWhere = { global.getInt(m_sUSER_ID), global.m_iShopCode, dtp_Date_PARMA.Value.Date };
         if (combo_PARMA_Staff.Text.IndexOf(':') < 0)
         {
             global.Show_ErrorMessage(this, new frmError(), "担当を選択してください。");
             return;
         }
-        global.m_objDB.SQL_Select("select count(*) from TRAN_USER_HAIR_PARMA " + sWhere, rtnDs);
+        global.m_objDB.SQL_Select("select count(*) from TRAN_USER_HAIR_PARMA " + sWhere, rtnDs, oWhere);
         if (rtnDs[0, 0] == "0")
         {
-            string sIns = " INSERT INTO TRAN_USER_HAIR_PARMA (SHOP_ID,USER_ID,HAIR_DATE,USER_NAME,CREATE_DATE,CREATE_STAFF_ID,UPDATE_DATE,UPDATE_STAFF_ID) Values ("
-                        + global.m_iShopCode.ToString() + "," + global.getInt(m_sUSER_ID).ToString()
-                        + "," + objStr.StrDateTime(dtp_Date_PARMA.Value.ToString("yyyy/MM/dd")) + "," + objStr.StrChange(Label_USER_NAME.Text)
-                        + "," + objStr.StrDateTime(DateTime.Now.ToString()) + "," + global.m_sSTAFF_ID
-                        + "," + objStr.StrDateTime(DateTime.Now.ToString()) + "," + global.m_sSTAFF_ID + ")";
-            if (!global.m_objDB.SQL_Execute(sIns))
+            string sIns = " INSERT INTO TRAN_USER_HAIR_PARMA (SHOP_ID,USER_ID,HAIR_DATE,USER_NAME,CREATE_DATE,CREATE_STAFF_ID,UPDATE_DATE,UPDATE_STAFF_ID) Values (?,?,?,?,?,?,?,?)";
+            if (!global.m_objDB.SQL_Execute(sIns, global.m_iShopCode, global.getInt(m_sUSER_ID), dtp_Date_PARMA.Value.Date, Label_USER_NAME.Text,
+                                            DateTime.Now, global.getInt(global.m_sSTAFF_ID), DateTime.Now, global.getInt(global.m_sSTAFF_ID)))
             {
                 global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。");
                 return;
             }
         }
         // 業務日は締めの済んだ DB にだけある
-        string cmdText = " UPDATE TRAN_USER_HAIR_PARMA Set USER_NAME_KANA=" + objStr.StrChange(global.Get_USER_NAME_KANA(m_sUSER_ID))
-                       + (global.m_sEOD_DATE == "" ? "" : " ,EOD_DATE=" + objStr.StrDateTime(global.m_sEOD_DATE))
-                       + " ,PARMA_STAFF_ID=" + objStr.StrChange(combo_PARMA_Staff.Text.Split(':')[0])
-                       + " ,PARMA_STAFF_NAME=" + objStr.StrChange(combo_PARMA_Staff.Text.Split(':')[1])
-                       + " ,PARMA_BIKOU=" + objStr.StrChange(txt_パーマ備考.Text);
+        System.Collections.Generic.List<object> oValues = new System.Collections.Generic.List<object> { global.Get_USER_NAME_KANA(m_sUSER_ID) };
+        string cmdText = " UPDATE TRAN_USER_HAIR_PARMA Set USER_NAME_KANA=?";
+        if (global.m_sEOD_DATE != "") { cmdText += " ,EOD_DATE=?"; oValues.Add(Convert.ToDateTime(global.m_sEOD_DATE)); }
+        cmdText += " ,PARMA_STAFF_ID=? ,PARMA_STAFF_NAME=? ,PARMA_BIKOU=?";
+        oValues.AddRange(new object[] { combo_PARMA_Staff.Text.Split(':')[0], combo_PARMA_Staff.Text.Split(':')[1], txt_パーマ備考.Text });
         for (int c = 0; c < m_sパーマ列.Length; c++)
             for (int i = 0; i < 5; i++)
             {
                 Control ctl = Get_パーマ部品(c, i);
-                cmdText += " ," + m_sパーマ列[c] + (i + 1).ToString("00") + "=" + (ctl is NumericUpDown ? ((NumericUpDown)ctl).Value.ToString("0") : objStr.StrChange(ctl.Text));
+                cmdText += " ," + m_sパーマ列[c] + (i + 1).ToString("00") + "=?";
+                oValues.Add(ctl is NumericUpDown ? (object)(int)Math.Round(((NumericUpDown)ctl).Value, MidpointRounding.AwayFromZero) : ctl.Text);
             }
-        cmdText += " ,UPDATE_DATE=" + objStr.StrDateTime(DateTime.Now.ToString()) + " ,UPDATE_STAFF_ID=" + global.m_sSTAFF_ID + sWhere;
-        if (global.m_objDB.SQL_Execute(cmdText))
+        cmdText += " ,UPDATE_DATE=? ,UPDATE_STAFF_ID=?" + sWhere;
+        oValues.AddRange(new object[] { DateTime.Now, global.getInt(global.m_sSTAFF_ID) });
+        oValues.AddRange(oWhere);
+        if (global.m_objDB.SQL_Execute(cmdText, oValues.ToArray()))
             global.Show_MSG(this, new frmMsg(), "保存しました。");
         else
             global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。");
@@ -362,9 +361,8 @@ public partial class frm顧客施術データ_美容室用
         if (listView_パーマ.SelectedItems.Count <= 0) return;
         ListViewItem item = listView_パーマ.SelectedItems[0];
         if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "削除しますか？\n\n日付=" + item.SubItems[2].Text) == DialogResult.No) return;
-        clsStr objStr = new clsStr();
-        bool bRet = global.m_objDB.SQL_Execute(" Delete From TRAN_USER_HAIR_PARMA Where SHOP_ID=" + global.getInt(item.Text).ToString()
-                  + " and USER_ID=" + global.getInt(item.SubItems[1].Text).ToString() + " and HAIR_DATE=" + objStr.StrDateTime(item.SubItems[2].Text));
+        bool bRet = global.m_objDB.SQL_Execute(" Delete From TRAN_USER_HAIR_PARMA Where SHOP_ID=? and USER_ID=? and HAIR_DATE=?",
+                  global.getInt(item.Text), global.getInt(item.SubItems[1].Text), Convert.ToDateTime(item.SubItems[2].Text));
         if (bRet)
             global.Show_MSG(this, new frmMsg(), "削除しました。");
         else
@@ -395,9 +393,9 @@ public partial class frm顧客施術データ_美容室用
         string cmdText = " SELECT TOP 30 SHOP_ID,USER_ID,HAIR_DATE,EOD_DATE,DEN_NO,USER_NAME,USER_NAME_KANA,STRAIGHT_STAFF_ID,STRAIGHT_STAFF_NAME"
                        + ",STRAIGHT_YAKUEKI1,STRAIGHT_TIME1_1,STRAIGHT_TIME1_2,STRAIGHT_YAKUEKI2,STRAIGHT_YAKUEKI2_1,STRAIGHT_YAKUEKI2_2,STRAIGHT_IRON,STRAIGHT_IRON_COMMENT"
                        + ",STRAIGHT_MAESYORI,STRAIGHT_ATOSYORI,STRAIGHT_COMMENT01,STRAIGHT_COMMENT02,STRAIGHT_COMMENT03,STRAIGHT_COMMENT04,STRAIGHT_COMMENT05,STRAIGHT_BIKOU"
-                       + " From TRAN_USER_HAIR_STRAIGHT Where USER_ID=" + global.getInt(m_sUSER_ID).ToString() + " ORDER BY HAIR_DATE desc";
+                       + " From TRAN_USER_HAIR_STRAIGHT Where USER_ID=? ORDER BY HAIR_DATE desc";
         string[,] rtnDs = new string[99, 30];
-        int i_max = global.m_objDB.SQL_Select(cmdText, rtnDs);
+        int i_max = global.m_objDB.SQL_Select(cmdText, rtnDs, global.getInt(m_sUSER_ID));
         for (int i = 0; i < i_max; i++)
         {
             ListViewItem item = listView_ストレート.Items.Add(rtnDs[i, 0]);
