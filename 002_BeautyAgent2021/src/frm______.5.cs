@@ -163,9 +163,7 @@ public partial class frm申送事項確認 : Form
         SQL += "    Shop_ID = " + @global.m_iShopCode.ToString();
         SQL += " and EOD_DATE=?";//日付指定
 
-        // 保存済みで印が空の時は日付でないので、どの行にも当たらない
-        DateTime dt;
-        bool bln = @global.m_objDB.SQL_Execute(SQL, DateTime.TryParse(@global.m_s申送事項FLG, out dt) ? (object)dt : @global.m_s申送事項FLG);
+        bool bln = @global.m_objDB.SQL_Execute(SQL, @global.m_s申送事項FLG);
         // Both the in-memory flag and its INI copy are cleared so they agree.
         @global.Show_MSG(this, new frmMsg(), "保存しました");
         //メモリ削除

@@ -56,7 +56,7 @@ namespace System.Data.OleDb
                 else if (s.Length > 1 && s[0] == '\'')
                 {
                     string v = s.Substring(1, s.Length - 2);
-                    if (日付文字.IsMatch(v) && TryDate(v, out d)) t[k] = "'" + Stored(d) + "'";
+                    if (TryDateText(v, out d)) t[k] = "'" + Stored(d) + "'";
                 }
                 else if (s == "(")
                 {
@@ -153,6 +153,13 @@ namespace System.Data.OleDb
         internal static string Stored(DateTime d)
         {
             return d.ToString(d.TimeOfDay == TimeSpan.Zero ? "yyyy/MM/dd" : "yyyy/MM/dd HH:mm:ss", Inv);
+        }
+
+        /// <summary>Text that is a whole date (yyyy/M/d[ H:m[:s]]), which Jet stores as a date.</summary>
+        internal static bool TryDateText(string s, out DateTime d)
+        {
+            d = default(DateTime);
+            return 日付文字.IsMatch(s) && TryDate(s, out d);
         }
 
         /// <summary>yyyy/M/d (or yyyy-M-d) with optional time, else the current culture's form

@@ -2,7 +2,8 @@
 // (OleDbConnection ctor/Open/Close, OleDbCommand ctor/CommandTimeout/Parameters/ExecuteNonQuery/ExecuteReader,
 // OleDbParameterCollection AddWithValue, OleDbDataReader FieldCount/Read/this[int]/Close), handing on to
 // SQLite through Mono.Data.Sqlite. Parameters are positional ('?' in the SQL, in the order added); a
-// DateTime is passed in the date storage form and a decimal as a number, as JetSql stores literals.
+// DateTime, or text that is a whole date, is passed in the date storage form and a decimal as a number,
+// as JetSql stores literals.
 // Compiled into the main exe, so CS0436 makes these internal types win over System.Data's.
 // The file named by "Data Source=" keeps its .mdb name but is an SQLite database; the Jet SQL is
 // translated by JetSql (JetSql.cs). Errors surface as exceptions, which clsDB catches.
@@ -71,8 +72,10 @@ namespace System.Data.OleDb
         private SqliteCommand Command()
         {
             SqliteCommand c = new SqliteCommand(m_sSQL, m_cn.m_cn);
+            DateTime d;
             foreach (object v in Parameters.m_値)
-                c.Parameters.Add(new SqliteParameter { Value = v is DateTime ? JetSql.Stored((DateTime)v) : v is decimal ? (double)(decimal)v : v });
+                c.Parameters.Add(new SqliteParameter { Value = v is DateTime ? JetSql.Stored((DateTime)v) : v is decimal ? (double)(decimal)v
+                    : v is string && JetSql.TryDateText((string)v, out d) ? JetSql.Stored(d) : v });
             return c;
         }
 

@@ -362,11 +362,8 @@ internal static partial class global
             for (int j = 0; j < iCol; j++)
             {
                 string s = j < v.Length ? v[j] : "";
-                // 日付の形の文字列（yyyy/M/d[ H:m[:s]]）は日付で渡す
-                DateTime dt;
-                bool b日付 = DateTime.TryParseExact(s, new[] { "yyyy/M/d H:m:s", "yyyy/M/d H:m", "yyyy/M/d" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt);
                 SQL += (j == 0 ? "?" : ",?");
-                oValues[j] = s == "" ? DBNull.Value : b日付 ? (object)dt : s;
+                oValues[j] = s == "" ? (object)DBNull.Value : s;
             }
             if (!m_objDB.SQL_Execute(SQL + ")", oValues)) return -1;
             iCnt++;
