@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Text;
@@ -114,11 +115,10 @@ internal static partial class global
         SQL += " FROM TRAN_POS_TTL ";
         SQL += " Where SHOP_ID=?";
         SQL += "   and EOD_DATE Between ? And ?";
-        if (m_sDEN_NO.Trim() != "") SQL += "   and DEN_NO=?";
+        List<object> oValues = new List<object> { m_iShopCode, m_dtFrom.Date, m_dtTo.Date.Add(new TimeSpan(23, 59, 59)) };
+        if (m_sDEN_NO.Trim() != "") { SQL += "   and DEN_NO=?"; oValues.Add(getInt(m_sDEN_NO)); }
         SQL += " ORDER BY EOD_DATE,TERM_ID,DEN_NO";
-        DateTime dtTo = m_dtTo.Date.Add(new TimeSpan(23, 59, 59));
-        if (m_sDEN_NO.Trim() != "") return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode, m_dtFrom.Date, dtTo, getInt(m_sDEN_NO));
-        return m_objDB.SQL_Select(SQL, m_sBuf, m_iShopCode, m_dtFrom.Date, dtTo);
+        return m_objDB.SQL_Select(SQL, m_sBuf, oValues.ToArray());
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -122,10 +123,10 @@ internal static partial class global
         string SQL = "";
         SQL += " SELECT BUMON_ID,BUMON_NAME FROM MST_POS_BUMON ";
         SQL += " Where SHOP_ID=?";
-        if (m_iKUBUN != 0) SQL += " and BUMON_KUBUN=?";
+        List<object> oValues = new List<object> { m_iShopCode };
+        if (m_iKUBUN != 0) { SQL += " and BUMON_KUBUN=?"; oValues.Add(m_iKUBUN); }
         SQL += " ORDER BY DISPLAY_NO,BUMON_ID";
-        if (m_iKUBUN != 0) Set_IDCombo(m_objCombo, SQL, m_sDefault, m_iShopCode, m_iKUBUN);
-        else Set_IDCombo(m_objCombo, SQL, m_sDefault, m_iShopCode);
+        Set_IDCombo(m_objCombo, SQL, m_sDefault, oValues.ToArray());
     }
 
     /// <summary>
