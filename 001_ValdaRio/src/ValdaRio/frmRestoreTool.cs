@@ -416,6 +416,13 @@ namespace ValdaRio
                 // BeautyAgent_SYS.mdb, e.g. "C:\App\DB\" + "BeautyAgent_SYS.mdb".
                 lbFUKUGEN_SAKI_PATH = lbFUKUGEN_SAKI_DIR + strFile;
 
+                // 復元もとと復元先が同一ファイルの場合は復元済みとして終了
+                if (string.Equals(Path.GetFullPath(lbBK_FILE), Path.GetFullPath(lbFUKUGEN_SAKI_PATH), StringComparison.OrdinalIgnoreCase))
+                {
+                    this.Enabled = true;
+                    return true;
+                }
+
                 // 復元先に同名ファイルがあるかチェック
                 if (System.IO.File.Exists(lbFUKUGEN_SAKI_PATH))
                 {
