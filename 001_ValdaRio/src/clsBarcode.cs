@@ -340,7 +340,7 @@ public class clsBarcode
                 sLen = codeList[j].Length;
                 pCode = codeList[j].Substring(0, sLen);
                 // Empty entries are skipped because a zero-length prefix would match every code.
-                if (sLen != 0 && pCode == code.Substring(0, sLen))
+                if (sLen != 0 && sLen <= code.Length && pCode == code.Substring(0, sLen))
                 {
                     return true;
                 }
