@@ -921,7 +921,10 @@ public class clsDB
 
             try
             {
-                SQL_Select(strSQL, m_datRS);
+                if (SQL_Select(strSQL, m_datRS) < 0)
+                {
+                    throw new Exception("SQL_Select失敗");
+                }
 
                 if ((m_datRS[0, 0] == "") || (m_datRS[0, 0] == null))  //初回起動時はないので新規登録１から
                 {
