@@ -117,7 +117,7 @@ public class clsEncryption
         for (i = 0; i < str.Length; i++)
         {
             stp = System.Convert.ToChar(str.Substring(i, 1));
-            ret_str = ret_str + stp.ToString("X");
+            ret_str = ret_str + stp.ToString("X2");
         }
         return ret_str;
     }
