@@ -1009,11 +1009,11 @@ class clsMST
         string s = "";
         for (int i = 0; i < m_sMST_PARK_STATUS.GetUpperBound(0); i++)
         {
-            // The status code is compared with column 0, which holds PARK_NO. The value returned
-            // is column 1, which holds PARK_STATUS_NO, not the name.
-            if (m_sMST_PARK_STATUS[i, 0] == m_STATUS_NO)
+            // The status code is compared with column 1, which holds PARK_STATUS_NO. The value
+            // returned is column 2, which holds PARK_STATUS_NAME.
+            if (m_sMST_PARK_STATUS[i, 1] == m_STATUS_NO)
             {
-                s = m_sMST_PARK_STATUS[i, 1];
+                s = m_sMST_PARK_STATUS[i, 2];
                 break;
             }
         }
