@@ -340,14 +340,13 @@ public class clsStr
         {
             cc = str.Substring(i, 1);
 
-            // A '-' anywhere after index 0 is checked by IsNumeric and kept, so "1-2" builds "1-2"
-            // and Convert.ToInt32 throws.
+            // A '-' anywhere after index 0 is skipped like other non-digits, so "1-2" builds "12".
             if (cc == "-" && i == 0)
             {
                 bb = bb + cc;
 
             }
-            else if (IsNumeric(cc) == false)
+            else if (IsNumeric(cc) == false || cc == "-")
             {
 
             }
@@ -392,7 +391,7 @@ public class clsStr
                 bb = bb + cc;
 
             }
-            else if (IsNumeric(cc) == false)
+            else if (IsNumeric(cc) == false || cc == "-")
             {
                 
             }
@@ -1456,7 +1455,7 @@ public class clsStr
     {
         System.Text.Encoding enc = System.Text.Encoding.GetEncoding("Shift_JIS");
         byte[] bytTarget = enc.GetBytes(stTarget);
-        return enc.GetString(bytTarget, iStart - 1, iByteSize);
+        return enc.GetString(bytTarget, iStart - 1, Math.Min(iByteSize, bytTarget.Length - iStart + 1));
     }
 
 }
