@@ -546,6 +546,22 @@ class clsTenken
 		strSQL += " Where  ";
 		strSQL += "      DELETE_FLG =0 ";
 		strSQL += "  and DELETE_LINE_FLG=0 ";
+		if (m_sTERMs != null)
+		{
+			string sTerms = "";
+			for (int i = 0; i < m_sTERMs.Length; i++)
+			{
+				int iTerm;
+				if (int.TryParse(m_sTERMs[i], out iTerm))
+				{
+					sTerms += (sTerms.Length == 0 ? " TERM_CODE = " : " or TERM_CODE = ") + iTerm.ToString();
+				}
+			}
+			if (sTerms.Length > 0)
+			{
+				m_b合算Where = " and (" + sTerms + ")";
+			}
+		}
 		strSQL += m_b合算Where;
 		if (m_i会計Type == 0)
 		{
@@ -1327,6 +1343,9 @@ class clsTenken
 			strSQL += "  (MST_POS_KAIKEI.KAIKEI_CODE = temp_TRAN_POS_KAIKEI.KAIKEI_CODE)  ";
 			strSQL += "   AND (temp_TRAN_POS_KAIKEI.KAIKEI_TYPE = MST_POS_KAIKEI.KAIKEI_TYPE) ";
 			strSQL += "   AND (MST_POS_KAIKEI.PARK_NO = temp_TRAN_POS_KAIKEI.PARK_NO) ";
+			strSQL += "  WHERE temp_TRAN_POS_KAIKEI.EOD_DATE = " + cStr.StrDateTime(m_strDate);
+			strSQL += "   AND temp_TRAN_POS_KAIKEI.DELETE_FLG = 0 ";
+			strSQL += "   AND temp_TRAN_POS_KAIKEI.PARK_NO = " + @global.m_iShopCode;
 			strSQL = strSQL ?? "";
 			iCount = GetDB().SQL_Select(strSQL, buff);
 
@@ -1750,7 +1769,8 @@ class clsTenken
 
 			int iBuffSize = 0;
 
-			// A count query runs first so the row buffer can be sized exactly. If it returns no
+			// A count query runs first so the row buffer can be sized; in month mode it counts the
+			// ungrouped rows of the range, which covers the grouped rows. If it returns no
 			// row, or a count of 0, the load fails and every Create_* method returns with empty
 			// text.
 			strSQL = "";
@@ -1759,10 +1779,22 @@ class clsTenken
 			strSQL += " From TRAN_SEISAN_Z ";
 			strSQL += " Where ";
 			strSQL += "     PARK_NO  =" + @global.m_iShopCode;
-			strSQL += " and TERM_CODE=" + @global.m_iTermCode;
-			strSQL += " and EOD_DATE =" + cStr.StrDateTime(m_strDate);
+			if (m_bMonthFLG)
+			{
+				strSQL += " and (EOD_DATE Between " + cStr.StrDateTime(m_sDate1) + " and " + cStr.StrDateTime(m_sDate2) + ")";
+			}
+			else
+			{
+				strSQL += " and TERM_CODE=" + @global.m_iTermCode;
+				strSQL += " and EOD_DATE =" + cStr.StrDateTime(m_strDate);
+			}
 			strSQL += " and EOD_DIV  =" + m_iMode;
-			if (m_strType == "X")
+			if (m_bMonthFLG)
+			{
+				strSQL += " and SEISAN_FLG = 1";
+				strSQL += " and TENKEN_FLG = 0";
+			}
+			else if (m_strType == "X")
 			{
 				strSQL += " and SEISAN_FLG = 0";
 				strSQL += " and TENKEN_FLG = 1";
@@ -1871,6 +1903,7 @@ class clsTenken
 			}
 			else
 			{
+				strSQL += " and TERM_CODE = " + @global.m_iTermCode;
 				strSQL += " and EOD_DATE = " + cStr.StrDateTime(m_strDate);
 			}
 			strSQL += " and EOD_DIV = " + m_iMode;
@@ -2021,8 +2054,7 @@ class clsTenken
 
 						// All other codes are keyed by their integer CODE_1, and a code that
 						// parses to 0 is dropped. A repeated code makes Dictionary.Add throw. The
-						// catch below then ends the loop, and the method still returns true with
-						// only the entries added so far.
+						// catch below then ends the loop, and the method returns false.
 						int iCode = @global.getInt(sCode);
 						if (iCode != 0)
 						{
@@ -2039,6 +2071,7 @@ class clsTenken
 		}
 		catch
 		{
+			return (false);
 		}
 
 		return (true);
@@ -2973,7 +3006,7 @@ class clsTenken
 					switch (m_iMode)
 					{
 						case EOD_DIV_TORIKESHI:
-							makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourKosu.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
+							makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourSuryo.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
 							break;
 						case EOD_DIV_NEWARIBIKI:
 							makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourKosu.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
@@ -3129,7 +3162,7 @@ class clsTenken
 		switch (m_iMode)
 		{
 			case EOD_DIV_TORIKESHI:
-				makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourKosu.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
+				makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourSuryo.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
 				break;
 			case EOD_DIV_NEWARIBIKI:
 				makeLineText("小計", "", cStr.FormatCommaV_Tenken(hourKosu.ToString()), cStr.FormatCommaV_Tenken(hourAmount.ToString()), 1);
@@ -3150,8 +3183,8 @@ class clsTenken
 		}
 	}
 	/// <summary>
-	/// Lists only rows whose CODE_1 is an item classed by isSake. This overwrites the shared
-	/// totals, and m_newaribiki_kei is added to without being reset first.
+	/// Lists only rows whose CODE_1 is an item classed by isSake. This resets and overwrites the
+	/// shared totals, including m_newaribiki_kei.
 	/// </summary>
 	private void makeBody_Sake()
 	{
@@ -3161,6 +3194,7 @@ class clsTenken
 		double tmpSyohin = 0;
 		string buff = "";
 		clsStr cStr = new clsStr();
+		m_newaribiki_kei = 0;
 
 		m_kyaku_kei = 0;
 		m_suryo_kei = 0;
