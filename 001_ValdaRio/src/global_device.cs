@@ -71,12 +71,14 @@ internal class global_device
         int iPort = 46001;
         iPort = 46001;
 
+        global_device.m_bEndScanner = false;
         global_device.m_UdpState = new UdpState();
         IPEndPoint iPEndPoint = new IPEndPoint(IPAddress.Any, iPort);
         UdpClient udpClient = new UdpClient(iPEndPoint);
         UdpState obj = new UdpState();
         global_device.m_UdpState.e = iPEndPoint;
         global_device.m_UdpState.u = udpClient;
+        global_device.m_ScannerUDP = udpClient;
         //最初の受信
         global_device.m_UdpState.u.BeginReceive(new AsyncCallback(global_device.ReceiveCallback), global_device.m_UdpState);
     }
@@ -90,7 +92,15 @@ internal class global_device
         UdpClient u = ((UdpState)ar.AsyncState).u;
         IPEndPoint e = ((UdpState)ar.AsyncState).e;
 
-        byte[] receiveBytes = u.EndReceive(ar, ref e);
+        byte[] receiveBytes;
+        try
+        {
+            receiveBytes = u.EndReceive(ar, ref e);
+        }
+        catch (ObjectDisposedException)
+        {
+            return;
+        }
         // The barcode is stored before any window is notified, so the handler reads the new value.
         global_device.m_strBarcode = System.Text.Encoding.ASCII.GetString(receiveBytes);
         // Returning here skips the BeginReceive below, which ends the receive loop.
