@@ -93,6 +93,12 @@ namespace Beauty_Agent_2021 {
 		List<string> m_list898 = new List<string>();
 		double m_dKei898_1 = 0;
 		double m_dKei898_2 = 0;
+		List<string> m_list895 = new List<string>();
+		double m_dKei895_1 = 0;
+		double m_dKei895_2 = 0;
+		List<string> m_list896 = new List<string>();
+		double m_dKei896_1 = 0;
+		double m_dKei896_2 = 0;
 
 		// 年月機能
 		//===============================================================
@@ -516,6 +522,24 @@ namespace Beauty_Agent_2021 {
 
 			//変数作成
 			sWK = "";
+			List<object> oTerms = new List<object>();
+			if (m_sTERMs != null) {
+				for (int i = 0; i < m_sTERMs.Length; i++) {
+					int iTerm = 0;
+					if (m_sTERMs[i] == null || !int.TryParse(m_sTERMs[i], out iTerm)) {
+						continue;
+					}
+					if (sWK == "") {
+						sWK = sWK + " TERM_ID = ?";
+					} else {
+						sWK = sWK + " or TERM_ID = ?";
+					}
+					oTerms.Add(iTerm);
+				}
+				if (sWK != "") {
+					sWK = "  and (" + sWK + ")";
+				}
+			}
 
 			//ＤＢ検索条件
 			//================================================================
@@ -553,7 +577,7 @@ namespace Beauty_Agent_2021 {
 			// CAST to INT orders the codes numerically. Empty codes are excluded above, but a
 			// non-numeric code would make the query fail.
 			strSQL = strSQL + " 	CAST(PLU_CODE1 AS INT) ";
-			m_iMax = GetDB().SQL_Select(strSQL, m_saBuff);
+			m_iMax = GetDB().SQL_Select(strSQL, m_saBuff, oTerms.ToArray());
 
 			//印刷行編集
 			int gokei = 0;
@@ -1012,9 +1036,10 @@ namespace Beauty_Agent_2021 {
 				strSQL = strSQL + "  (MST_POS_KAIKEI.KAIKEI_ID = temp_TRAN_POS_KAIKEI.KAIKEI_ID)  ";  //--会計ＩＤ 
 				strSQL = strSQL + "   AND (temp_TRAN_POS_KAIKEI.KAIKEI_TYPE = MST_POS_KAIKEI.KAIKEI_TYPE) ";   // --会計Type 
 				strSQL = strSQL + "   AND (MST_POS_KAIKEI.SHOP_ID = temp_TRAN_POS_KAIKEI.SHOP_ID) ";   // --店舗ＩＤ 
+				strSQL = strSQL + "  WHERE temp_TRAN_POS_KAIKEI.EOD_DATE = ? AND temp_TRAN_POS_KAIKEI.DELETE_FLG = 0 ";
 				strSQL = strSQL ?? "";
 
-				m_iMax = GetDB().SQL_Select(strSQL, m_saBuff);
+				m_iMax = GetDB().SQL_Select(strSQL, m_saBuff, Convert.ToDateTime(this.m_strDate));
 
 				//==============================================================
 				// データが無い場合終了
@@ -1413,6 +1438,14 @@ namespace Beauty_Agent_2021 {
 				this.m_dKei898_1 = 0;
 				this.m_dKei898_2 = 0;
 
+				this.m_list895.Clear();
+				this.m_dKei895_1 = 0;
+				this.m_dKei895_2 = 0;
+
+				this.m_list896.Clear();
+				this.m_dKei896_1 = 0;
+				this.m_dKei896_2 = 0;
+
 				bResult = this.Load_DB();
 			} catch {
 			}
@@ -1445,10 +1478,17 @@ namespace Beauty_Agent_2021 {
 				//抽出条件
 				strSQL = strSQL + " Where ";
 				strSQL = strSQL + "     SHOP_ID  =" + global.m_iShopCode.ToString();
-				strSQL = strSQL + " and TERM_ID=" + global.m_iTermCode.ToString();
-				strSQL = strSQL + " and EOD_DATE =" + objStr.StrDateTime(this.m_strDate);
+				if (m_bMonthFLG) {
+					strSQL = strSQL + " and (EOD_DATE Between ? and ?)";
+				} else {
+					strSQL = strSQL + " and TERM_ID=" + global.m_iTermCode.ToString();
+					strSQL = strSQL + " and EOD_DATE =" + objStr.StrDateTime(this.m_strDate);
+				}
 				strSQL = strSQL + " and EOD_DIV  =" + this.m_iMode.ToString();
-				if (this.m_strType == "X") {
+				if (m_bMonthFLG) {
+					strSQL = strSQL + " and SEISAN_FLG = 1";
+					strSQL = strSQL + " and TENKEN_FLG = 0";
+				} else if (this.m_strType == "X") {
 					strSQL = strSQL + " and SEISAN_FLG = 0";
 					strSQL = strSQL + " and TENKEN_FLG = 1";
 				} else if (this.m_strType == "Z") {
@@ -1456,7 +1496,7 @@ namespace Beauty_Agent_2021 {
 					strSQL = strSQL + " and TENKEN_FLG = 0";
 				}
 
-				m_iMax = GetDB().SQL_Select(strSQL, m_saBuff);
+				m_iMax = GetDB().SQL_Select(strSQL, m_saBuff, m_bMonthFLG ? new object[] { Convert.ToDateTime(this.m_sDate1), Convert.ToDateTime(this.m_sDate2) } : new object[0]);
 
 				//----------------------------------
 				//件数を取得できた場合
@@ -1553,6 +1593,7 @@ namespace Beauty_Agent_2021 {
 					strSQL = strSQL + " and (EOD_DATE Between " + objStr.StrDateTime(this.m_sDate1) + " and " + objStr.StrDateTime(this.m_sDate2) + ")";
 
 				} else {
+					strSQL = strSQL + " and TERM_ID = ?";
 					strSQL = strSQL + " and EOD_DATE = " + objStr.StrDateTime(this.m_strDate);
 				}
 
@@ -1591,10 +1632,9 @@ namespace Beauty_Agent_2021 {
 					strSQL = strSQL + " order by CODE_2, CODE_1";
 				}
 
-				// m_sRsBuff was sized from a per-day count with current flags. In month mode the
-				// grouped select can return rows from several days, so the buffer size does not
-				// bound it.
-				m_iMax = GetDB().SQL_Select(strSQL, this.m_sRsBuff);
+				// In month mode m_sRsBuff was sized from the ungrouped row count over the whole
+				// range, which bounds the grouped select.
+				m_iMax = GetDB().SQL_Select(strSQL, this.m_sRsBuff, m_bMonthFLG ? new object[0] : new object[] { global.m_iTermCode });
 				if (m_bMonthFLG) {
 					intRowCount = m_iMax;
 				}
@@ -1646,11 +1686,16 @@ namespace Beauty_Agent_2021 {
 							} else if (str810 == "898") {
 								// 集計データ
 								this.m_list898.Add(this.m_sRsBuff[i, 7] + "~" + this.m_sRsBuff[i, 9] + "~" + strData);
+							} else if (str810 == "895") {
+								// 集計データ
+								this.m_list895.Add(this.m_sRsBuff[i, 7] + "~" + this.m_sRsBuff[i, 9] + "~" + strData);
+							} else if (str810 == "896") {
+								// 集計データ
+								this.m_list896.Add(this.m_sRsBuff[i, 7] + "~" + this.m_sRsBuff[i, 9] + "~" + strData);
 							} else {
 								// Non-numeric or zero codes are dropped. A second row with the
 								// same non-zero code makes Dictionary.Add throw. The catch below
-								// logs that, and the method still returns true with the rows
-								// loaded so far.
+								// logs that, and the method returns false.
 								int intCode = global.getInt(str810);
 								if (intCode != 0) {
 									// Dictionaryに追加
@@ -1665,10 +1710,9 @@ namespace Beauty_Agent_2021 {
 				}
 			} catch(Exception ex) {
 				global.Set_Log("clsTenken", "Load_DB", "DBをメモリコレクションにロード処理中エラー：" + ex.Message);
+				return false;
 			}
 
-			// This is reached after a logged exception too, so true means only that the count
-			// query found rows. It does not mean the data was fully loaded.
 			bResult = true;
 			return bResult;
 		}
@@ -1933,6 +1977,10 @@ namespace Beauty_Agent_2021 {
 				lstData = this.m_list897;
 			} else if (iEodNo == 898) {
 				lstData = this.m_list898;
+			} else if (iEodNo == 895) {
+				lstData = this.m_list895;
+			} else if (iEodNo == 896) {
+				lstData = this.m_list896;
 			} else {
 				return;
 			}
@@ -2025,6 +2073,12 @@ namespace Beauty_Agent_2021 {
 			} else if (iEodNo == 898) {
 				this.m_dKei898_1 = dData_Left;
 				this.m_dKei898_2 = dData_Right;
+			} else if (iEodNo == 895) {
+				this.m_dKei895_1 = dData_Left;
+				this.m_dKei895_2 = dData_Right;
+			} else if (iEodNo == 896) {
+				this.m_dKei896_1 = dData_Left;
+				this.m_dKei896_2 = dData_Right;
 			} else {
 				return;
 			}
@@ -2703,12 +2757,12 @@ namespace Beauty_Agent_2021 {
 			string title = "";
 			clsStr objStr = new clsStr();
 
-			// These totals are recomputed from liquor rows only, for this report's own use.
-			// m_newaribiki_kei is not reset here and keeps adding onto whatever value it already
-			// holds.
+			// These totals, including m_newaribiki_kei, are recomputed from liquor rows only, for
+			// this report's own use.
 			this.m_kyaku_kei = 0;
 			this.m_suryo_kei = 0;
 			this.m_amount_kei = 0;
+			this.m_newaribiki_kei = 0;
 
 			for (int i = 0; i < this.m_iCount; i++) {
 				// isSake runs one master lookup per row, so this report issues a query for every
