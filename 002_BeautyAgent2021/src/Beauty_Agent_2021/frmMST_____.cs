@@ -341,6 +341,10 @@ using System.Windows.Forms;
             ListViewItem LI = new ListViewItem();
             // Index 0 is SHOP_ID, which sits in a zero-width column. Type and ID come from indexes
             // 1 and 2.
+            if (((ListView)sender).SelectedItems.Count == 0)
+            {
+                return;
+            }
             LI = ((ListView)sender).SelectedItems[0];
             string sKAIKEI_TYPE = LI.SubItems[1].Text;
             string sKAIKEI_ID = LI.SubItems[2].Text;
@@ -602,7 +606,14 @@ using System.Windows.Forms;
             sSql = sSql ?? "";
             bDelete = global.m_objDB.SQL_Execute(sSql);
 
-            global.Show_MSG(this, new frmMsg(), "削除しました");
+            if (bDelete == true)
+            {
+                global.Show_MSG(this, new frmMsg(), "削除しました");
+            }
+            else
+            {
+                global.Show_ErrorMessage(this, new frmError(), "エラー発生：" + sSql);
+            }
             //=======================================
             //表示更新
             //=======================================
