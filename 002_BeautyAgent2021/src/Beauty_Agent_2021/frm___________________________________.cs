@@ -267,7 +267,7 @@ using System.Drawing;
             strTable = strTable + "      USER_ID=" + this.m_sUSER_ID;
 
             strTable += " ORDER BY ";
-            strTable += "      EOD_DATE";
+            strTable += "      EOD_DATE DESC";
 
             iCOUNT = global.m_objDB.SQL_Select(strTable, aryItem);
             for (Int32 i = 0; i < iCOUNT; i++)
