@@ -404,19 +404,24 @@ static class Program
                     global.Set_DB_INI(fix_key, fix_id, "1");
                 }
 
-                // The next two blocks have no flag check. Their code rows and settings are written
-                // on every start, so 在庫POS連動 is reset to 1 each time and overrides any user
-                // change.
+                // The next two blocks run once each. 在庫POS連動 is seeded to 1 only inside the
+                // once-only block, so a later user change is kept.
                 fix_id = "20200328_1800";
-                global.Set_SystemCode_Add("933", "0", "0", "未開局状態のログイン時");
-                global.Set_SystemCode_Add("933", "1", "1", "売上登録画面表示時");
-                global.Set_DB_INI(fix_key, fix_id, "1");
+                if (global.Get_DB_INI_Int(fix_key, fix_id) != 1)
+                {
+                    global.Set_SystemCode_Add("933", "0", "0", "未開局状態のログイン時");
+                    global.Set_SystemCode_Add("933", "1", "1", "売上登録画面表示時");
+                    global.Set_DB_INI(fix_key, fix_id, "1");
+                }
 
                 fix_id = "20201101_1030"; //【在庫POS連動】在庫との連動１
-                global.Set_SystemCode_Add("934", "0", "0", "連動しない");
-                global.Set_SystemCode_Add("934", "1", "1", "連動する");
-                global.Set_DB_INI("SYSTEM", "在庫POS連動", "1");
-                global.Set_DB_INI(fix_key, fix_id, "1");
+                if (global.Get_DB_INI_Int(fix_key, fix_id) != 1)
+                {
+                    global.Set_SystemCode_Add("934", "0", "0", "連動しない");
+                    global.Set_SystemCode_Add("934", "1", "1", "連動する");
+                    global.Set_DB_INI("SYSTEM", "在庫POS連動", "1");
+                    global.Set_DB_INI(fix_key, fix_id, "1");
+                }
 
                 fix_id = "20201121_1730";
                 if (global.Get_DB_INI_Int(fix_key, fix_id) != 1)
