@@ -806,6 +806,7 @@ class clsPosPrint
                 if (cRegi.m_iサ券値引_LineNo > 0)
                 {
                     string wStrFor = "(サービス金券適応 %NAME%)";
+                    output = "";
 
                     // Voucher lines are numbered from 1 and use the names FOOTER_WARIKOMI_LINE1,
                     // FOOTER_WARIKOMI_LINE2 and so on.
@@ -814,7 +815,11 @@ class clsPosPrint
                         string wKen = " \\" + @global.getKingaku(cRegi.m_oRsサ券値引[aa].NEBIKI_GAKU.ToString());
                         string wOutStr = wStrFor.Replace("%NAME%", wKen);
 
-                        output = output + output_str + "<FOOTER_WARIKOMI_LINE" + (aa + 1).ToString() + ">  " + wOutStr;
+                        if (aa > 0)
+                        {
+                            output = output + output_str;
+                        }
+                        output = output + "<FOOTER_WARIKOMI_LINE" + (aa + 1).ToString() + ">  " + wOutStr;
                     }
 
                     file_print.WriteLine(output);
