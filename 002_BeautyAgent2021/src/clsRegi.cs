@@ -120,7 +120,7 @@ internal class clsRegi
 
     /// <summary>
     /// Resets the slip for a new sale. All arrays are recreated empty and the counters return to 0.
-    /// The service-ticket counter is not reset.
+    /// The service-ticket counter is reset as well.
     /// </summary>
     public void Init()
     {
@@ -129,6 +129,7 @@ internal class clsRegi
         m_i明細_LineNo = 0;
         m_i会計_LineNo = 0;
         m_i値割引_LineNo = 0;
+        m_iサ券値引_LineNo = 0;
         m_b確定FLG = false;
         m_oRs明細 = new m_obj明細[m_i明細_LineMax];
         m_oRs会計 = new m_obj会計[m_i会計_LineMax];
@@ -390,10 +391,13 @@ internal class clsRegi
             }
         }
 
+        if (iPosLine == -1)
+            return;
+
         // Array.Copy copies the struct values, so ws is a separate copy of the lines.
         ws = new m_obj明細[m_i明細_LineMax];
         Array.Copy(m_oRs明細, ws, m_oRs明細.Length);
-        Array.Copy(m_oRs明細, m_iLine, ws, iPosLine, m_oRs明細.Length - m_iLine);
+        Array.Copy(m_oRs明細, iPosLine + 1, ws, iPosLine, m_oRs明細.Length - iPosLine - 1);
         Array.Copy(ws, m_oRs明細, ws.Length); // 片寄せキー用
         m_oRs明細[m_i明細_LineNo].SHOP_ID = 0;
         m_oRs明細[m_i明細_LineNo].TERM_NO = 0;
@@ -2156,7 +2160,7 @@ internal class clsRegi
             sSql += "      LINE_DELETE_ID=" + l理由CD;
             sSql += "     ,LINE_DELETE_RIYU=" + cStr.StrChange(m_s理由名);
             sSql += " Where ";
-            sSql += "      EOD_DATE=" + cStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSql += "      EOD_DATE=" + cStr.StrDateTime(rs_TTL[0, 2]);
             sSql += "  and DEN_NO  =" + m_sDEN_No;
             sSql = sSql ?? "";
             // The && short-circuit stops the UPDATE from being sent when the reason code is not a
@@ -2169,7 +2173,7 @@ internal class clsRegi
             sSql += "     ,LINE_DELETE_ID=" + l理由CD;
             sSql += "     ,LINE_DELETE_RIYU=" + cStr.StrChange(m_s理由名);
             sSql += " Where ";
-            sSql += "      EOD_DATE=" + cStr.StrDateTime(cPublic.m_sEOD_DATE);
+            sSql += "      EOD_DATE=" + cStr.StrDateTime(rs_TTL[0, 2]);
             sSql += "  and DEN_NO  =" + m_sDEN_No;
             sSql = sSql ?? "";
             regminus = b理由CD && GetDB().SQL_Execute(sSql);
