@@ -28,9 +28,10 @@ public class clsSNTP
                 // NICTのサーバからデータを受け取る
                 IPEndPoint ep = new IPEndPoint(IPAddress.Any, 0);
                 // Binds to any local address on an ephemeral port; the server's reply returns to
-                // this same socket. The client is never closed, and Receive has no timeout, so a
-                // server that never answers blocks this call.
+                // this same socket. The client is never closed, and Receive gives up after a
+                // timeout, so a server that never answers falls back to the local clock.
                 UdpClient u = new UdpClient(ep);
+                u.Client.ReceiveTimeout = 5000;
                 var data = new byte[48];
                 // The first byte packs leap indicator, version and mode into one SNTP client
                 // request; the rest of the 48-byte packet stays zero apart from bytes 1 to 3.
