@@ -32,7 +32,10 @@ internal class cls_AI_Proc
     {
         m_iAI_TYPE_MODE = m_iAI_TYPE;
         m_pbOBJ = m_PB;
-        m_pbOBJ.Visible = true;
+        if (m_pbOBJ != null)
+        {
+            m_pbOBJ.Visible = true;
+        }
     }
 
     //設定ファイルをロードする
