@@ -397,6 +397,7 @@ public partial class frmDM発行管理 : Form
                 if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "この操作には時間を要します。\n実行中は他の作業は一切できません。実行しますか？") == DialogResult.No)
                 { return; }
 
+                Set_DM_List_初期化_Proc();
                 Set_自動実行_Proc();
 
                 break;
@@ -758,7 +759,7 @@ public partial class frmDM発行管理 : Form
     /// Runs on the UI thread, so the form is unresponsive until it returns, as the confirmation
     /// message warns. The order matters: the work table is rebuilt, filled by visit date and
     /// department, stripped of excluded IDs, and only then copied into temp_DM_LIST. It does not
-    /// clear temp_DM_LIST itself. Only the Shown path for setting 1 clears it first.
+    /// clear temp_DM_LIST itself. Its callers clear it first.
     /// </summary>
     private bool Set_自動実行_Proc()
     {
