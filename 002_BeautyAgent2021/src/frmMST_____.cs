@@ -1048,7 +1048,14 @@ protected override void Dispose(bool disposing)
         sSQL += "  and VALUE_CODE=" + sID;
         bfg = global.m_objDB.SQL_Execute(sSQL);
 
-        global.Show_MSG(this, new frmMsg(), "削除しました");
+        if (bfg == true)
+        {
+            global.Show_MSG(this, new frmMsg(), "削除しました");
+        }
+        else
+        {
+            global.Show_ErrorMessage(this, new frmError(), "エラー発生：" + sSQL);
+        }
         //リスト再取得
         Set_ListView_区分();
 
@@ -1065,6 +1072,10 @@ protected override void Dispose(bool disposing)
         //--選択アイテムを取得
         //-------------------
         ListView objList = (ListView)sender;
+        if (objList.SelectedItems.Count == 0)
+        {
+            return;
+        }
         ListViewItem itm = objList.SelectedItems[0];
         // Filling all three boxes from the row makes the next save find the existing code and
         // update it.
