@@ -110,10 +110,10 @@ public partial class frm理由 : System.Windows.Forms.Form
     private void Set_理由リスト_proc ( )
     {
         Set_理由リスト_初期化_proc ( );
-        // Counts here are cells of the flattened [1000,15] array, not rows. 999 cells cover rows 0
-        // to 65 and nine cells of row 66.
-        System.Array.Clear    ( m_sRs理由, 0, 999 );
-        System.Array.Copy     ( @global.cMST.m_sMST_RIYU, m_sRs理由, 999 );
+        // Counts here are cells of the flattened [1000,15] array, not rows. The whole table is
+        // cleared and as many cells as both arrays hold are copied.
+        System.Array.Clear    ( m_sRs理由, 0, m_sRs理由.Length );
+        System.Array.Copy     ( @global.cMST.m_sMST_RIYU, m_sRs理由, Math.Min ( m_sRs理由.Length, @global.cMST.m_sMST_RIYU.Length ) );
         m_iCStart_理由リスト = 0;
         Set_理由リスト_Pegeing();
     }
