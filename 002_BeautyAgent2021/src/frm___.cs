@@ -419,6 +419,15 @@ public partial class frm予約表 : Form
         // "ALL" empties panel_TimeMap. Any other value is treated as a control name.
         if (m_sName == "ALL")
         {
+            for (int i = panel_TimeMap.Controls.Count - 1; i >= 0; i--)
+            {
+                Control c = panel_TimeMap.Controls[i];
+                Font f = c.Font;
+                bool ownFont = !ReferenceEquals(f, panel_TimeMap.Font);
+                c.Dispose();
+                if (ownFont)
+                    f.Dispose();
+            }
             panel_TimeMap.Controls.Clear();
         }
         else
