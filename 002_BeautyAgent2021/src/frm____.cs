@@ -504,6 +504,7 @@ public class frm予約管理: Form
                 MessageBox.Show("DB追加エラー:"+sql);
                 return ;
             }
+            label_予約ID.Text=m_s予約ID;
         }
 
         sql="";
