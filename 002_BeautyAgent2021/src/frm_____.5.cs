@@ -247,6 +247,12 @@ public partial class frm顧客仮登録 : Form
             m_sSQLStmt += ")";
 
             bolRet = global.m_objDB.SQL_Execute(m_sSQLStmt);
+            if (!bolRet)
+            {
+                //エラーメッセージ表示
+                global.Show_ErrorMessage(this, new frmError(), "登録に失敗しました。\n\n入力内容を確認してください。");
+                return;
+            }
         }
 
 
