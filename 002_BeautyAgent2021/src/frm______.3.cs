@@ -21,6 +21,7 @@ public partial class frmスタッフ管理 : Form {
 
     int m_iLoading = 0;
     int m_iSaveing = 0;
+    bool m_bSaveOK = false;
 
     /// <summary>
     /// ロード時
@@ -433,7 +434,12 @@ public partial class frmスタッフ管理 : Form {
             //--------------------------------
             // 保存
             //--------------------------------
+            m_bSaveOK = false;
             Save_Data(txt_Staff_ID.Text);
+            if (!m_bSaveOK) {
+                global.Show_ErrorMessage(this, new frmError(), "失敗しました。");
+                return;
+            }
 
             //--------------------------------
             // 保存終了
@@ -543,7 +549,7 @@ public partial class frmスタッフ管理 : Form {
                 m_sSQL1 += " ," + global.getInt(combo_状態区分.Text.Split(':')[0]).ToString();
                 m_sSQL1 += " ," + cls.StrChange("Memo");
                 m_sSQL1 += " ," + global.getInt(combo_社員区分.Text.Split(':')[0]).ToString();
-                m_sSQL1 += " ," + global.m_iShopCode.ToString();
+                m_sSQL1 += " ," + global.getInt(combo_スタッフ店舗.Text.Split(':')[0]).ToString();
                 m_sSQL1 += " ," + cls.StrChange(combo_sex.Text);
                 m_sSQL1 += " ," + cls.StrDateTime(txt_Birthday.Text);
                 m_sSQL1 += " ," + global.Get_AGE(txt_Birthday.Text);
@@ -566,6 +572,9 @@ public partial class frmスタッフ管理 : Form {
                 m_sSQL1 += " ," + cls.StrChange(global.m_sSTAFF_ID);
                 m_sSQL1 += " ) ";
                 m_bRET = global.m_objDB.SQL_Execute(m_sSQL1);
+                if (!m_bRET) {
+                    txt_Staff_ID.Text = "-1";
+                }
 
 
             }
@@ -590,7 +599,7 @@ public partial class frmスタッフ管理 : Form {
                 m_sSQL1 += " ,KENGEN_ID  =" + cls.StrChange(combo_権限.Text.Split(':')[0]); //6
                 m_sSQL1 += " ,STOP_FLG   =" + global.getInt(combo_状態区分.Text.Split(':')[0]).ToString();            //7
                 m_sSQL1 += " ,STAFF_KUBUN=" + global.getInt(combo_社員区分.Text.Split(':')[0]).ToString();            //8
-                m_sSQL1 += " ,SHOP_ID    =" + global.m_iShopCode.ToString();                //9
+                m_sSQL1 += " ,SHOP_ID    =" + global.getInt(combo_スタッフ店舗.Text.Split(':')[0]).ToString();                //9
                 m_sSQL1 += " ,SEX        =" + cls.StrChange(combo_sex.Text);                //10
                 m_sSQL1 += " ,BIRTHDAY   =" + cls.StrDateTime(txt_Birthday.Text);          //11
                 m_sSQL1 += " ,AGE        =" + global.Get_AGE(txt_Birthday.Text);           //12
@@ -612,6 +621,7 @@ public partial class frmスタッフ管理 : Form {
 
             }
 
+            m_bSaveOK = m_bRET;
             m_iSaveing = 0;
         }
     }
