@@ -624,7 +624,7 @@ public partial class frm点検レポート : Form
         int iRows = 0;
         clsStr gs = new clsStr();
 
-        string sDATE = global.m_sEOD_DATE;
+        string sDATE = m_s計上日付;
         txt_JNL.Text = "";
         //データ抽出
         sBUF += "SELECT '1' ";
@@ -641,8 +641,8 @@ public partial class frm点検レポート : Form
         sBUF += "      ,[CREATE_DATE]";
         sBUF += " FROM  [TRAN_POS_E_JNL] ";
         sBUF += " WHERE ";
-        // The query uses global.m_sEOD_DATE, not m_s計上日付, so a date picked with 日付指定 does not
-        // change the journal shown.
+        // The query uses m_s計上日付, so a date picked with 日付指定 also changes the journal
+        // shown.
         sBUF += "       [EOD_DATE] =" + gs.StrDateTime(sDATE);
 
         sBUF += " ORDER BY  ";
