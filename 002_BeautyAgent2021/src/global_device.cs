@@ -81,6 +81,8 @@ class global_device
         m_UdpState = new UdpState();
         IPEndPoint localEP = new IPEndPoint(System.Net.IPAddress.Any, nPort);
         UdpClient listener = new UdpClient(localEP);
+        m_ScannerUDP = listener;
+        m_bEndScanner = false;
         m_UdpState.e = localEP;
         m_UdpState.u = listener;
         m_UdpState.u.BeginReceive(new AsyncCallback(ReceiveCallback), m_UdpState);
@@ -91,7 +93,15 @@ class global_device
     {
         UdpClient u = ((UdpState)(ar.AsyncState)).u;
         IPEndPoint e = ((UdpState)(ar.AsyncState)).e;
-        Byte[] receiveBytes = u.EndReceive(ar, ref e);
+        Byte[] receiveBytes;
+        try
+        {
+            receiveBytes = u.EndReceive(ar, ref e);
+        }
+        catch (ObjectDisposedException)
+        {
+            return;
+        }
         string receiveString = Encoding.ASCII.GetString(receiveBytes);
         m_strBarcode = receiveString;
 
