@@ -465,7 +465,15 @@ public partial class mdi基本 : Form
     private void スタッフ変更ToolStripMenuItem_Click(object sender, EventArgs e)
     {
         global.Show_ログイン認証(this, "");
-        // Re-applies the menu bar so it matches the role of whoever logged in through the dialog.
+        // Re-applies the main menu and the menu bar so they match the role of whoever logged in through the dialog.
+        foreach (Form childForm in MdiChildren)
+        {
+            frmメインメニュー frmMenu = childForm as frmメインメニュー;
+            if (frmMenu != null)
+            {
+                frmMenu.Set_権限別ボタン_Proc();
+            }
+        }
         Set_権限別ボタン_MDI_Proc();
     }
 
