@@ -13,6 +13,7 @@ public class AnimationForm : Form
 {
     public AnimationForm()
     {
+        InitializeComponent();
     }
 
     private const int WM_SHOWWINDOW = 0x00000018;
