@@ -464,6 +464,7 @@ public class clsDB
         }
         else if (DB_TYPE_SQL_SERVER == m_iDB_Type)
         {
+            SqlDataReader dr = null;
             //
             try
             {
@@ -476,7 +477,7 @@ public class clsDB
                 SqlCommand cmd = new SqlCommand(sqlcommad, m_Connection);
                 cmd.CommandTimeout = WAIT_FOREVER;
                 
-                SqlDataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 int iCount = 0;
                 int field_count = dr.FieldCount;
                 while (dr.Read())
@@ -497,6 +498,7 @@ public class clsDB
             catch (Exception)
             {
                 //--
+                if (dr != null) { dr.Close(); }
                 SQL_ErrorLog(strSelectQuery);
                 return -1;
             }
@@ -505,6 +507,7 @@ public class clsDB
         {
             int field_count = 0;
             int iCount = 0;
+            OleDbDataReader dr = null;
 
             //
             try
@@ -517,7 +520,7 @@ public class clsDB
                 cmd.CommandTimeout = WAIT_FOREVER;
                 foreach (object m_oValue in m_oValues) cmd.Parameters.AddWithValue("?", m_oValue);
                 //--
-                OleDbDataReader dr = cmd.ExecuteReader();
+                dr = cmd.ExecuteReader();
                 iCount = 0;
                 field_count = dr.FieldCount;
                 while (dr.Read())
@@ -540,6 +543,7 @@ public class clsDB
             catch (Exception e)
             {
                 string strTemp = "SQL = " + strSelectQuery + System.Environment.NewLine + e.ToString();
+                if (dr != null) { dr.Close(); }
                 SQL_ErrorLog(strTemp);
 
                 return -1;
