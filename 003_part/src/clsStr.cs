@@ -156,8 +156,8 @@ public class clsStr
     }
 
     /// <summary>
-    /// Keeps the leading run of characters that pass IsNumeric and stops at the first one that
-    /// fails. "12ab34" gives 12.
+    /// Keeps the leading run of digits (a '-' may lead) and stops at the first other character.
+    /// "12ab34" gives 12.
     /// </summary>
     public int return_Numeric(string str)
     {
@@ -174,15 +174,14 @@ public class clsStr
         for (i = 0;i < l;i++)
         {
             s2 = str.Substring(i, 1);
-            // Each character is tested alone, so "-" and "." both pass here. A string like "-" or
-            // "1.5" then makes Convert.ToInt32 throw.
-            if (!IsNumeric(s2))
+            // Each character is tested alone. Only digits pass, plus a '-' in the first position.
+            if (!IsNumeric_数値のみ(s2) && !(s2 == "-" && i == 0))
             {
                 break;
             }
             s1 += s2;
         }
-        if (s1.Length == 0) return 0;
+        if (s1.Length == 0 || s1 == "-") return 0;
         return Convert.ToInt32(s1);
     }
 
@@ -211,9 +210,8 @@ public class clsStr
             }
             else
             {
-                // Dots still pass the single-character IsNumeric test, so "1.5" is kept as "1.5"
-                // and Convert.ToInt32 throws on it.
-                if (!IsNumeric(s2))
+                // Only digits pass here, so "1.5" is kept as "15".
+                if (!IsNumeric_数値のみ(s2))
                 {
                     continue;
                 }
@@ -249,7 +247,7 @@ public class clsStr
             }
             else
             {
-                if (!IsNumeric(s2))
+                if (!IsNumeric_数値のみ(s2))
                 {
                     continue;
                 }
@@ -541,7 +539,7 @@ public class clsStr
     {
 
         // IsNumeric runs before the null and empty checks, and it returns false for null and true
-        // for "". Inputs such as "1.5" or "-" still reach Convert.ToInt32 and throw.
+        // for "". Inputs such as "1.5" or "-" still reach the final parse, which returns 0 for them.
         if (!IsNumeric(s))
         {
             return (0);
@@ -554,7 +552,9 @@ public class clsStr
         {
             return (0);
         }
-        return (Convert.ToInt32(s));
+        int v;
+        if (!int.TryParse(s, out v)) return (0);
+        return (v);
     }
     public long _wtol(string s)
     {
@@ -570,7 +570,9 @@ public class clsStr
         {
             return (0);
         }
-        return (Convert.ToInt64(s));
+        long v;
+        if (!long.TryParse(s, out v)) return (0);
+        return (v);
     }
     public string GetString_from_Bin(byte[] buff)
     {
@@ -724,8 +726,8 @@ public class clsStr
     }
     public Boolean IsMobile(String data)
     {
-        // There is no '^' anchor, so any text that ends in the 0X0-XXXX-XXXX pattern matches.
-        System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"0\d{1}0-\d{4}-\d{4}$");
+        // The whole text must be in the 0X0-XXXX-XXXX pattern.
+        System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^0\d{1}0-\d{4}-\d{4}$");
         if (r.IsMatch(data))
         {
             return (true);
@@ -734,14 +736,14 @@ public class clsStr
     }
     public Boolean IsZip(String data)
     {
-        // Both patterns are anchored only at the end, so any text ending in 7 digits, or in 3-4
-        // digits with a hyphen, matches.
-        System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"\d{7}$");
+        // Both patterns are anchored at both ends, so only 7 digits, or 3-4 digits with a
+        // hyphen, match.
+        System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^\d{7}$");
         if (r.IsMatch(data))
         {
             return (true);
         }
-        r = new System.Text.RegularExpressions.Regex(@"\d{3}-\d{4}$");
+        r = new System.Text.RegularExpressions.Regex(@"^\d{3}-\d{4}$");
         if (r.IsMatch(data))
         {
             return (true);
@@ -1123,11 +1125,11 @@ public class clsStr
     // はありません。
     public string MidB(string stTarget, int iStart, int iByteSize)
     {
-        // Pads with iByteSize spaces whenever the character count is below iByteSize. This ensures
-        // enough bytes exist when iStart is 1, but the end is not checked for larger starts.
-        if (stTarget.Length < iByteSize)
+        // Pads with iStart - 1 + iByteSize spaces whenever the character count is below that end
+        // position. This ensures enough bytes exist for any start.
+        if (stTarget.Length < iStart - 1 + iByteSize)
         {
-            stTarget = stTarget + new String(' ', iByteSize);
+            stTarget = stTarget + new String(' ', iStart - 1 + iByteSize);
         }
         //文字列をバイト配列に変換
         System.Text.Encoding enc =
