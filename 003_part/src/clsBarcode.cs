@@ -411,7 +411,7 @@ public class clsBarcode
         itm = new string[(255 + 1)];
 
         // Each non-empty entry in the comma list is compared against the same number of leading
-        // characters of the code. An entry longer than the code makes Substring throw.
+        // characters of the code. An entry longer than the code does not match.
         var cnt = cs.CnvCSV(strList, ref itm, ",");
 
         var s = "";
@@ -425,7 +425,7 @@ public class clsBarcode
             }
             s = itm[i].Substring(0, l);
 
-            if (s == code.Substring(0, l))
+            if (l <= code.Length && s == code.Substring(0, l))
             {
                 return true;
             }
