@@ -48,6 +48,21 @@ public class RestoreTests
     }
 
     [Fact]
+    public void 復元実行_DB_復元先のシステム_DB_自身を選んで上書きしても_DB_は失われない()
+    {
+        TestDB.Init();
+        string dir = 一時フォルダ();
+        string db = Path.Combine(dir, "BeautyAgent_SYS.mdb");
+        File.WriteAllText(db, "current");
+
+        frmRestoreTool f = 画面(db, "DB", dir + "/");
+        List<string> msgs = 画面操作.応答(() => 画面操作.押す(f, "Btn_復元実行_ClickButtonArea"));
+
+        Assert.Equal("current", File.ReadAllText(db));
+        Assert.Equal("frmMsg:完了しました。", msgs.Last());
+    }
+
+    [Fact]
     public void 復元実行_FULL_は_DB_をDBフォルダへ_画像を_USER_IMAGES_へ併せて一時フォルダを消す()
     {
         TestDB.Init();
