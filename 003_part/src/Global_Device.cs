@@ -88,6 +88,8 @@ class global_device
         // Binding port 46001 on all interfaces throws if another process already holds the port.
         UdpClient newsock = new UdpClient(localEP);
 
+        m_ScannerUDP = newsock;
+        m_bEndScanner = false;
         m_UdpState.e = localEP;
         m_UdpState.u = newsock;
 
@@ -110,7 +112,15 @@ class global_device
         System.Net.IPEndPoint e = ((UdpState)(ar.AsyncState)).e;
 
         // 受信データを取得
-        byte[] receiveBytes = u.EndReceive(ar, ref e);
+        byte[] receiveBytes;
+        try
+        {
+            receiveBytes = u.EndReceive(ar, ref e);
+        }
+        catch (ObjectDisposedException)
+        {
+            return;
+        }
 
         // 文字列に変換
         string receiveCode = System.Text.Encoding.ASCII.GetString(receiveBytes);
