@@ -402,4 +402,30 @@ public class SalesTests
         Assert.Equal(8300m, c.m_oRs合計.Goukei_Kingaku_Komi);
         frm.Close();
     }
+
+    [Fact]
+    public void Scanner_listens_again_after_the_end_of_a_run()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        mdi基本 mdi = new mdi基本();
+        global_device.Scanner_Start();
+        global.All_Off();                             // 終了処理でスキャナーのポートを閉じる
+        global_device.Scanner_Start();                // 同じポートでもう一度受ける
+        frm売上登録 frm = Open();
+        global.m_i業務Code = global.m_enm業務CODE.会計レジ;
+        Timer t = Answer(DialogResult.OK, seen);
+        try
+        {
+            Send("280000000123");
+            Assert.True(Wait(() => frm.m_sUSER_ID == "123"));
+        }
+        finally
+        {
+            t.Stop();
+            global_device.Scanner_End();
+            frm.Close();
+            mdi.Dispose();
+        }
+    }
 }
