@@ -117,6 +117,28 @@ public class ReportTests
     }
 
     [Fact]
+    public void Check_report_leaves_out_the_check_of_another_terminal_and_cancelled_payments()
+    {
+        売上を作る();
+        // 取り消した伝票 2 の会計行と、同じ日に 2 番レジで済ませた点検
+        Assert.True(global.m_objDB.SQL_Execute("INSERT INTO TRAN_POS_KAIKEI (SHOP_ID,TERM_ID,EOD_DATE,EOD_NO,DEN_NO,LINE_NO,KUBUN,POS_DATETIME,DELETE_FLG,KAIKEI_NAME,KAIKEI_TYPE,KAIKEI_ID,KAIKEI_QTY,KAIKEI_AZUKARI,KAIKEI_URIAGE) values (1,1,#2024/05/01#,1,2,1,1,#2024/05/01 11:00:00#,1,'現金',1,1,1,8800,8800)"));
+        int iErr = 0;
+        string sErr = "";
+        new clsSeisan_Tenken().proc_Exec_Seisan_Tenken("1", "1", "2", DAY, "1", "X", false, false, ref iErr, ref sErr, null, null);
+        frm点検レポート frm = new frm点検レポート();
+        frm.Show();
+        for (int i = 0; i < 100 && !部品<Panel>(frm, "Panel_Footer").Visible; i++) { Application.DoEvents(); Thread.Sleep(50); }
+
+        押す(frm, "Btn_R04_部門_ClickButtonArea", 部品<CButtonLib.CButton>(frm, "Btn_R04_部門"));
+        Assert.Contains("3,300", 部品<TextBox>(frm, "txt_JNL").Text);
+
+        押す(frm, "Btn_R81_会計取引明細_ClickButtonArea", 部品<CButtonLib.CButton>(frm, "Btn_R81_会計取引明細"));
+        Assert.Contains("000001", 部品<TextBox>(frm, "txt_JNL").Text);
+        Assert.DoesNotContain("000002", 部品<TextBox>(frm, "txt_JNL").Text);
+        frm.Close();
+    }
+
+    [Fact]
     public void The_date_dialog_sets_the_booking_date_of_the_check_report()
     {
         売上を作る();
