@@ -110,6 +110,19 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job2_staff_of_another_shop_is_stored_with_that_shop()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO MST_SHOP (SHOP_ID,SHOP_NAME,DELETE_FLG) VALUES (2,'支店',0)");
+        var f = new frmスタッフ管理();
+        Call(f, "Ctrl_Initialize", true);
+        F<TextBox>(f, "txt_StaffName").Text = "佐藤";
+        global.Set_ComboValue(F<ComboBox>(f, "combo_スタッフ店舗"), "2");
+        Answer(() => Call(f, "Btn_保存_ClickButtonArea", null, null));
+        Assert.Equal("2", One("SELECT SHOP_ID FROM MST_STAFF WHERE STAFF_ID='2'"));
+    }
+
+    [Fact]
     public void Job3_DM_extraction_csv_labels()
     {
         Init();
@@ -252,6 +265,20 @@ public class MenuStaffDMTests
         Answer(() => Call(f, "Btn_削除_ClickButtonArea", null, null));
         f.Close();
         Assert.Equal("0", One("SELECT count(*) FROM TRAN_YOYAKU"));
+    }
+
+    [Fact]
+    public void Job4_reservation_saved_twice_stays_one_booking()
+    {
+        Init();
+        User(1, "佐藤", "", DateTime.Today);
+        var f = new frm予約管理();
+        Call(f, "Show_新規予約受付");
+        F<ListView>(f, "listView_作業概要").Items[0].Checked = true;
+        F<TextBox>(f, "txt_USER_ID").Text = "1"; F<TextBox>(f, "txt_氏名").Text = "佐藤"; F<TextBox>(f, "txt_TEL").Text = "03-0000-0000";
+        Answer(() => Call(f, "Btn_予約登録_ClickButtonArea", null, null));
+        Answer(() => Call(f, "Btn_予約登録_ClickButtonArea", null, null));
+        Assert.Equal("1", One("SELECT count(*) FROM TRAN_YOYAKU"));
     }
 
     [Fact]
