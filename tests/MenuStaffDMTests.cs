@@ -169,6 +169,22 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job3_DM_auto_run_twice_lists_each_customer_once()
+    {
+        Init();
+        global.Set_DB_INI("SYSTEM", "DM管理_条件1", "2");
+        global.Set_DB_INI("SYSTEM", "DM管理_条件2", "30");
+        global.Set_DB_INI("SYSTEM", "DM管理_条件4_3", "3");
+        User(1, "来店40日前", "a@example.com", DateTime.Today.AddDays(-40));
+        var f = new frmDM発行管理();
+        Call(f, "frmDM発行管理_Load", null, null);
+        Answer(() => Call(f, "Btn_自動算出_ClickButtonArea", null, null));
+        Answer(() => Call(f, "Btn_自動算出_ClickButtonArea", null, null));
+        Assert.Equal("1", One("SELECT group_concat(USER_ID) FROM temp_DM_LIST"));
+        Assert.Single(F<ListView>(f, "listView_DM").Items);
+    }
+
+    [Fact]
     public void Job3_DM_mail_goes_to_selected_rows_of_this_shop_over_TLS()
     {
         Init();
