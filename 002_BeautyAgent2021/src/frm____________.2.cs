@@ -378,7 +378,7 @@ public partial class frm顧客施術データ_美容室用 : Form
         cmdText += " Where ";
         cmdText += "      USER_ID=" + m_sUSER_ID;
         cmdText += " ORDER BY ";
-        cmdText += "      EOD_DATE";
+        cmdText += "      EOD_DATE DESC";
         i_max = global.m_objDB.SQL_Select(cmdText, rtnDs);
 
         #endregion
