@@ -401,7 +401,14 @@ public class frmMST_理由_編集 : System.Windows.Forms.Form
         //-----
 
         //削除したメッセージ
-        @global.Show_MSG(this, new frmMsg(), "削除しました");
+        if (bolRET == true)
+        {
+            @global.Show_MSG(this, new frmMsg(), "削除しました");
+        }
+        else
+        {
+            @global.Show_ErrorMessage(this, new frmError(), "エラー発生：" + sSQL);
+        }
 
         //リストビューの更新
         Set_ListView_理由();
@@ -416,6 +423,10 @@ public class frmMST_理由_編集 : System.Windows.Forms.Form
     private void ListView_値割引_Click(object sender, System.EventArgs e)
     {
         ListView lv = (ListView)sender;
+        if (lv.SelectedItems.Count == 0)
+        {
+            return;
+        }
         // The type selects the combo entry, and the remaining fields are copied from sub-items 2
         // to 4.
         ListViewItem ListView = lv.SelectedItems[0];
