@@ -1346,7 +1346,14 @@ public class frmMST_値割引_編集 : System.Windows.Forms.Form
       sSql = sSql ?? "";
       Ret = global.m_objDB.SQL_Execute(sSql);
       
-      global.Show_MSG(this, new frmMsg(), "削除しました");
+      if (Ret == true)
+      {
+        global.Show_MSG(this, new frmMsg(), "削除しました");
+      }
+      else
+      {
+        global.Show_ErrorMessage(this, new frmError(), "エラー発生：" + sSql);
+      }
 
       //値割引一覧
       Set_ListView_値割引();
@@ -1360,6 +1367,10 @@ public class frmMST_値割引_編集 : System.Windows.Forms.Form
     private void ListView_値割引_Click(object sender, EventArgs e)
     {
       ListView lvw = (ListView)sender;
+      if (lvw.SelectedItems.Count == 0)
+      {
+        return;
+      }
       // Only the first selected row is loaded into the edit fields.
       System.Windows.Forms.ListViewItem lit = lvw.SelectedItems[0];
       string sNEWARIBIKI_ID = lit.SubItems[1].Text;
