@@ -131,9 +131,12 @@ public partial class frm顧客基本データ : Form
 
             sSql += ")";
 
-            // The insert result is overwritten by the update result below, so the save message
-            // reports only whether the UPDATE succeeded.
             iRet = global.m_objDB.SQL_Execute(sSql);
+            if (!iRet)
+            {
+                global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。\n\n入力内容を確認してください。");
+                return;
+            }
         }
 
         sSql = "";
