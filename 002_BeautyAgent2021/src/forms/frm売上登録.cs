@@ -5,7 +5,7 @@ using CButtonLib;
 
 /// <summary>
 /// 売上登録（お会計/チェックアウト）の本体：コントロール、状態、起動、部門・商品ボタン、在庫・最終来店日の更新。
-/// 画面は InitializeComponent～Part10、処理は frm____.2.cs と frm____Event_Ver2.cs にある。
+/// 画面は InitializeComponent～Part10、処理は frm売上登録.取引確定_明細操作.cs と frm売上登録.会計.cs にある。
 /// </summary>
 public partial class frm売上登録 : Form
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using CButtonLib;
 
 /// <summary>
-/// 顧客カルテの画面部品とボタン処理（コード本体は frm_______.4.cs / frm_______2021.cs）
+/// 顧客カルテの画面部品とボタン処理（コード本体は frm顧客基本データ.cs / frm顧客基本データ.保存_読込_履歴.cs）
 /// </summary>
 public partial class frm顧客基本データ
 {

@@ -7,7 +7,7 @@ using CButtonLib;
 
 /// <summary>
 /// 美容室用 施術カルテの画面部品と、パーマ・ストレート一覧・写真・保存／削除の振り分け
-/// （コード本体は frm____________.2.cs と Beauty_Agent_2021/frm___...cs）
+/// （コード本体は frm顧客施術データ_美容室用.cs と Beauty_Agent_2021/frm顧客施術データ_美容室用.カラー_ボタン.cs）
 /// </summary>
 public partial class frm顧客施術データ_美容室用
 {

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// 顧客検索の画面（コードは frm____.4.cs）。検索処理のある「一般」「ごみ箱」だけをタブに出す。
+/// 顧客検索の画面（コードは frm顧客検索.cs）。検索処理のある「一般」「ごみ箱」だけをタブに出す。
 /// 他の条件タブの部品は Ctrl_Initialize が初期化するので作るが、検索処理が無いので表示しない。
 /// </summary>
 public partial class frm顧客検索
