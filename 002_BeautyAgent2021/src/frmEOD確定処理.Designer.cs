@@ -167,7 +167,7 @@ public partial class frmEOD確定処理
         this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
         this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;
@@ -235,7 +235,7 @@ public partial class frmEOD確定処理
         this.Btn_閉じる.Corners.LowerRight = ((short)(0));
         this.Btn_閉じる.Corners.UpperLeft = ((short)(0));
         this.Btn_閉じる.Corners.UpperRight = ((short)(0));
-        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_閉じる.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_閉じる.FocalPoints.CenterPtX = 1F;
         this.Btn_閉じる.FocalPoints.CenterPtY = 0F;

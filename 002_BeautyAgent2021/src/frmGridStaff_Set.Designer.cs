@@ -73,7 +73,7 @@ partial class frmGridStaff_Set
             this.Btn_キャンセル.Corners.LowerRight = ((short)(3));
             this.Btn_キャンセル.Corners.UpperLeft = ((short)(3));
             this.Btn_キャンセル.Corners.UpperRight = ((short)(3));
-            this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_キャンセル.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_キャンセル.FocalPoints.CenterPtX = 1F;
             this.Btn_キャンセル.FocalPoints.CenterPtY = 0F;
@@ -130,7 +130,7 @@ partial class frmGridStaff_Set
             this.Btn_保存.Corners.LowerRight = ((short)(3));
             this.Btn_保存.Corners.UpperLeft = ((short)(3));
             this.Btn_保存.Corners.UpperRight = ((short)(3));
-            this.Btn_保存.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_保存.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_保存.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_保存.FocalPoints.CenterPtX = 1F;
             this.Btn_保存.FocalPoints.CenterPtY = 0F;
@@ -254,7 +254,7 @@ partial class frmGridStaff_Set
             this.Btn_削除.Corners.LowerRight = ((short)(3));
             this.Btn_削除.Corners.UpperLeft = ((short)(3));
             this.Btn_削除.Corners.UpperRight = ((short)(3));
-            this.Btn_削除.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_削除.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_削除.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_削除.FocalPoints.CenterPtX = 1F;
             this.Btn_削除.FocalPoints.CenterPtY = 0F;
@@ -311,7 +311,7 @@ partial class frmGridStaff_Set
             this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
             this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
             this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-            this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
             this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;

@@ -436,7 +436,7 @@ partial class frmシステム設定
         this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
         this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;
@@ -504,7 +504,7 @@ partial class frmシステム設定
         this.Btn_閉じる.Corners.LowerRight = ((short)(0));
         this.Btn_閉じる.Corners.UpperLeft = ((short)(0));
         this.Btn_閉じる.Corners.UpperRight = ((short)(0));
-        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_閉じる.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_閉じる.FocalPoints.CenterPtX = 1F;
         this.Btn_閉じる.FocalPoints.CenterPtY = 0F;
@@ -604,7 +604,7 @@ partial class frmシステム設定
         this.Btn_保存.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_保存.TextShadow = System.Drawing.Color.White;
         this.Btn_保存.UseMnemonic = true;
-        this.Btn_保存.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_保存.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_保存.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_保存_ClickButtonArea);
         // 
         // Btn_リロード
@@ -660,7 +660,7 @@ partial class frmシステム設定
         this.Btn_リロード.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_リロード.TextShadow = System.Drawing.Color.White;
         this.Btn_リロード.UseMnemonic = true;
-        this.Btn_リロード.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_リロード.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_リロード.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_リロード_ClickButtonArea);
         // 
         // tabControl1
@@ -749,7 +749,7 @@ partial class frmシステム設定
         this.Btn_郵便データ取込.Corners.LowerRight = ((short)(3));
         this.Btn_郵便データ取込.Corners.UpperLeft = ((short)(3));
         this.Btn_郵便データ取込.Corners.UpperRight = ((short)(3));
-        this.Btn_郵便データ取込.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_郵便データ取込.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_郵便データ取込.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_郵便データ取込.FocalPoints.CenterPtX = 1F;
         this.Btn_郵便データ取込.FocalPoints.CenterPtY = 0F;
@@ -855,7 +855,7 @@ partial class frmシステム設定
         this.Btn_住所ロード.Corners.LowerRight = ((short)(3));
         this.Btn_住所ロード.Corners.UpperLeft = ((short)(3));
         this.Btn_住所ロード.Corners.UpperRight = ((short)(3));
-        this.Btn_住所ロード.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_住所ロード.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_住所ロード.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_住所ロード.FocalPoints.CenterPtX = 1F;
         this.Btn_住所ロード.FocalPoints.CenterPtY = 0F;
@@ -1224,7 +1224,7 @@ partial class frmシステム設定
         this.Btn_自動設定.Corners.LowerRight = ((short)(3));
         this.Btn_自動設定.Corners.UpperLeft = ((short)(3));
         this.Btn_自動設定.Corners.UpperRight = ((short)(3));
-        this.Btn_自動設定.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_自動設定.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_自動設定.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_自動設定.FocalPoints.CenterPtX = 1F;
         this.Btn_自動設定.FocalPoints.CenterPtY = 0F;
@@ -1411,7 +1411,7 @@ partial class frmシステム設定
         this.Btn_一括印刷おまかせ設定.Corners.LowerRight = ((short)(3));
         this.Btn_一括印刷おまかせ設定.Corners.UpperLeft = ((short)(3));
         this.Btn_一括印刷おまかせ設定.Corners.UpperRight = ((short)(3));
-        this.Btn_一括印刷おまかせ設定.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+        this.Btn_一括印刷おまかせ設定.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_一括印刷おまかせ設定.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_一括印刷おまかせ設定.FocalPoints.CenterPtX = 1F;
         this.Btn_一括印刷おまかせ設定.FocalPoints.CenterPtY = 0F;
@@ -1514,7 +1514,7 @@ partial class frmシステム設定
         this.Btn_店舗情報挿入.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_店舗情報挿入.TextShadow = System.Drawing.Color.White;
         this.Btn_店舗情報挿入.UseMnemonic = true;
-        this.Btn_店舗情報挿入.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_店舗情報挿入.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_店舗情報挿入.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_店舗情報挿入_ClickButtonArea);
         // 
         // label39
@@ -1594,7 +1594,7 @@ partial class frmシステム設定
         this.Btn_文言リセット.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_文言リセット.TextShadow = System.Drawing.Color.White;
         this.Btn_文言リセット.UseMnemonic = true;
-        this.Btn_文言リセット.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_文言リセット.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_文言リセット.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_文言リセット_ClickButtonArea);
         // 
         // Btn_レシートロゴ登録案内
@@ -1650,7 +1650,7 @@ partial class frmシステム設定
         this.Btn_レシートロゴ登録案内.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_レシートロゴ登録案内.TextShadow = System.Drawing.Color.White;
         this.Btn_レシートロゴ登録案内.UseMnemonic = true;
-        this.Btn_レシートロゴ登録案内.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_レシートロゴ登録案内.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_レシートロゴ登録案内.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_レシートロゴ登録案内_ClickButtonArea);
         // 
         // txt_レシートF4
@@ -2293,7 +2293,7 @@ partial class frmシステム設定
         this.Btn_最終来店日_修復.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_最終来店日_修復.TextShadow = System.Drawing.Color.White;
         this.Btn_最終来店日_修復.UseMnemonic = true;
-        this.Btn_最終来店日_修復.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_最終来店日_修復.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_最終来店日_修復.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_最終来店日_修復_ClickButtonArea);
         // 
         // label74
@@ -2401,7 +2401,7 @@ partial class frmシステム設定
         this.Btn_年齢再計算.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_年齢再計算.TextShadow = System.Drawing.Color.White;
         this.Btn_年齢再計算.UseMnemonic = true;
-        this.Btn_年齢再計算.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_年齢再計算.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_年齢再計算.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_年齢再計算_ClickButtonArea);
         // 
         // label57
@@ -2647,7 +2647,7 @@ partial class frmシステム設定
         this.Btn_GMail_設定ヘルプ.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_GMail_設定ヘルプ.TextShadow = System.Drawing.Color.White;
         this.Btn_GMail_設定ヘルプ.UseMnemonic = true;
-        this.Btn_GMail_設定ヘルプ.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_GMail_設定ヘルプ.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_GMail_設定ヘルプ.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_GMail_設定ヘルプ_ClickButtonArea);
         // 
         // txt_SMTP_VIEW_NAME
@@ -2721,7 +2721,7 @@ partial class frmシステム設定
         this.Btn_GMail_プリセット.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_GMail_プリセット.TextShadow = System.Drawing.Color.White;
         this.Btn_GMail_プリセット.UseMnemonic = true;
-        this.Btn_GMail_プリセット.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_GMail_プリセット.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_GMail_プリセット.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_GMail_プリセット_ClickButtonArea);
         // 
         // txt_SMTP_PW
@@ -2874,7 +2874,7 @@ partial class frmシステム設定
         this.Btn_システムコードM編集.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_システムコードM編集.TextShadow = System.Drawing.Color.White;
         this.Btn_システムコードM編集.UseMnemonic = true;
-        this.Btn_システムコードM編集.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_システムコードM編集.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_システムコードM編集.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_システムコードM編集_ClickButtonArea);
         // 
         // label19
@@ -2940,7 +2940,7 @@ partial class frmシステム設定
         this.Btn_DB初期化.TextMargin = new System.Windows.Forms.Padding(2);
         this.Btn_DB初期化.TextShadow = System.Drawing.Color.White;
         this.Btn_DB初期化.UseMnemonic = true;
-        this.Btn_DB初期化.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_DB初期化.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_DB初期化.ClickButtonArea += new CButtonLib.CButton.ClickButtonAreaEventHandler(this.Btn_DB初期化_ClickButtonArea);
         // 
         // frmシステム設定

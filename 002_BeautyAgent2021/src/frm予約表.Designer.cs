@@ -453,7 +453,7 @@ partial class frm予約表 {
         this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.Linear;
+        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
         this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;
@@ -510,7 +510,7 @@ partial class frm予約表 {
         this.Btn_拡大縮小.Corners.LowerRight = ((short)(0));
         this.Btn_拡大縮小.Corners.UpperLeft = ((short)(0));
         this.Btn_拡大縮小.Corners.UpperRight = ((short)(0));
-        this.Btn_拡大縮小.FillType = CButtonLib.CButton.eFillType.Linear;
+        this.Btn_拡大縮小.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_拡大縮小.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_拡大縮小.FocalPoints.CenterPtX = 1F;
         this.Btn_拡大縮小.FocalPoints.CenterPtY = 0F;
@@ -567,7 +567,7 @@ partial class frm予約表 {
         this.Btn_閉じる.Corners.LowerRight = ((short)(0));
         this.Btn_閉じる.Corners.UpperLeft = ((short)(0));
         this.Btn_閉じる.Corners.UpperRight = ((short)(0));
-        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.Linear;
+        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_閉じる.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_閉じる.FocalPoints.CenterPtX = 1F;
         this.Btn_閉じる.FocalPoints.CenterPtY = 0F;
@@ -848,7 +848,7 @@ partial class frm予約表 {
         this.Btn_情報更新.Corners.LowerRight = ((short)(3));
         this.Btn_情報更新.Corners.UpperLeft = ((short)(3));
         this.Btn_情報更新.Corners.UpperRight = ((short)(3));
-        this.Btn_情報更新.FillType = CButtonLib.CButton.eFillType.Linear;
+        this.Btn_情報更新.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_情報更新.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_情報更新.FocalPoints.CenterPtX = 1F;
         this.Btn_情報更新.FocalPoints.CenterPtY = 0F;

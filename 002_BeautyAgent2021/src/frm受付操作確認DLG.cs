@@ -135,7 +135,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		this.Btn_受付変更.Corners.LowerRight = ((short)(3));
 		this.Btn_受付変更.Corners.UpperLeft = ((short)(3));
 		this.Btn_受付変更.Corners.UpperRight = ((short)(3));
-		this.Btn_受付変更.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+		this.Btn_受付変更.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.Btn_受付変更.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.Btn_受付変更.FocalPoints.CenterPtX = 1f;
 		this.Btn_受付変更.FocalPoints.CenterPtY = 0f;
@@ -201,7 +201,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		this.Btn_カルテ表示.Corners.LowerRight = ((short)(3));
 		this.Btn_カルテ表示.Corners.UpperLeft = ((short)(3));
 		this.Btn_カルテ表示.Corners.UpperRight = ((short)(3));
-		this.Btn_カルテ表示.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+		this.Btn_カルテ表示.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.Btn_カルテ表示.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.Btn_カルテ表示.FocalPoints.CenterPtX = 1f;
 		this.Btn_カルテ表示.FocalPoints.CenterPtY = 0f;
@@ -258,7 +258,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		this.Btn_キャンセル.Corners.LowerRight = ((short)(3));
 		this.Btn_キャンセル.Corners.UpperLeft = ((short)(3));
 		this.Btn_キャンセル.Corners.UpperRight = ((short)(3));
-		this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+		this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.Btn_キャンセル.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.Btn_キャンセル.FocalPoints.CenterPtX = 1f;
 		this.Btn_キャンセル.FocalPoints.CenterPtY = 0f;
@@ -315,7 +315,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		this.Btn_会計画面.Corners.LowerRight = ((short)(3));
 		this.Btn_会計画面.Corners.UpperLeft = ((short)(3));
 		this.Btn_会計画面.Corners.UpperRight = ((short)(3));
-		this.Btn_会計画面.FillType = CButtonLib.CButton.eFillType.LinearGradient;
+		this.Btn_会計画面.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.Btn_会計画面.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.Btn_会計画面.FocalPoints.CenterPtX = 1f;
 		this.Btn_会計画面.FocalPoints.CenterPtY = 0f;

@@ -54,7 +54,7 @@ partial class frm売上登録
         this.Btn_値割引11.Corners.LowerRight = ((short)(0));
         this.Btn_値割引11.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引11.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引11.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引11.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引11.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引11.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引11.FocalPoints.CenterPtY = ((float)(1F));
@@ -108,7 +108,7 @@ partial class frm売上登録
         this.Btn_値割引10.Corners.LowerRight = ((short)(0));
         this.Btn_値割引10.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引10.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引10.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引10.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引10.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引10.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引10.FocalPoints.CenterPtY = ((float)(1F));
@@ -162,7 +162,7 @@ partial class frm売上登録
         this.Btn_値割引09.Corners.LowerRight = ((short)(0));
         this.Btn_値割引09.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引09.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引09.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引09.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引09.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引09.FocalPoints.CenterPtX = ((float)(0.7154471F));
         this.Btn_値割引09.FocalPoints.CenterPtY = ((float)(0.9411765F));
@@ -216,7 +216,7 @@ partial class frm売上登録
         this.Btn_値割引08.Corners.LowerRight = ((short)(0));
         this.Btn_値割引08.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引08.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引08.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引08.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引08.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引08.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引08.FocalPoints.CenterPtY = ((float)(1F));
@@ -270,7 +270,7 @@ partial class frm売上登録
         this.Btn_値割引07.Corners.LowerRight = ((short)(0));
         this.Btn_値割引07.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引07.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引07.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引07.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引07.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引07.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引07.FocalPoints.CenterPtY = ((float)(1F));
@@ -324,7 +324,7 @@ partial class frm売上登録
         this.Btn_値割引06.Corners.LowerRight = ((short)(0));
         this.Btn_値割引06.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引06.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引06.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引06.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引06.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引06.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引06.FocalPoints.CenterPtY = ((float)(1F));
@@ -378,7 +378,7 @@ partial class frm売上登録
         this.Btn_値割引05.Corners.LowerRight = ((short)(0));
         this.Btn_値割引05.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引05.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引05.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引05.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引05.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引05.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引05.FocalPoints.CenterPtY = ((float)(1F));
@@ -432,7 +432,7 @@ partial class frm売上登録
         this.Btn_値割引04.Corners.LowerRight = ((short)(0));
         this.Btn_値割引04.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引04.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引04.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引04.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引04.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引04.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引04.FocalPoints.CenterPtY = ((float)(1F));
@@ -486,7 +486,7 @@ partial class frm売上登録
         this.Btn_値割引03.Corners.LowerRight = ((short)(0));
         this.Btn_値割引03.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引03.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引03.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引03.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引03.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引03.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引03.FocalPoints.CenterPtY = ((float)(1F));
@@ -540,7 +540,7 @@ partial class frm売上登録
         this.Btn_値割引02.Corners.LowerRight = ((short)(0));
         this.Btn_値割引02.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引02.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引02.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引02.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引02.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引02.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引02.FocalPoints.CenterPtY = ((float)(1F));
@@ -594,7 +594,7 @@ partial class frm売上登録
         this.Btn_値割引01.Corners.LowerRight = ((short)(0));
         this.Btn_値割引01.Corners.UpperLeft = ((short)(0));
         this.Btn_値割引01.Corners.UpperRight = ((short)(0));
-        this.Btn_値割引01.FillType = CButtonLib.CButton.eFillType.SolidFill;
+        this.Btn_値割引01.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_値割引01.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_値割引01.FocalPoints.CenterPtX = ((float)(0.725F));
         this.Btn_値割引01.FocalPoints.CenterPtY = ((float)(1F));

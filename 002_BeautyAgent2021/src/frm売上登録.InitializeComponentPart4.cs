@@ -63,7 +63,7 @@ public partial class frm売上登録 : Form
         this.Btn_商品02.Location = new System.Drawing.Point(129, 169);
         this.Btn_商品02.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_商品02.Name = "Btn_商品02";
-        this.Btn_商品02.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_商品02.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_商品02.SideImage = null;
         this.Btn_商品02.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_商品02.Size = new System.Drawing.Size(123, 51);
@@ -118,7 +118,7 @@ public partial class frm売上登録 : Form
         this.Btn_商品01.Location = new System.Drawing.Point(6, 169);
         this.Btn_商品01.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_商品01.Name = "Btn_商品01";
-        this.Btn_商品01.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_商品01.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_商品01.SideImage = null;
         this.Btn_商品01.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_商品01.Size = new System.Drawing.Size(123, 51);
@@ -173,7 +173,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門DN.Location = new System.Drawing.Point(501, 96);
         this.Btn_部門DN.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門DN.Name = "Btn_部門DN";
-        this.Btn_部門DN.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門DN.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門DN.SideImage = null;
         this.Btn_部門DN.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門DN.Size = new System.Drawing.Size(64, 51);
@@ -228,7 +228,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門UP.Location = new System.Drawing.Point(501, 45);
         this.Btn_部門UP.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門UP.Name = "Btn_部門UP";
-        this.Btn_部門UP.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門UP.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門UP.SideImage = null;
         this.Btn_部門UP.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門UP.Size = new System.Drawing.Size(64, 51);
@@ -283,7 +283,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門08.Location = new System.Drawing.Point(375, 96);
         this.Btn_部門08.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門08.Name = "Btn_部門08";
-        this.Btn_部門08.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門08.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門08.SideImage = null;
         this.Btn_部門08.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門08.Size = new System.Drawing.Size(123, 51);
@@ -338,7 +338,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門07.Location = new System.Drawing.Point(252, 96);
         this.Btn_部門07.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門07.Name = "Btn_部門07";
-        this.Btn_部門07.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門07.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門07.SideImage = null;
         this.Btn_部門07.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門07.Size = new System.Drawing.Size(123, 51);
@@ -393,7 +393,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門06.Location = new System.Drawing.Point(129, 96);
         this.Btn_部門06.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門06.Name = "Btn_部門06";
-        this.Btn_部門06.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門06.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門06.SideImage = null;
         this.Btn_部門06.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門06.Size = new System.Drawing.Size(123, 51);
@@ -448,7 +448,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門05.Location = new System.Drawing.Point(6, 96);
         this.Btn_部門05.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門05.Name = "Btn_部門05";
-        this.Btn_部門05.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門05.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門05.SideImage = null;
         this.Btn_部門05.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門05.Size = new System.Drawing.Size(123, 51);
@@ -503,7 +503,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門04.Location = new System.Drawing.Point(375, 45);
         this.Btn_部門04.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門04.Name = "Btn_部門04";
-        this.Btn_部門04.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門04.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門04.SideImage = null;
         this.Btn_部門04.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門04.Size = new System.Drawing.Size(123, 51);
@@ -558,7 +558,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門03.Location = new System.Drawing.Point(252, 45);
         this.Btn_部門03.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門03.Name = "Btn_部門03";
-        this.Btn_部門03.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門03.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門03.SideImage = null;
         this.Btn_部門03.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門03.Size = new System.Drawing.Size(123, 51);
@@ -613,7 +613,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門02.Location = new System.Drawing.Point(129, 45);
         this.Btn_部門02.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門02.Name = "Btn_部門02";
-        this.Btn_部門02.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門02.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門02.SideImage = null;
         this.Btn_部門02.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門02.Size = new System.Drawing.Size(123, 51);
@@ -668,7 +668,7 @@ public partial class frm売上登録 : Form
         this.Btn_部門01.Location = new System.Drawing.Point(6, 45);
         this.Btn_部門01.Margin = new System.Windows.Forms.Padding(0);
         this.Btn_部門01.Name = "Btn_部門01";
-        this.Btn_部門01.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.Btn_部門01.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_部門01.SideImage = null;
         this.Btn_部門01.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_部門01.Size = new System.Drawing.Size(123, 51);
@@ -757,7 +757,7 @@ public partial class frm売上登録 : Form
         this.CBtn_T_50.Location = new System.Drawing.Point(102, 480);
         this.CBtn_T_50.Margin = new System.Windows.Forms.Padding(0);
         this.CBtn_T_50.Name = "CBtn_T_50";
-        this.CBtn_T_50.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.CBtn_T_50.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.CBtn_T_50.SideImage = null;
         this.CBtn_T_50.SideImageSize = new System.Drawing.Size(48, 48);
         this.CBtn_T_50.Size = new System.Drawing.Size(95, 41);
@@ -812,7 +812,7 @@ public partial class frm売上登録 : Form
         this.CBtn_T_100.Location = new System.Drawing.Point(4, 480);
         this.CBtn_T_100.Margin = new System.Windows.Forms.Padding(0);
         this.CBtn_T_100.Name = "CBtn_T_100";
-        this.CBtn_T_100.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.CBtn_T_100.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.CBtn_T_100.SideImage = null;
         this.CBtn_T_100.SideImageSize = new System.Drawing.Size(48, 48);
         this.CBtn_T_100.Size = new System.Drawing.Size(95, 41);
@@ -867,7 +867,7 @@ public partial class frm売上登録 : Form
         this.CBtn_小計.Location = new System.Drawing.Point(4, 525);
         this.CBtn_小計.Margin = new System.Windows.Forms.Padding(0);
         this.CBtn_小計.Name = "CBtn_小計";
-        this.CBtn_小計.Shape = CButtonLib.CButton.eShape.Rectangle1;
+        this.CBtn_小計.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.CBtn_小計.SideImage = null;
         this.CBtn_小計.SideImageSize = new System.Drawing.Size(48, 48);
         this.CBtn_小計.Size = new System.Drawing.Size(95, m_i商品MAX_Item);

@@ -471,7 +471,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_T_CL.Corners.LowerRight = ((short)(5));
     this.CBtn_T_CL.Corners.UpperLeft = ((short)(5));
     this.CBtn_T_CL.Corners.UpperRight = ((short)(5));
-    this.CBtn_T_CL.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_T_CL.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_T_CL.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_T_CL.FocalPoints.CenterPtX = 0.725F;
@@ -538,7 +538,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_T_BS.Corners.LowerRight = ((short)(5));
     this.CBtn_T_BS.Corners.UpperLeft = ((short)(5));
     this.CBtn_T_BS.Corners.UpperRight = ((short)(5));
-    this.CBtn_T_BS.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_T_BS.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_T_BS.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_T_BS.FocalPoints.CenterPtX = 0.725F;
@@ -605,7 +605,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_T_KoSu.Corners.LowerRight = ((short)(5));
     this.CBtn_T_KoSu.Corners.UpperLeft = ((short)(5));
     this.CBtn_T_KoSu.Corners.UpperRight = ((short)(5));
-    this.CBtn_T_KoSu.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_T_KoSu.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_T_KoSu.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_T_KoSu.FocalPoints.CenterPtX = 0.725F;
@@ -674,7 +674,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_00.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_00.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_00.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_00.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_00.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_00.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_00.FocalPoints.CenterPtX = 0.725F;
@@ -741,7 +741,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_0.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_0.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_0.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_0.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_0.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_0.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_0.FocalPoints.CenterPtX = 0.725F;
@@ -809,7 +809,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_000.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_000.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_000.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_000.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_000.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_000.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_000.FocalPoints.CenterPtX = 0.725F;
@@ -876,7 +876,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_3.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_3.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_3.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_3.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_3.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_3.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_3.FocalPoints.CenterPtX = 0.725F;
@@ -944,7 +944,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_2.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_2.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_2.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_2.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_2.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_2.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_2.FocalPoints.CenterPtX = 0.725F;
@@ -1012,7 +1012,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_1.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_1.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_1.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_1.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_1.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_1.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_1.FocalPoints.CenterPtX = 0.725F;
@@ -1080,7 +1080,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form {
     this.CBtn_Ten_6.Corners.LowerRight = ((short)(5));
     this.CBtn_Ten_6.Corners.UpperLeft = ((short)(5));
     this.CBtn_Ten_6.Corners.UpperRight = ((short)(5));
-    this.CBtn_Ten_6.FillType = CButtonLib.CButton.eFillType.Linear;
+    this.CBtn_Ten_6.FillType = CButtonLib.CButton.eFillType.GradientLinear;
     this.CBtn_Ten_6.FillTypeLinear =
         System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
     this.CBtn_Ten_6.FocalPoints.CenterPtX = 0.725F;

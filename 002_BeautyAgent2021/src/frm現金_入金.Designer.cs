@@ -180,7 +180,7 @@ public partial class frm現金_入金
 		    this.button_Kubun12.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun12.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun12.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun12.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun12.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun12.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun12.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun12.FocalPoints.CenterPtY = 1F;
@@ -196,7 +196,7 @@ public partial class frm現金_入金
 		    this.button_Kubun12.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun12.Location = new System.Drawing.Point(822, 420);
 		    this.button_Kubun12.Name = "button_Kubun12";
-		    this.button_Kubun12.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun12.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun12.SideImage = null;
 		    this.button_Kubun12.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun12.Size = new System.Drawing.Size(74, 78);
@@ -236,7 +236,7 @@ public partial class frm現金_入金
 		    this.button_Kubun11.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun11.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun11.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun11.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun11.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun11.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun11.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun11.FocalPoints.CenterPtY = 1F;
@@ -252,7 +252,7 @@ public partial class frm現金_入金
 		    this.button_Kubun11.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun11.Location = new System.Drawing.Point(744, 420);
 		    this.button_Kubun11.Name = "button_Kubun11";
-		    this.button_Kubun11.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun11.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun11.SideImage = null;
 		    this.button_Kubun11.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun11.Size = new System.Drawing.Size(74, 78);
@@ -292,7 +292,7 @@ public partial class frm現金_入金
 		    this.button_Kubun10.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun10.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun10.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun10.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun10.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun10.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun10.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun10.FocalPoints.CenterPtY = 1F;
@@ -308,7 +308,7 @@ public partial class frm現金_入金
 		    this.button_Kubun10.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun10.Location = new System.Drawing.Point(666, 420);
 		    this.button_Kubun10.Name = "button_Kubun10";
-		    this.button_Kubun10.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun10.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun10.SideImage = null;
 		    this.button_Kubun10.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun10.Size = new System.Drawing.Size(74, 78);
@@ -348,7 +348,7 @@ public partial class frm現金_入金
 		    this.button_Kubun9.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun9.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun9.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun9.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun9.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun9.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun9.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun9.FocalPoints.CenterPtY = 1F;
@@ -364,7 +364,7 @@ public partial class frm現金_入金
 		    this.button_Kubun9.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun9.Location = new System.Drawing.Point(822, 332);
 		    this.button_Kubun9.Name = "button_Kubun9";
-		    this.button_Kubun9.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun9.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun9.SideImage = null;
 		    this.button_Kubun9.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun9.Size = new System.Drawing.Size(74, 78);
@@ -404,7 +404,7 @@ public partial class frm現金_入金
 		    this.button_Kubun8.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun8.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun8.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun8.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun8.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun8.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun8.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun8.FocalPoints.CenterPtY = 1F;
@@ -420,7 +420,7 @@ public partial class frm現金_入金
 		    this.button_Kubun8.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun8.Location = new System.Drawing.Point(744, 332);
 		    this.button_Kubun8.Name = "button_Kubun8";
-		    this.button_Kubun8.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun8.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun8.SideImage = null;
 		    this.button_Kubun8.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun8.Size = new System.Drawing.Size(74, 78);
@@ -460,7 +460,7 @@ public partial class frm現金_入金
 		    this.button_Kubun7.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun7.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun7.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun7.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun7.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun7.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun7.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun7.FocalPoints.CenterPtY = 1F;
@@ -476,7 +476,7 @@ public partial class frm現金_入金
 		    this.button_Kubun7.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun7.Location = new System.Drawing.Point(666, 332);
 		    this.button_Kubun7.Name = "button_Kubun7";
-		    this.button_Kubun7.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun7.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun7.SideImage = null;
 		    this.button_Kubun7.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun7.Size = new System.Drawing.Size(74, 78);
@@ -516,7 +516,7 @@ public partial class frm現金_入金
 		    this.button_Kubun6.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun6.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun6.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun6.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun6.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun6.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun6.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun6.FocalPoints.CenterPtY = 1F;
@@ -532,7 +532,7 @@ public partial class frm現金_入金
 		    this.button_Kubun6.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun6.Location = new System.Drawing.Point(822, 244);
 		    this.button_Kubun6.Name = "button_Kubun6";
-		    this.button_Kubun6.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun6.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun6.SideImage = null;
 		    this.button_Kubun6.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun6.Size = new System.Drawing.Size(74, 78);
@@ -572,7 +572,7 @@ public partial class frm現金_入金
 		    this.button_Kubun5.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun5.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun5.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun5.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun5.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun5.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun5.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun5.FocalPoints.CenterPtY = 1F;
@@ -588,7 +588,7 @@ public partial class frm現金_入金
 		    this.button_Kubun5.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun5.Location = new System.Drawing.Point(744, 244);
 		    this.button_Kubun5.Name = "button_Kubun5";
-		    this.button_Kubun5.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun5.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun5.SideImage = null;
 		    this.button_Kubun5.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun5.Size = new System.Drawing.Size(74, 78);
@@ -628,7 +628,7 @@ public partial class frm現金_入金
 		    this.button_Kubun4.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun4.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun4.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun4.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun4.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun4.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun4.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun4.FocalPoints.CenterPtY = 1F;
@@ -644,7 +644,7 @@ public partial class frm現金_入金
 		    this.button_Kubun4.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun4.Location = new System.Drawing.Point(666, 244);
 		    this.button_Kubun4.Name = "button_Kubun4";
-		    this.button_Kubun4.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun4.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun4.SideImage = null;
 		    this.button_Kubun4.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun4.Size = new System.Drawing.Size(74, 78);
@@ -684,7 +684,7 @@ public partial class frm現金_入金
 		    this.button_Kubun3.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun3.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun3.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun3.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun3.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun3.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun3.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun3.FocalPoints.CenterPtY = 1F;
@@ -700,7 +700,7 @@ public partial class frm現金_入金
 		    this.button_Kubun3.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun3.Location = new System.Drawing.Point(822, 156);
 		    this.button_Kubun3.Name = "button_Kubun3";
-		    this.button_Kubun3.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun3.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun3.SideImage = null;
 		    this.button_Kubun3.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun3.Size = new System.Drawing.Size(74, 78);
@@ -740,7 +740,7 @@ public partial class frm現金_入金
 		    this.button_Kubun2.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun2.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun2.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun2.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun2.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun2.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun2.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun2.FocalPoints.CenterPtY = 1F;
@@ -756,7 +756,7 @@ public partial class frm現金_入金
 		    this.button_Kubun2.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun2.Location = new System.Drawing.Point(744, 156);
 		    this.button_Kubun2.Name = "button_Kubun2";
-		    this.button_Kubun2.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun2.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun2.SideImage = null;
 		    this.button_Kubun2.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun2.Size = new System.Drawing.Size(74, 78);
@@ -796,7 +796,7 @@ public partial class frm現金_入金
 		    this.button_Kubun1.Corners.LowerRight = ((short)(6));
 		    this.button_Kubun1.Corners.UpperLeft = ((short)(6));
 		    this.button_Kubun1.Corners.UpperRight = ((short)(6));
-		    this.button_Kubun1.FillType = CButtonLib.CButton.eFillType.Gradient;
+		    this.button_Kubun1.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		    this.button_Kubun1.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		    this.button_Kubun1.FocalPoints.CenterPtX = 1F;
 		    this.button_Kubun1.FocalPoints.CenterPtY = 1F;
@@ -812,7 +812,7 @@ public partial class frm現金_入金
 		    this.button_Kubun1.ImageSize = new System.Drawing.Size(16, 16);
 		    this.button_Kubun1.Location = new System.Drawing.Point(666, 156);
 		    this.button_Kubun1.Name = "button_Kubun1";
-		    this.button_Kubun1.Shape = CButtonLib.CButton.eShape.Rounded;
+		    this.button_Kubun1.Shape = CButtonLib.CButton.eShape.Rectangle;
 		    this.button_Kubun1.SideImage = null;
 		    this.button_Kubun1.SideImageSize = new System.Drawing.Size(48, 48);
 		    this.button_Kubun1.Size = new System.Drawing.Size(74, 78);

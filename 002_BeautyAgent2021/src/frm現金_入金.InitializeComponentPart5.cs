@@ -58,7 +58,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num1.ImageSize = new System.Drawing.Size(16, 16);
         button_num1.Location = new System.Drawing.Point(32, 233);
         button_num1.Name = "button_num1";
-        button_num1.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num1.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num1.SideImage = null;
         button_num1.SideImageSize = new System.Drawing.Size(48, 48);
         button_num1.Size = new System.Drawing.Size(90, 58);
@@ -108,7 +108,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num3.ImageSize = new System.Drawing.Size(16, 16);
         button_num3.Location = new System.Drawing.Point(224, 233);
         button_num3.Name = "button_num3";
-        button_num3.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num3.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num3.SideImage = null;
         button_num3.SideImageSize = new System.Drawing.Size(48, 48);
         button_num3.Size = new System.Drawing.Size(90, 58);
@@ -158,7 +158,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num4.ImageSize = new System.Drawing.Size(16, 16);
         button_num4.Location = new System.Drawing.Point(32, 173);
         button_num4.Name = "button_num4";
-        button_num4.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num4.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num4.SideImage = null;
         button_num4.SideImageSize = new System.Drawing.Size(48, 48);
         button_num4.Size = new System.Drawing.Size(90, 58);
@@ -208,7 +208,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num7.ImageSize = new System.Drawing.Size(16, 16);
         button_num7.Location = new System.Drawing.Point(32, 113);
         button_num7.Name = "button_num7";
-        button_num7.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num7.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num7.SideImage = null;
         button_num7.SideImageSize = new System.Drawing.Size(48, 48);
         button_num7.Size = new System.Drawing.Size(90, 58);
@@ -258,7 +258,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num8.ImageSize = new System.Drawing.Size(16, 16);
         button_num8.Location = new System.Drawing.Point(128, 113);
         button_num8.Name = "button_num8";
-        button_num8.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num8.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num8.SideImage = null;
         button_num8.SideImageSize = new System.Drawing.Size(48, 48);
         button_num8.Size = new System.Drawing.Size(90, 58);
@@ -308,7 +308,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num0.ImageSize = new System.Drawing.Size(16, 16);
         button_num0.Location = new System.Drawing.Point(128, 293);
         button_num0.Name = "button_num0";
-        button_num0.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num0.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num0.SideImage = null;
         button_num0.SideImageSize = new System.Drawing.Size(48, 48);
         button_num0.Size = new System.Drawing.Size(90, 58);
@@ -358,7 +358,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num5.ImageSize = new System.Drawing.Size(16, 16);
         button_num5.Location = new System.Drawing.Point(128, 173);
         button_num5.Name = "button_num5";
-        button_num5.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num5.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num5.SideImage = null;
         button_num5.SideImageSize = new System.Drawing.Size(48, 48);
         button_num5.Size = new System.Drawing.Size(90, 58);
@@ -408,7 +408,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         button_num2.ImageSize = new System.Drawing.Size(16, 16);
         button_num2.Location = new System.Drawing.Point(128, 233);
         button_num2.Name = "button_num2";
-        button_num2.Shape = CButtonLib.CButton.eShape.Rect;
+        button_num2.Shape = CButtonLib.CButton.eShape.Rectangle;
         button_num2.SideImage = null;
         button_num2.SideImageSize = new System.Drawing.Size(48, 48);
         button_num2.Size = new System.Drawing.Size(90, 58);
@@ -502,7 +502,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         Btn_キャンセル.ImageSize = new System.Drawing.Size(24, 24);
         Btn_キャンセル.Location = new System.Drawing.Point(85, 4);
         Btn_キャンセル.Name = "Btn_キャンセル";
-        Btn_キャンセル.Shape = CButtonLib.CButton.eShape.Rect;
+        Btn_キャンセル.Shape = CButtonLib.CButton.eShape.Rectangle;
         Btn_キャンセル.SideImage = null;
         Btn_キャンセル.SideImageSize = new System.Drawing.Size(48, 48);
         Btn_キャンセル.Size = new System.Drawing.Size(64, 64);
@@ -554,7 +554,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         Btn_登録.ImageSize = new System.Drawing.Size(24, 24);
         Btn_登録.Location = new System.Drawing.Point(15, 4);
         Btn_登録.Name = "Btn_登録";
-        Btn_登録.Shape = CButtonLib.CButton.eShape.Rect;
+        Btn_登録.Shape = CButtonLib.CButton.eShape.Rectangle;
         Btn_登録.SideImage = null;
         Btn_登録.SideImageSize = new System.Drawing.Size(48, 48);
         Btn_登録.Size = new System.Drawing.Size(64, 64);
@@ -619,7 +619,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         Btn_ヘルプ.ImageSize = new System.Drawing.Size(16, 16);
         Btn_ヘルプ.Location = new System.Drawing.Point(930, -1);
         Btn_ヘルプ.Name = "Btn_ヘルプ";
-        Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Rect;
+        Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Rectangle;
         Btn_ヘルプ.SideImage = null;
         Btn_ヘルプ.SideImageSize = new System.Drawing.Size(48, 48);
         Btn_ヘルプ.Size = new System.Drawing.Size(48, 48);
@@ -683,7 +683,7 @@ public partial class frm現金_入金 : System.Windows.Forms.Form
         Btn_閉じる.ImageSize = new System.Drawing.Size(16, 16);
         Btn_閉じる.Location = new System.Drawing.Point(977, -1);
         Btn_閉じる.Name = "Btn_閉じる";
-        Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rect;
+        Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rectangle;
         Btn_閉じる.SideImage = null;
         Btn_閉じる.SideImageSize = new System.Drawing.Size(48, 48);
         Btn_閉じる.Size = new System.Drawing.Size(48, 48);

@@ -230,7 +230,7 @@ public class frm現金管理 : Form
         this.Btn_ドロワ開く.Corners.LowerRight = ((short)(0));
         this.Btn_ドロワ開く.Corners.UpperLeft = ((short)(0));
         this.Btn_ドロワ開く.Corners.UpperRight = ((short)(0));
-        this.Btn_ドロワ開く.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_ドロワ開く.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_ドロワ開く.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_ドロワ開く.FocalPoints.CenterPtX = 1F;
         this.Btn_ドロワ開く.FocalPoints.CenterPtY = 0F;
@@ -246,7 +246,7 @@ public class frm現金管理 : Form
         this.Btn_ドロワ開く.ImageSize = new System.Drawing.Size(24, 24);
         this.Btn_ドロワ開く.Location = new System.Drawing.Point(15, 4);
         this.Btn_ドロワ開く.Name = "Btn_ドロワ開く";
-        this.Btn_ドロワ開く.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_ドロワ開く.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_ドロワ開く.SideImage = null;
         this.Btn_ドロワ開く.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_ドロワ開く.Size = new System.Drawing.Size(64, 64);
@@ -299,7 +299,7 @@ public class frm現金管理 : Form
         this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
         this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.Gradient;
+        this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
         this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;
@@ -315,7 +315,7 @@ public class frm現金管理 : Form
         this.Btn_ヘルプ.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_ヘルプ.Location = new System.Drawing.Point(704, -1);
         this.Btn_ヘルプ.Name = "Btn_ヘルプ";
-        this.Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_ヘルプ.SideImage = null;
         this.Btn_ヘルプ.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_ヘルプ.Size = new System.Drawing.Size(48, 48);
@@ -367,7 +367,7 @@ public class frm現金管理 : Form
         this.Btn_閉じる.Corners.LowerRight = ((short)(0));
         this.Btn_閉じる.Corners.UpperLeft = ((short)(0));
         this.Btn_閉じる.Corners.UpperRight = ((short)(0));
-        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.Gradient;
+        this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.GradientLinear;
         this.Btn_閉じる.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_閉じる.FocalPoints.CenterPtX = 1F;
         this.Btn_閉じる.FocalPoints.CenterPtY = 0F;
@@ -383,7 +383,7 @@ public class frm現金管理 : Form
         this.Btn_閉じる.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_閉じる.Location = new System.Drawing.Point(751, -1);
         this.Btn_閉じる.Name = "Btn_閉じる";
-        this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_閉じる.SideImage = null;
         this.Btn_閉じる.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_閉じる.Size = new System.Drawing.Size(48, 48);
@@ -424,7 +424,7 @@ public class frm現金管理 : Form
         this.Btn_釣銭準備金.Corners.LowerRight = ((short)(0));
         this.Btn_釣銭準備金.Corners.UpperLeft = ((short)(0));
         this.Btn_釣銭準備金.Corners.UpperRight = ((short)(0));
-        this.Btn_釣銭準備金.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_釣銭準備金.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_釣銭準備金.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_釣銭準備金.FocalPoints.CenterPtX = 0.5104167F;
         this.Btn_釣銭準備金.FocalPoints.CenterPtY = 0.5520833F;
@@ -440,7 +440,7 @@ public class frm現金管理 : Form
         this.Btn_釣銭準備金.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_釣銭準備金.Location = new System.Drawing.Point(123, 175);
         this.Btn_釣銭準備金.Name = "Btn_釣銭準備金";
-        this.Btn_釣銭準備金.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_釣銭準備金.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_釣銭準備金.SideImage = null;
         this.Btn_釣銭準備金.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_釣銭準備金.Size = new System.Drawing.Size(96, 96);
@@ -480,7 +480,7 @@ public class frm現金管理 : Form
         this.Btn_出金.Corners.LowerRight = ((short)(0));
         this.Btn_出金.Corners.UpperLeft = ((short)(0));
         this.Btn_出金.Corners.UpperRight = ((short)(0));
-        this.Btn_出金.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_出金.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_出金.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_出金.FocalPoints.CenterPtX = 0.5F;
         this.Btn_出金.FocalPoints.CenterPtY = 0.5208333F;
@@ -496,7 +496,7 @@ public class frm現金管理 : Form
         this.Btn_出金.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_出金.Location = new System.Drawing.Point(275, 175);
         this.Btn_出金.Name = "Btn_出金";
-        this.Btn_出金.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_出金.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_出金.SideImage = null;
         this.Btn_出金.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_出金.Size = new System.Drawing.Size(96, 96);
@@ -536,7 +536,7 @@ public class frm現金管理 : Form
         this.Btn_入金.Corners.LowerRight = ((short)(0));
         this.Btn_入金.Corners.UpperLeft = ((short)(0));
         this.Btn_入金.Corners.UpperRight = ((short)(0));
-        this.Btn_入金.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_入金.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_入金.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_入金.FocalPoints.CenterPtX = 0.5416667F;
         this.Btn_入金.FocalPoints.CenterPtY = 0.5416667F;
@@ -552,7 +552,7 @@ public class frm現金管理 : Form
         this.Btn_入金.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_入金.Location = new System.Drawing.Point(427, 175);
         this.Btn_入金.Name = "Btn_入金";
-        this.Btn_入金.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_入金.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_入金.SideImage = null;
         this.Btn_入金.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_入金.Size = new System.Drawing.Size(96, 96);
@@ -592,7 +592,7 @@ public class frm現金管理 : Form
         this.Btn_回収.Corners.LowerRight = ((short)(0));
         this.Btn_回収.Corners.UpperLeft = ((short)(0));
         this.Btn_回収.Corners.UpperRight = ((short)(0));
-        this.Btn_回収.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_回収.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_回収.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_回収.FocalPoints.CenterPtX = 1F;
         this.Btn_回収.FocalPoints.CenterPtY = 0F;
@@ -608,7 +608,7 @@ public class frm現金管理 : Form
         this.Btn_回収.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_回収.Location = new System.Drawing.Point(579, 175);
         this.Btn_回収.Name = "Btn_回収";
-        this.Btn_回収.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_回収.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_回収.SideImage = null;
         this.Btn_回収.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_回収.Size = new System.Drawing.Size(96, 96);
@@ -648,7 +648,7 @@ public class frm現金管理 : Form
         this.Btn_両替.Corners.LowerRight = ((short)(0));
         this.Btn_両替.Corners.UpperLeft = ((short)(0));
         this.Btn_両替.Corners.UpperRight = ((short)(0));
-        this.Btn_両替.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_両替.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_両替.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_両替.FocalPoints.CenterPtX = 0.5F;
         this.Btn_両替.FocalPoints.CenterPtY = 0.5208333F;
@@ -664,7 +664,7 @@ public class frm現金管理 : Form
         this.Btn_両替.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_両替.Location = new System.Drawing.Point(351, 327);
         this.Btn_両替.Name = "Btn_両替";
-        this.Btn_両替.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_両替.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_両替.SideImage = null;
         this.Btn_両替.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_両替.Size = new System.Drawing.Size(96, 96);
@@ -704,7 +704,7 @@ public class frm現金管理 : Form
         this.Btn_最終有高.Corners.LowerRight = ((short)(0));
         this.Btn_最終有高.Corners.UpperLeft = ((short)(0));
         this.Btn_最終有高.Corners.UpperRight = ((short)(0));
-        this.Btn_最終有高.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_最終有高.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_最終有高.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_最終有高.FocalPoints.CenterPtX = 0.4791667F;
         this.Btn_最終有高.FocalPoints.CenterPtY = 0.5416667F;
@@ -720,7 +720,7 @@ public class frm現金管理 : Form
         this.Btn_最終有高.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_最終有高.Location = new System.Drawing.Point(199, 327);
         this.Btn_最終有高.Name = "Btn_最終有高";
-        this.Btn_最終有高.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_最終有高.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_最終有高.SideImage = null;
         this.Btn_最終有高.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_最終有高.Size = new System.Drawing.Size(96, 96);
@@ -760,7 +760,7 @@ public class frm現金管理 : Form
         this.Btn_現金計算.Corners.LowerRight = ((short)(0));
         this.Btn_現金計算.Corners.UpperLeft = ((short)(0));
         this.Btn_現金計算.Corners.UpperRight = ((short)(0));
-        this.Btn_現金計算.FillType = CButtonLib.CButton.eFillType.SolidColor;
+        this.Btn_現金計算.FillType = CButtonLib.CButton.eFillType.Solid;
         this.Btn_現金計算.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
         this.Btn_現金計算.FocalPoints.CenterPtX = 0.5F;
         this.Btn_現金計算.FocalPoints.CenterPtY = 0.5208333F;
@@ -776,7 +776,7 @@ public class frm現金管理 : Form
         this.Btn_現金計算.ImageSize = new System.Drawing.Size(16, 16);
         this.Btn_現金計算.Location = new System.Drawing.Point(503, 327);
         this.Btn_現金計算.Name = "Btn_現金計算";
-        this.Btn_現金計算.Shape = CButtonLib.CButton.eShape.Style2;
+        this.Btn_現金計算.Shape = CButtonLib.CButton.eShape.Rectangle;
         this.Btn_現金計算.SideImage = null;
         this.Btn_現金計算.SideImageSize = new System.Drawing.Size(48, 48);
         this.Btn_現金計算.Size = new System.Drawing.Size(96, 96);

@@ -61,15 +61,15 @@ namespace CButtonLib
         public enum eFillType
         {
             None = 0,
-            Solid = 1, SolidColor = 1, SolidFill = 1,
-            GradientLinear = 2, Gradient = 2, Linear = 2, LinearGradient = 2, Gradation = 2,
+            Solid = 1,
+            GradientLinear = 2,
             BlendVertical = 3,
         }
 
         public enum eShape
         {
-            Rectangle = 0, Rect = 0, Rectangle1 = 0,
-            Rounded = 1, Radius = 1, Style2 = 1,
+            Rectangle = 0,
+            Rounded = 1,
             Ellipse = 2,
         }
 

@@ -313,7 +313,7 @@ namespace Beauty_Agent_2021
             this.Btn_メール送信.ImageSize = new System.Drawing.Size(24, 24);
             this.Btn_メール送信.Location = new System.Drawing.Point(15, 4);
             this.Btn_メール送信.Name = "Btn_メール送信";
-            this.Btn_メール送信.Shape = CButtonLib.CButton.eShape.Radius;
+            this.Btn_メール送信.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_メール送信.SideImage = null;
             this.Btn_メール送信.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_メール送信.Size = new System.Drawing.Size(64, 64);
@@ -368,7 +368,7 @@ namespace Beauty_Agent_2021
             this.Btn_ヘルプ.Corners.LowerRight = ((short)(0));
             this.Btn_ヘルプ.Corners.UpperLeft = ((short)(0));
             this.Btn_ヘルプ.Corners.UpperRight = ((short)(0));
-            this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.Gradation;
+            this.Btn_ヘルプ.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_ヘルプ.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_ヘルプ.FocalPoints.CenterPtX = 1F;
             this.Btn_ヘルプ.FocalPoints.CenterPtY = 0F;
@@ -386,7 +386,7 @@ namespace Beauty_Agent_2021
             this.Btn_ヘルプ.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_ヘルプ.Location = new System.Drawing.Point(704, -1);
             this.Btn_ヘルプ.Name = "Btn_ヘルプ";
-            this.Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Radius;
+            this.Btn_ヘルプ.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_ヘルプ.SideImage = null;
             this.Btn_ヘルプ.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_ヘルプ.Size = new System.Drawing.Size(48, 48);
@@ -440,7 +440,7 @@ namespace Beauty_Agent_2021
             this.Btn_閉じる.Corners.LowerRight = ((short)(0));
             this.Btn_閉じる.Corners.UpperLeft = ((short)(0));
             this.Btn_閉じる.Corners.UpperRight = ((short)(0));
-            this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.Gradation;
+            this.Btn_閉じる.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_閉じる.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_閉じる.FocalPoints.CenterPtX = 1F;
             this.Btn_閉じる.FocalPoints.CenterPtY = 0F;
@@ -458,7 +458,7 @@ namespace Beauty_Agent_2021
             this.Btn_閉じる.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_閉じる.Location = new System.Drawing.Point(751, -1);
             this.Btn_閉じる.Name = "Btn_閉じる";
-            this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Radius;
+            this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_閉じる.SideImage = null;
             this.Btn_閉じる.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_閉じる.Size = new System.Drawing.Size(48, 48);
@@ -788,7 +788,7 @@ namespace Beauty_Agent_2021
             this.Btn_全選択.Corners.LowerRight = ((short)(3));
             this.Btn_全選択.Corners.UpperLeft = ((short)(3));
             this.Btn_全選択.Corners.UpperRight = ((short)(3));
-            this.Btn_全選択.FillType = CButtonLib.CButton.eFillType.Gradation;
+            this.Btn_全選択.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_全選択.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_全選択.FocalPoints.CenterPtX = 1F;
             this.Btn_全選択.FocalPoints.CenterPtY = 0F;
@@ -807,7 +807,7 @@ namespace Beauty_Agent_2021
             this.Btn_全選択.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_全選択.Location = new System.Drawing.Point(12, 104);
             this.Btn_全選択.Name = "Btn_全選択";
-            this.Btn_全選択.Shape = CButtonLib.CButton.eShape.Radius;
+            this.Btn_全選択.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_全選択.SideImage = null;
             this.Btn_全選択.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_全選択.Size = new System.Drawing.Size(41, 20);
@@ -850,7 +850,7 @@ namespace Beauty_Agent_2021
             this.Btn_全解除.Corners.LowerRight = ((short)(3));
             this.Btn_全解除.Corners.UpperLeft = ((short)(3));
             this.Btn_全解除.Corners.UpperRight = ((short)(3));
-            this.Btn_全解除.FillType = CButtonLib.CButton.eFillType.Gradation;
+            this.Btn_全解除.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_全解除.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_全解除.FocalPoints.CenterPtX = 1F;
             this.Btn_全解除.FocalPoints.CenterPtY = 0F;
@@ -869,7 +869,7 @@ namespace Beauty_Agent_2021
             this.Btn_全解除.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_全解除.Location = new System.Drawing.Point(58, 104);
             this.Btn_全解除.Name = "Btn_全解除";
-            this.Btn_全解除.Shape = CButtonLib.CButton.eShape.Radius;
+            this.Btn_全解除.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_全解除.SideImage = null;
             this.Btn_全解除.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_全解除.Size = new System.Drawing.Size(41, 20);

@@ -78,7 +78,7 @@
             this.Btn_予約変更.Corners.LowerRight = ((short)(3));
             this.Btn_予約変更.Corners.UpperLeft = ((short)(3));
             this.Btn_予約変更.Corners.UpperRight = ((short)(3));
-            this.Btn_予約変更.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_予約変更.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_予約変更.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_予約変更.FocalPoints.CenterPtX = 1F;
             this.Btn_予約変更.FocalPoints.CenterPtY = 0F;
@@ -95,7 +95,7 @@
             this.Btn_予約変更.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_予約変更.Location = new System.Drawing.Point(57, 175);
             this.Btn_予約変更.Name = "Btn_予約変更";
-            this.Btn_予約変更.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_予約変更.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_予約変更.SideImage = null;
             this.Btn_予約変更.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_予約変更.Size = new System.Drawing.Size(110, 32);
@@ -144,7 +144,7 @@
             this.Btn_カルテ表示.Corners.LowerRight = ((short)(3));
             this.Btn_カルテ表示.Corners.UpperLeft = ((short)(3));
             this.Btn_カルテ表示.Corners.UpperRight = ((short)(3));
-            this.Btn_カルテ表示.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_カルテ表示.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_カルテ表示.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_カルテ表示.FocalPoints.CenterPtX = 1F;
             this.Btn_カルテ表示.FocalPoints.CenterPtY = 0F;
@@ -161,7 +161,7 @@
             this.Btn_カルテ表示.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_カルテ表示.Location = new System.Drawing.Point(184, 175);
             this.Btn_カルテ表示.Name = "Btn_カルテ表示";
-            this.Btn_カルテ表示.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_カルテ表示.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_カルテ表示.SideImage = null;
             this.Btn_カルテ表示.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_カルテ表示.Size = new System.Drawing.Size(110, 32);
@@ -201,7 +201,7 @@
             this.Btn_キャンセル.Corners.LowerRight = ((short)(3));
             this.Btn_キャンセル.Corners.UpperLeft = ((short)(3));
             this.Btn_キャンセル.Corners.UpperRight = ((short)(3));
-            this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_キャンセル.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_キャンセル.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_キャンセル.FocalPoints.CenterPtX = 1F;
             this.Btn_キャンセル.FocalPoints.CenterPtY = 0F;
@@ -218,7 +218,7 @@
             this.Btn_キャンセル.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_キャンセル.Location = new System.Drawing.Point(311, 226);
             this.Btn_キャンセル.Name = "Btn_キャンセル";
-            this.Btn_キャンセル.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_キャンセル.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_キャンセル.SideImage = null;
             this.Btn_キャンセル.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_キャンセル.Size = new System.Drawing.Size(110, 32);
@@ -258,7 +258,7 @@
             this.Btn_会計画面.Corners.LowerRight = ((short)(3));
             this.Btn_会計画面.Corners.UpperLeft = ((short)(3));
             this.Btn_会計画面.Corners.UpperRight = ((short)(3));
-            this.Btn_会計画面.FillType = CButtonLib.CButton.eFillType.Gradient;
+            this.Btn_会計画面.FillType = CButtonLib.CButton.eFillType.GradientLinear;
             this.Btn_会計画面.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
             this.Btn_会計画面.FocalPoints.CenterPtX = 1F;
             this.Btn_会計画面.FocalPoints.CenterPtY = 0F;
@@ -275,7 +275,7 @@
             this.Btn_会計画面.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_会計画面.Location = new System.Drawing.Point(311, 175);
             this.Btn_会計画面.Name = "Btn_会計画面";
-            this.Btn_会計画面.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_会計画面.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_会計画面.SideImage = null;
             this.Btn_会計画面.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_会計画面.Size = new System.Drawing.Size(110, 32);

@@ -82,7 +82,7 @@ namespace Beauty_Agent_2021
             this.Btn_ランク1編集.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_ランク1編集.Location = new System.Drawing.Point(89, 61);
             this.Btn_ランク1編集.Name = "Btn_ランク1編集";
-            this.Btn_ランク1編集.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_ランク1編集.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_ランク1編集.SideImage = null;
             this.Btn_ランク1編集.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_ランク1編集.Size = new System.Drawing.Size(120, 30);
@@ -140,7 +140,7 @@ namespace Beauty_Agent_2021
             this.Btn_ランク2編集.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_ランク2編集.Location = new System.Drawing.Point(89, 106);
             this.Btn_ランク2編集.Name = "Btn_ランク2編集";
-            this.Btn_ランク2編集.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_ランク2編集.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_ランク2編集.SideImage = null;
             this.Btn_ランク2編集.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_ランク2編集.Size = new System.Drawing.Size(120, 30);
@@ -198,7 +198,7 @@ namespace Beauty_Agent_2021
             this.Btn_閉じる.ImageSize = new System.Drawing.Size(16, 16);
             this.Btn_閉じる.Location = new System.Drawing.Point(214, 156);
             this.Btn_閉じる.Name = "Btn_閉じる";
-            this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rounded;
+            this.Btn_閉じる.Shape = CButtonLib.CButton.eShape.Rectangle;
             this.Btn_閉じる.SideImage = null;
             this.Btn_閉じる.SideImageSize = new System.Drawing.Size(48, 48);
             this.Btn_閉じる.Size = new System.Drawing.Size(72, 30);
