@@ -81,7 +81,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun2.Corners.LowerRight = (short)6;
 		this.button_Kubun2.Corners.UpperLeft = (short)6;
 		this.button_Kubun2.Corners.UpperRight = (short)6;
-		this.button_Kubun2.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun2.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun2.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun2.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun2.FocalPoints.CenterPtY = 1f;
@@ -97,7 +97,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun2.ImageSize = new Size(16, 16);
 		this.button_Kubun2.Location = new Point(716, 174);
 		this.button_Kubun2.Name = "button_Kubun2";
-		this.button_Kubun2.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun2.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun2.SideImage = null;
 		this.button_Kubun2.SideImageSize = new Size(48, 48);
 		this.button_Kubun2.Size = new Size(74, 78);
@@ -130,7 +130,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun3.Corners.LowerRight = (short)6;
 		this.button_Kubun3.Corners.UpperLeft = (short)6;
 		this.button_Kubun3.Corners.UpperRight = (short)6;
-		this.button_Kubun3.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun3.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun3.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun3.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun3.FocalPoints.CenterPtY = 1f;
@@ -146,7 +146,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun3.ImageSize = new Size(16, 16);
 		this.button_Kubun3.Location = new Point(799, 174);
 		this.button_Kubun3.Name = "button_Kubun3";
-		this.button_Kubun3.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun3.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun3.SideImage = null;
 		this.button_Kubun3.SideImageSize = new Size(48, 48);
 		this.button_Kubun3.Size = new Size(74, 78);
@@ -179,7 +179,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun4.Corners.LowerRight = (short)6;
 		this.button_Kubun4.Corners.UpperLeft = (short)6;
 		this.button_Kubun4.Corners.UpperRight = (short)6;
-		this.button_Kubun4.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun4.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun4.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun4.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun4.FocalPoints.CenterPtY = 1f;
@@ -195,7 +195,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun4.ImageSize = new Size(16, 16);
 		this.button_Kubun4.Location = new Point(633, 260);
 		this.button_Kubun4.Name = "button_Kubun4";
-		this.button_Kubun4.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun4.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun4.SideImage = null;
 		this.button_Kubun4.SideImageSize = new Size(48, 48);
 		this.button_Kubun4.Size = new Size(74, 78);
@@ -228,7 +228,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun5.Corners.LowerRight = (short)6;
 		this.button_Kubun5.Corners.UpperLeft = (short)6;
 		this.button_Kubun5.Corners.UpperRight = (short)6;
-		this.button_Kubun5.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun5.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun5.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun5.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun5.FocalPoints.CenterPtY = 1f;
@@ -244,7 +244,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun5.ImageSize = new Size(16, 16);
 		this.button_Kubun5.Location = new Point(716, 260);
 		this.button_Kubun5.Name = "button_Kubun5";
-		this.button_Kubun5.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun5.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun5.SideImage = null;
 		this.button_Kubun5.SideImageSize = new Size(48, 48);
 		this.button_Kubun5.Size = new Size(74, 78);
@@ -277,7 +277,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun6.Corners.LowerRight = (short)6;
 		this.button_Kubun6.Corners.UpperLeft = (short)6;
 		this.button_Kubun6.Corners.UpperRight = (short)6;
-		this.button_Kubun6.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun6.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun6.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun6.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun6.FocalPoints.CenterPtY = 1f;
@@ -293,7 +293,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun6.ImageSize = new Size(16, 16);
 		this.button_Kubun6.Location = new Point(799, 260);
 		this.button_Kubun6.Name = "button_Kubun6";
-		this.button_Kubun6.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun6.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun6.SideImage = null;
 		this.button_Kubun6.SideImageSize = new Size(48, 48);
 		this.button_Kubun6.Size = new Size(74, 78);
@@ -326,7 +326,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun7.Corners.LowerRight = (short)6;
 		this.button_Kubun7.Corners.UpperLeft = (short)6;
 		this.button_Kubun7.Corners.UpperRight = (short)6;
-		this.button_Kubun7.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun7.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun7.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun7.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun7.FocalPoints.CenterPtY = 1f;
@@ -342,7 +342,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun7.ImageSize = new Size(16, 16);
 		this.button_Kubun7.Location = new Point(633, 346);
 		this.button_Kubun7.Name = "button_Kubun7";
-		this.button_Kubun7.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun7.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun7.SideImage = null;
 		this.button_Kubun7.SideImageSize = new Size(48, 48);
 		this.button_Kubun7.Size = new Size(74, 78);
@@ -375,7 +375,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun8.Corners.LowerRight = (short)6;
 		this.button_Kubun8.Corners.UpperLeft = (short)6;
 		this.button_Kubun8.Corners.UpperRight = (short)6;
-		this.button_Kubun8.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun8.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun8.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun8.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun8.FocalPoints.CenterPtY = 1f;
@@ -391,7 +391,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun8.ImageSize = new Size(16, 16);
 		this.button_Kubun8.Location = new Point(716, 346);
 		this.button_Kubun8.Name = "button_Kubun8";
-		this.button_Kubun8.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun8.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun8.SideImage = null;
 		this.button_Kubun8.SideImageSize = new Size(48, 48);
 		this.button_Kubun8.Size = new Size(74, 78);
@@ -424,7 +424,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun9.Corners.LowerRight = (short)6;
 		this.button_Kubun9.Corners.UpperLeft = (short)6;
 		this.button_Kubun9.Corners.UpperRight = (short)6;
-		this.button_Kubun9.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun9.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun9.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun9.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun9.FocalPoints.CenterPtY = 1f;
@@ -440,7 +440,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun9.ImageSize = new Size(16, 16);
 		this.button_Kubun9.Location = new Point(799, 346);
 		this.button_Kubun9.Name = "button_Kubun9";
-		this.button_Kubun9.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun9.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun9.SideImage = null;
 		this.button_Kubun9.SideImageSize = new Size(48, 48);
 		this.button_Kubun9.Size = new Size(74, 78);
@@ -473,7 +473,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun10.Corners.LowerRight = (short)6;
 		this.button_Kubun10.Corners.UpperLeft = (short)6;
 		this.button_Kubun10.Corners.UpperRight = (short)6;
-		this.button_Kubun10.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun10.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun10.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun10.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun10.FocalPoints.CenterPtY = 1f;
@@ -489,7 +489,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun10.ImageSize = new Size(16, 16);
 		this.button_Kubun10.Location = new Point(633, 432);
 		this.button_Kubun10.Name = "button_Kubun10";
-		this.button_Kubun10.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun10.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun10.SideImage = null;
 		this.button_Kubun10.SideImageSize = new Size(48, 48);
 		this.button_Kubun10.Size = new Size(74, 78);
@@ -522,7 +522,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun11.Corners.LowerRight = (short)6;
 		this.button_Kubun11.Corners.UpperLeft = (short)6;
 		this.button_Kubun11.Corners.UpperRight = (short)6;
-		this.button_Kubun11.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun11.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun11.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun11.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun11.FocalPoints.CenterPtY = 1f;
@@ -538,7 +538,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun11.ImageSize = new Size(16, 16);
 		this.button_Kubun11.Location = new Point(716, 432);
 		this.button_Kubun11.Name = "button_Kubun11";
-		this.button_Kubun11.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun11.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun11.SideImage = null;
 		this.button_Kubun11.SideImageSize = new Size(48, 48);
 		this.button_Kubun11.Size = new Size(74, 78);
@@ -571,7 +571,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun12.Corners.LowerRight = (short)6;
 		this.button_Kubun12.Corners.UpperLeft = (short)6;
 		this.button_Kubun12.Corners.UpperRight = (short)6;
-		this.button_Kubun12.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_Kubun12.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_Kubun12.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_Kubun12.FocalPoints.CenterPtX = 1f;
 		this.button_Kubun12.FocalPoints.CenterPtY = 1f;
@@ -587,7 +587,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_Kubun12.ImageSize = new Size(16, 16);
 		this.button_Kubun12.Location = new Point(799, 432);
 		this.button_Kubun12.Name = "button_Kubun12";
-		this.button_Kubun12.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_Kubun12.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_Kubun12.SideImage = null;
 		this.button_Kubun12.SideImageSize = new Size(48, 48);
 		this.button_Kubun12.Size = new Size(74, 78);
@@ -703,7 +703,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_CLR.Corners.LowerRight = (short)6;
 		this.button_CLR.Corners.UpperLeft = (short)6;
 		this.button_CLR.Corners.UpperRight = (short)6;
-		this.button_CLR.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_CLR.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_CLR.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_CLR.FocalPoints.CenterPtX = 0.4527363f;
 		this.button_CLR.FocalPoints.CenterPtY = 1f;
@@ -719,7 +719,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_CLR.ImageSize = new Size(16, 16);
 		this.button_CLR.Location = new Point(32, 293);
 		this.button_CLR.Name = "button_CLR";
-		this.button_CLR.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_CLR.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_CLR.SideImage = null;
 		this.button_CLR.SideImageSize = new Size(48, 48);
 		this.button_CLR.Size = new Size(90, 58);
@@ -750,7 +750,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_num9.Corners.LowerRight = (short)6;
 		this.button_num9.Corners.UpperLeft = (short)6;
 		this.button_num9.Corners.UpperRight = (short)6;
-		this.button_num9.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_num9.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_num9.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_num9.FocalPoints.CenterPtX = 0.4555556f;
 		this.button_num9.FocalPoints.CenterPtY = 0.7758621f;
@@ -766,7 +766,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_num9.ImageSize = new Size(16, 16);
 		this.button_num9.Location = new Point(224, 113);
 		this.button_num9.Name = "button_num9";
-		this.button_num9.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_num9.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_num9.SideImage = null;
 		this.button_num9.SideImageSize = new Size(48, 48);
 		this.button_num9.Size = new Size(90, 58);
@@ -797,7 +797,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_num6.Corners.LowerRight = (short)6;
 		this.button_num6.Corners.UpperLeft = (short)6;
 		this.button_num6.Corners.UpperRight = (short)6;
-		this.button_num6.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_num6.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_num6.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_num6.FocalPoints.CenterPtX = 0.4555556f;
 		this.button_num6.FocalPoints.CenterPtY = 0.8103448f;
@@ -813,7 +813,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_num6.ImageSize = new Size(16, 16);
 		this.button_num6.Location = new Point(224, 173);
 		this.button_num6.Name = "button_num6";
-		this.button_num6.Shape = (CButtonLib.CButton.eShape)(CButtonLib.CButton.eShape.Rectangle);
+		this.button_num6.Shape = CButtonLib.CButton.eShape.Rectangle;
 		this.button_num6.SideImage = null;
 		this.button_num6.SideImageSize = new Size(48, 48);
 		this.button_num6.Size = new Size(90, 58);
@@ -844,7 +844,7 @@ public partial class frm現金_出金 : System.Windows.Forms.Form
 		this.button_num1.Corners.LowerRight = (short)6;
 		this.button_num1.Corners.UpperLeft = (short)6;
 		this.button_num1.Corners.UpperRight = (short)6;
-		this.button_num1.FillType = (CButtonLib.CButton.eFillType)(CButtonLib.CButton.eFillType.GradientLinear);
+		this.button_num1.FillType = CButtonLib.CButton.eFillType.GradientLinear;
 		this.button_num1.FillTypeLinear = System.Drawing.Drawing2D.LinearGradientMode.ForwardDiagonal;
 		this.button_num1.FocalPoints.CenterPtX = 0.4555556f;
 		this.button_num1.FocalPoints.CenterPtY = 0.7413793f;
