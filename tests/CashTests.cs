@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// 現金管理（issue 7）：各画面をボタンから動かし、TRAN_POS_GENKIN の行と Device のジョブファイル（印刷・ドロワ）を見る
+/// 現金管理：各画面をボタンから動かし、TRAN_POS_GENKIN の行と Device のジョブファイル（印刷・ドロワ）を見る
 /// </summary>
 [Collection("DB")]
 public class CashTests : IDisposable

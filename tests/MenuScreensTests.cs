@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// The menu entries whose screen was missing (issue 11): slip search, check-in, backup, stock, and the
+/// The menu entries whose screen was missing: slip search, check-in, backup, stock, and the
 /// programs started for device settings and labour management.
 /// </summary>
 public class MenuScreensTests

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// 売上登録（issue 6）：画面のハンドラをそのまま呼び、ダイアログはタイマーで答える。
+/// 売上登録：画面のハンドラをそのまま呼び、ダイアログはタイマーで答える。
 /// </summary>
 public class SalesTests
 {

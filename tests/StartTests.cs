@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Xunit;
 
 /// <summary>
-/// The start (issue 2): settings store, system codes, the Access SQL stand-in, login and start of day.
+/// The start: settings store, system codes, the Access SQL stand-in, login and start of day.
 /// </summary>
 public class StartTests
 {
