@@ -56,7 +56,7 @@ internal static partial class global
     }
 
     /// <summary>
-    /// クラウド設定：最初のコミットに画面も設定も無い（005 はインストーラで、クラウドの設定はしない）
+    /// クラウド設定：このバージョンに画面も設定も無い（005 はインストーラで、クラウドの設定はしない）
     /// </summary>
     public static void Show_クラウド設定(Form m_frmOwner, string m_sArg)
     {
