@@ -239,7 +239,7 @@ public class ReportTests
         Assert.Equal("frm顧客施術データ_美容室用", sChart);
 
         frmSYSコード編集 sys = new frmSYSコード編集();
-        押す(sys, "frm最適提案日_Load");
+        押す(sys, "frmSYSコード編集_Load");
         ListView lv = 部品<ListView>(sys, "listView_設定");
         Assert.Contains(lv.Items.Cast<ListViewItem>(), it => it.SubItems[3].Text == "SHOP_TEL" && it.SubItems[4].Text == "03-1234-5678");
     }

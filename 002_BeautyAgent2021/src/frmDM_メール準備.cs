@@ -44,7 +44,7 @@ public class frmDM_メール準備 : System.Windows.Forms.Form
 		global.Set_CommonStyle(this);
 	}
 
-	private void frm最適提案日_Load(object sender, EventArgs e)
+	private void frmDM_メール準備_Load(object sender, EventArgs e)
 	{
 		Ctrl_Initialize();
 	}
@@ -735,7 +735,7 @@ public class frmDM_メール準備 : System.Windows.Forms.Form
 		this.Margin = new System.Windows.Forms.Padding(4);
 		this.Name = "frmDM_メール準備";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-		this.Load += new System.EventHandler(this.frm最適提案日_Load);
+		this.Load += new System.EventHandler(this.frmDM_メール準備_Load);
 		this.Panel_Footer.ResumeLayout(false);
 		this.Panel_Footer.PerformLayout();
 		this.Panel_Header.ResumeLayout(false);

@@ -866,7 +866,7 @@ partial class frmDM_自動設定
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmDM_自動設定";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frmDM_自動設定_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

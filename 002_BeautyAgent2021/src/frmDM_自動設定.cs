@@ -27,7 +27,7 @@ public partial class frmDM_自動設定 : Form
 	/// <summary>
 	/// ロード時
 	/// </summary>
-	private void frm最適提案日_Load(object sender, System.EventArgs e)
+	private void frmDM_自動設定_Load(object sender, System.EventArgs e)
 	{
         // コントロールの初期化
         Ctrl_Initialize();

@@ -562,7 +562,7 @@ public partial class frmEOD確定処理
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmEOD確定処理";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frmレポート_Load);
+        this.Load += new System.EventHandler(this.frmEOD確定処理_Load);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();
         this.Panel_Footer.ResumeLayout(false);

@@ -20,7 +20,7 @@ public partial class frmEOD確定処理 : System.Windows.Forms.Form {
   /// <summary>
   /// Empty but wired to Load in InitializeComponent; drop that hookup too if removing this.
   /// </summary>
-  private void frmレポート_Load(object sender, System.EventArgs e) {
+  private void frmEOD確定処理_Load(object sender, System.EventArgs e) {
 
   }
 

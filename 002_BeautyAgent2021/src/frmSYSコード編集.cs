@@ -20,7 +20,7 @@ public partial class frmSYSコード編集 : Form
     /// <summary>
     /// The designer wires this handler to Load, so a rename must be made there too.
     /// </summary>
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frmSYSコード編集_Load(object sender, EventArgs e)
     {
         //コントロールのInitialize.
         Ctrl_Initialize();

@@ -433,7 +433,7 @@ partial class frmカスタム項目編集
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmカスタム項目編集";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frmカスタム項目編集_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

@@ -13,7 +13,7 @@ public partial class frmカスタム項目編集 : System.Windows.Forms.Form
         global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frmカスタム項目編集_Load(object sender, EventArgs e)
     {
         this.Ctrl_Initialize();
     }

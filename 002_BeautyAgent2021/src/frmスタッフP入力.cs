@@ -44,7 +44,7 @@ public class frmスタッフP入力 : Form
 	}
 
 	//■メイン■
-	private void frm最適提案日_Load(object sender, EventArgs e) {
+	private void frmスタッフP入力_Load(object sender, EventArgs e) {
 		Ctrl_Initialize();
 		Call_Data("");
 	}
@@ -555,7 +555,7 @@ public class frmスタッフP入力 : Form
 		this.Margin = new System.Windows.Forms.Padding(4);
 		this.Name = "frmスタッフP入力";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-		this.Load += new System.EventHandler(this.frm最適提案日_Load);
+		this.Load += new System.EventHandler(this.frmスタッフP入力_Load);
 		this.Panel_Footer.ResumeLayout(false);
 		this.Panel_Header.ResumeLayout(false);
 		this.Panel_Header.PerformLayout();

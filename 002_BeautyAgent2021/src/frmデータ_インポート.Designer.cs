@@ -469,7 +469,7 @@ partial class frmデータ_インポート
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmデータ_インポート";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frmデータ_インポート_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

@@ -18,7 +18,7 @@ public partial class frmデータ_インポート : Form
         global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frmデータ_インポート_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
 

@@ -20,7 +20,7 @@ public class frmポップ通知 : Form
         @global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frmポップ通知_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
     }
@@ -299,7 +299,7 @@ public class frmポップ通知 : Form
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmポップ通知";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frmポップ通知_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

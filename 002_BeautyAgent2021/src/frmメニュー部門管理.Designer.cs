@@ -1688,7 +1688,7 @@ partial class frmメニュー部門管理
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frmメニュー部門管理";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frmメニュー管理_Load);
+        this.Load += new System.EventHandler(this.frmメニュー部門管理_Load);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();
         this.tabControl_MenuItem.ResumeLayout(false);

@@ -40,7 +40,7 @@ public partial class frmメニュー部門管理 : Form
         }
     }
 
-    private void frmメニュー管理_Load(object sender, EventArgs e)
+    private void frmメニュー部門管理_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
     }

@@ -37,7 +37,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		InitializeComponent();
 	}
 
-	private void frm予約操作確認DLG_Load(object sender, System.EventArgs e) {
+	private void frm受付操作確認DLG_Load(object sender, System.EventArgs e) {
 	}
 
 	private void Btn_キャンセル_ClickButtonArea(Object Sender, System.Windows.Forms.MouseEventArgs e) {
@@ -382,7 +382,7 @@ public class frm受付操作確認DLG : System.Windows.Forms.Form {
 		this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 		this.Name = "frm受付操作確認DLG";
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-		this.Load += new System.EventHandler(this.frm予約操作確認DLG_Load);
+		this.Load += new System.EventHandler(this.frm受付操作確認DLG_Load);
 		this.ResumeLayout(false);
 		this.PerformLayout();
 

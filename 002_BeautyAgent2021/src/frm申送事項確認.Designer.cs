@@ -320,7 +320,7 @@ partial class frm申送事項確認
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frm申送事項確認";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frm申送事項確認_Load);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();
         this.Panel_Footer.ResumeLayout(false);

@@ -24,7 +24,7 @@ public partial class frm申送事項確認 : Form
     //**                        ページのロード                       **
     //**                                                             **
     //*****************************************************************
-    private void frm最適提案日_Load(object sender, System.EventArgs e)
+    private void frm申送事項確認_Load(object sender, System.EventArgs e)
     {
         //***** 【 ﾌﾛﾝﾄ 】 コントロール初期設定
         Ctrl_Initialize();

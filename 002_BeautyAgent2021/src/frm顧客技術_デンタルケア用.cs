@@ -15,7 +15,7 @@ public partial class frm顧客技術_デンタルケア用 : Form
         global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客技術_デンタルケア用_Load(object sender, EventArgs e)
     {
         // イニシャライズ
         Ctrl_Initialize();

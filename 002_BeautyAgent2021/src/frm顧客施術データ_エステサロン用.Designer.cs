@@ -460,7 +460,7 @@ partial class frm顧客施術データ_エステサロン用
             this.Margin = new global::System.Windows.Forms.Padding(4);
             this.Name = "frm顧客施術データ_エステサロン用";
             this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new global::System.EventHandler(this.frm最適提案日_Load);
+            this.Load += new global::System.EventHandler(this.frm顧客施術データ_エステサロン用_Load);
             this.Panel_Footer.ResumeLayout(false);
             this.Panel_Header.ResumeLayout(false);
             this.Panel_Header.PerformLayout();

@@ -15,7 +15,7 @@ public partial class frm顧客施術データ_エステサロン用 : Form
 
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客施術データ_エステサロン用_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
     }

@@ -96,7 +96,7 @@ public class frm顧客施術データ_サロン汎用 : Form
         return long.TryParse(value, out number);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客施術データ_サロン汎用_Load(object sender, EventArgs e)
     {
         this.Label_Title.Text = this.m_sKARUTE_TITLE;
         this.Ctrl_Initialize();
@@ -340,7 +340,7 @@ public class frm顧客施術データ_サロン汎用 : Form
     /// Data loads on Shown rather than Load, so the form is already visible while the history query
     /// runs.
     /// </summary>
-    private void frm顧客施術_鍼灸院_Shown(object sender, EventArgs e)
+    private void frm顧客施術データ_サロン汎用_Shown(object sender, EventArgs e)
     {
         this.Call_Data(this.m_sUSER_ID);
     }
@@ -1488,8 +1488,8 @@ public class frm顧客施術データ_サロン汎用 : Form
         this.Margin = new Padding(4);
         this.Name = "frm顧客施術データ_サロン汎用";
         this.StartPosition = FormStartPosition.CenterScreen;
-        this.Load += new EventHandler(this.frm最適提案日_Load);
-        this.Shown += new EventHandler(this.frm顧客施術_鍼灸院_Shown);
+        this.Load += new EventHandler(this.frm顧客施術データ_サロン汎用_Load);
+        this.Shown += new EventHandler(this.frm顧客施術データ_サロン汎用_Shown);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

@@ -33,7 +33,7 @@ public class frm顧客施術データ_ネイルサロン用 : Form
         @global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客施術データ_ネイルサロン用_Load(object sender, EventArgs e)
     {
         this.Ctrl_Initialize();
     }
@@ -485,7 +485,7 @@ public class frm顧客施術データ_ネイルサロン用 : Form
         this.Margin = new Padding(4);
         this.Name = "frm顧客施術データ_ネイルサロン用";
         this.StartPosition = FormStartPosition.CenterScreen;
-        this.Load += new EventHandler(this.frm最適提案日_Load);
+        this.Load += new EventHandler(this.frm顧客施術データ_ネイルサロン用_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

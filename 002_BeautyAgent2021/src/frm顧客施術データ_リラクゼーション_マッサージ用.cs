@@ -30,7 +30,7 @@ public partial class frm顧客施術データ_リラクゼーション_マッサ
     //-------------------------------------------------
     // LOADイベント
     //-------------------------------------------------
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客施術データ_リラクゼーション_マッサージ用_Load(object sender, EventArgs e)
     {
         //-------------------------------------------------
         // 画面初期値設定

@@ -15,7 +15,7 @@ public partial class frm顧客施術データ_美容室用 : Form
         global.Set_CommonStyle(this);
     }
 
-    private void frm現金管理_Load(object sender, EventArgs e)
+    private void frm顧客施術データ_美容室用_Load(object sender, EventArgs e)
     {
         Label_Title.Text = m_sKARUTE_TITLE;
         // 必ず最初に

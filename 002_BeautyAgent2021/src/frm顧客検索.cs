@@ -277,7 +277,7 @@ public partial class frm顧客検索 : Form
         @global.Set_CommonStyle(this);
     }
 
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客検索_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
     }

@@ -181,7 +181,7 @@ public partial class frm顧客施術データ_美容室用
         Btn_保存 = frm共通部品.Set_Button(this, "Btn_保存", "保存", Color.SeaGreen, 150, 700, 130, 48, Btn_保存_ClickButtonArea);
         Btn_削除 = frm共通部品.Set_Button(this, "Btn_削除", "削除", Color.IndianRed, 290, 700, 130, 48, Btn_削除_ClickButtonArea);
 
-        Load += frm現金管理_Load;
+        Load += frm顧客施術データ_美容室用_Load;
         Shown += frm顧客施術データ_美容室用_Shown;
     }
 

@@ -20,7 +20,7 @@ public partial class frm顧客検索
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
         this.ControlBox = false;
         this.StartPosition = FormStartPosition.CenterScreen;
-        this.Load += new EventHandler(this.frm最適提案日_Load);
+        this.Load += new EventHandler(this.frm顧客検索_Load);
 
         // ヘッダ
         this.Panel_Header = new Panel();
