@@ -273,8 +273,7 @@ public class clsDB_XML
 
     public string getDQ()
     {
-        string retStr = '"'.ToString(); 
-        return retStr;
+        return '"'.ToString();
     }
 
     //文字列をカンマ区切りに変換

@@ -82,15 +82,13 @@ public class clsTisuu
     public double GetInput_Normal()
     {
         clsStr c = new clsStr();
-        double wari = c._wtol(input_a);
-        return wari;
+        return c._wtol(input_a);
     }
 
     public double GetInput_SP()
     {
         clsStr c = new clsStr();
-        double wari = c._wtol(input_b);
-        return wari;
+        return c._wtol(input_b);
     }
 
 

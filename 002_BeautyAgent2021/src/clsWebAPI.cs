@@ -218,7 +218,6 @@ public class clsWebAPI
 
         utfEnc.GetChars(utfBtyes, 0, utfBtyes.Length, utfChars, 0);
 
-        string utfStrings = new string(utfChars);
-        return utfStrings;
+        return new string(utfChars);
     }
 }
