@@ -124,7 +124,7 @@ public partial class frm現金_準備金 : Form
     public frm現金_準備金()
     {
         this.InitializeComponent();
-        @global.Set_CommonStyle((Form) this);
+        @global.Set_CommonStyle(this);
     }
 
     private clsIniFile GetIniFile() => @global.cINI;
@@ -258,7 +258,7 @@ public partial class frm現金_準備金 : Form
         // The slip is printed only after both records have been written. A print failure is shown
         // to the cashier but does not undo the saved records or stop the journal update below.
         if (!clsPosPrint.DoPrint_Genkin(ref this.cGenKin, ref stPrinterErr))
-            @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "印刷エラー\n\n" + stPrinterErr);
+            @global.Show_ErrorMessage(this, new frmError(), "印刷エラー\n\n" + stPrinterErr);
         // The journal update runs whether or not printing succeeded.
         this.cRegi.Update_E_Jnl();
     }
@@ -270,7 +270,7 @@ public partial class frm現金_準備金 : Form
         double num = this.countNote10000 + this.countNote5000 + this.countNote2000 + this.countNote1000 + this.countCoin500 + this.countCoin100 + this.countCoin50 + this.countCoin10 + this.countCoin5 + this.countCoin1;
         // The zero-float question is asked only for an empty count. Answering No leaves the form
         // open with nothing written. Any other answer goes on to save.
-        if (num <= 0.0 && @global.Show_MSG_YesNo((Form) this, (Form) new frmMsg_YesNo(), "釣銭準備金確認" + Environment.NewLine + Environment.NewLine + "釣銭準備金０円、よろしいですか？") == DialogResult.No)
+        if (num <= 0.0 && @global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "釣銭準備金確認" + Environment.NewLine + Environment.NewLine + "釣銭準備金０円、よろしいですか？") == DialogResult.No)
             return;
         this.Set_DB登録_proc();
         this.Show_ReturnWindow();
@@ -483,7 +483,7 @@ public partial class frm現金_準備金 : Form
 
     private void Btn_キャンセル_ClickButtonArea(object Sender, MouseEventArgs e) => this.Set_キャンセル_proc();
 
-    private void Btn_ヘルプ_ClickButtonArea(object Sender, MouseEventArgs e) => @global.Show_HELP_Proc((Form) this, "", "");
+    private void Btn_ヘルプ_ClickButtonArea(object Sender, MouseEventArgs e) => @global.Show_HELP_Proc(this, "", "");
 
     /// <summary>
     /// This closes the form directly, without the drawer wait and file clearing that cancel

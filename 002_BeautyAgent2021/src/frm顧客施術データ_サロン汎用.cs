@@ -226,7 +226,7 @@ public class frm顧客施術データ_サロン汎用 : Form
             // throw below, and the catch reports that as a failed save.
             if (!IsNumericId(this.m_sUSER_ID) || !IsNumericId(this.combo_施術担当.Text.Split(':')[0]))
             {
-                @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "保存に失敗しました。");
+                @global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。");
                 return;
             }
             if (tcId == "")
@@ -235,7 +235,7 @@ public class frm顧客施術データ_サロン汎用 : Form
                 // Get_NEW_USER_TEC_ID signals failure with -1.
                 if (tcId == "-1")
                 {
-                    @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "施術IDの取得に保存に失敗しました。");
+                    @global.Show_ErrorMessage(this, new frmError(), "施術IDの取得に保存に失敗しました。");
                     return;
                 }
                 // Set before the INSERT, because the editor now refers to this id.
@@ -278,7 +278,7 @@ public class frm顧客施術データ_サロン汎用 : Form
                 ok = @global.m_objDB.SQL_Execute(sql);
                 if (!ok)
                 {
-                    @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "保存に失敗しました。(ADD)" + sql);
+                    @global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。(ADD)" + sql);
                     return;
                 }
             }
@@ -305,7 +305,7 @@ public class frm顧客施術データ_サロン汎用 : Form
                 ok = @global.m_objDB.SQL_Execute(sql);
                 if (!ok)
                 {
-                    @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "保存に失敗しました。" + sql);
+                    @global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。" + sql);
                     return;
                 }
             }
@@ -316,7 +316,7 @@ public class frm顧客施術データ_サロン汎用 : Form
         }
         catch (Exception)
         {
-            @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "保存に失敗しました。" + sql);
+            @global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。" + sql);
         }
     }
 
@@ -418,7 +418,7 @@ public class frm顧客施術データ_サロン汎用 : Form
         // picked from the list.
         if (this.Label_TC_ID.Text == "")
         {
-            @global.Show_ErrorMessage((Form) this, (Form) new frmError(), "まず施術カルテIDを確定して下さい。（保存すると附番されます）");
+            @global.Show_ErrorMessage(this, new frmError(), "まず施術カルテIDを確定して下さい。（保存すると附番されます）");
         }
         else
         {
@@ -466,7 +466,7 @@ public class frm顧客施術データ_サロン汎用 : Form
         if (!Directory.Exists(dir))
         {
             string str = this.m_sUSER_ID + "の写真はありません";
-            @global.Show_ErrorMessage((Form) this, (Form) new frmMsg(), str);
+            @global.Show_ErrorMessage(this, new frmMsg(), str);
             this.label_写真情報.Text = str;
         }
         else
@@ -643,10 +643,10 @@ public class frm顧客施術データ_サロン汎用 : Form
         this.label2.Size = new Size(240, 13);
         this.label2.TabIndex = 26;
         this.label2.Text = "施術履歴を参照するには目的の日付をクリックしてください。\r\n";
-        this.Panel_Footer.Controls.Add((Control) this.Btn_印刷);
-        this.Panel_Footer.Controls.Add((Control) this.Btn_削除);
-        this.Panel_Footer.Controls.Add((Control) this.Btn_保存);
-        this.Panel_Footer.Controls.Add((Control) this.Btn_新規);
+        this.Panel_Footer.Controls.Add(this.Btn_印刷);
+        this.Panel_Footer.Controls.Add(this.Btn_削除);
+        this.Panel_Footer.Controls.Add(this.Btn_保存);
+        this.Panel_Footer.Controls.Add(this.Btn_新規);
         this.Panel_Footer.Dock = DockStyle.Bottom;
         this.Panel_Footer.Location = new Point(0, 527);
         this.Panel_Footer.Name = "Panel_Footer";
@@ -849,10 +849,10 @@ public class frm顧客施術データ_サロン汎用 : Form
         this.Btn_新規.TextShadow = Color.White;
         this.Btn_新規.UseMnemonic = true;
         this.Btn_新規.ClickButtonArea += new CButton.ClickButtonAreaEventHandler(this.Btn_新規_ClickButtonArea);
-        this.Panel_Header.Controls.Add((Control) this.Btn_ヘルプ);
-        this.Panel_Header.Controls.Add((Control) this.Label_Title);
-        this.Panel_Header.Controls.Add((Control) this.label2);
-        this.Panel_Header.Controls.Add((Control) this.Btn_閉じる);
+        this.Panel_Header.Controls.Add(this.Btn_ヘルプ);
+        this.Panel_Header.Controls.Add(this.Label_Title);
+        this.Panel_Header.Controls.Add(this.label2);
+        this.Panel_Header.Controls.Add(this.Btn_閉じる);
         this.Panel_Header.Dock = DockStyle.Top;
         this.Panel_Header.Location = new Point(0, 0);
         this.Panel_Header.Name = "Panel_Header";
@@ -974,19 +974,19 @@ public class frm顧客施術データ_サロン汎用 : Form
         this.txt_施術内容.ScrollBars = ScrollBars.Vertical;
         this.txt_施術内容.Size = new Size(561, 270);
         this.txt_施術内容.TabIndex = 34;
-        this.panel1.Controls.Add((Control) this.label_User_Image_Hint);
-        this.panel1.Controls.Add((Control) this.label47);
-        this.panel1.Controls.Add((Control) this.label_写真情報);
-        this.panel1.Controls.Add((Control) this.Btn_写真削除);
-        this.panel1.Controls.Add((Control) this.Btn_写真DIR表示);
-        this.panel1.Controls.Add((Control) this.Btn_写真サムネ表示);
-        this.panel1.Controls.Add((Control) this.Btn_写真追加);
-        this.panel1.Controls.Add((Control) this.listView_写真);
-        this.panel1.Controls.Add((Control) this.label4);
-        this.panel1.Controls.Add((Control) this.dtp_施術日付);
-        this.panel1.Controls.Add((Control) this.combo_施術担当);
-        this.panel1.Controls.Add((Control) this.label1);
-        this.panel1.Controls.Add((Control) this.txt_施術内容);
+        this.panel1.Controls.Add(this.label_User_Image_Hint);
+        this.panel1.Controls.Add(this.label47);
+        this.panel1.Controls.Add(this.label_写真情報);
+        this.panel1.Controls.Add(this.Btn_写真削除);
+        this.panel1.Controls.Add(this.Btn_写真DIR表示);
+        this.panel1.Controls.Add(this.Btn_写真サムネ表示);
+        this.panel1.Controls.Add(this.Btn_写真追加);
+        this.panel1.Controls.Add(this.listView_写真);
+        this.panel1.Controls.Add(this.label4);
+        this.panel1.Controls.Add(this.dtp_施術日付);
+        this.panel1.Controls.Add(this.combo_施術担当);
+        this.panel1.Controls.Add(this.label1);
+        this.panel1.Controls.Add(this.txt_施術内容);
         this.panel1.Location = new Point(222, 72);
         this.panel1.Name = "panel1";
         this.panel1.Size = new Size(570, 451);
@@ -1470,19 +1470,19 @@ public class frm顧客施術データ_サロン汎用 : Form
         this.BackColor = Color.White;
         this.ClientSize = new Size(798, 598);
         this.ControlBox = false;
-        this.Controls.Add((Control) this.label6);
-        this.Controls.Add((Control) this.ListView_施術履歴);
-        this.Controls.Add((Control) this.Label_TC_ID);
-        this.Controls.Add((Control) this.label7);
-        this.Controls.Add((Control) this.Btn_カルテ);
-        this.Controls.Add((Control) this.Btn_会計);
-        this.Controls.Add((Control) this.Label_USER_NAME);
-        this.Controls.Add((Control) this.label5);
-        this.Controls.Add((Control) this.Label_USER_ID);
-        this.Controls.Add((Control) this.label3);
-        this.Controls.Add((Control) this.panel1);
-        this.Controls.Add((Control) this.Panel_Footer);
-        this.Controls.Add((Control) this.Panel_Header);
+        this.Controls.Add(this.label6);
+        this.Controls.Add(this.ListView_施術履歴);
+        this.Controls.Add(this.Label_TC_ID);
+        this.Controls.Add(this.label7);
+        this.Controls.Add(this.Btn_カルテ);
+        this.Controls.Add(this.Btn_会計);
+        this.Controls.Add(this.Label_USER_NAME);
+        this.Controls.Add(this.label5);
+        this.Controls.Add(this.Label_USER_ID);
+        this.Controls.Add(this.label3);
+        this.Controls.Add(this.panel1);
+        this.Controls.Add(this.Panel_Footer);
+        this.Controls.Add(this.Panel_Header);
         this.Font = new Font("Meiryo UI", 10f);
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
         this.Margin = new Padding(4);
