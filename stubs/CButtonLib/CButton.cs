@@ -69,7 +69,6 @@ namespace CButtonLib
         public enum eShape
         {
             Rectangle = 0,
-            Rounded = 1,
             Ellipse = 2,
         }
 
