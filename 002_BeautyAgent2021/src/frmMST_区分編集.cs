@@ -63,7 +63,7 @@ private System.Drawing.Point mousePoint;
 	    this.Label_Title.Text += " - " + m_s1 + " (" + m_s2 + ")";
 	}
 
-    private void frm在庫区分管理_Load(object sender, System.EventArgs e)
+    private void frmMST_区分編集_Load(object sender, System.EventArgs e)
     {
         // Loading fills the list from the database and clears the input boxes.
         Ctrl_Initialize();
@@ -988,7 +988,7 @@ protected override void Dispose(bool disposing)
     	this.Margin = new System.Windows.Forms.Padding(4);
     	this.Name = "frmMST_区分編集";
     	this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-    	this.Load += new System.EventHandler(this.frm在庫区分管理_Load);
+    	this.Load += new System.EventHandler(this.frmMST_区分編集_Load);
     	this.Panel_Footer.ResumeLayout(false);
     	this.Panel_Header.ResumeLayout(false);
     	this.Panel_Header.PerformLayout();

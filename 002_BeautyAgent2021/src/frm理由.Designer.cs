@@ -726,7 +726,7 @@ public partial class frm理由 : System.Windows.Forms.Form
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frm理由";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frm理由_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

@@ -61,7 +61,7 @@ public partial class frm理由 : System.Windows.Forms.Form
 
     public frm理由() { InitializeComponent(); @global.Set_CommonStyle(this); }
 
-    private void frm最適提案日_Load(object sender, EventArgs e) { Ctrl_Initialize(); }
+    private void frm理由_Load(object sender, EventArgs e) { Ctrl_Initialize(); }
 
     private void Ctrl_Initialize ( ) { Set_理由リスト_proc(); Label_Title.Text = m_sTitle; }
 

@@ -378,7 +378,7 @@ partial class frm顧客仮登録
         this.Margin = new System.Windows.Forms.Padding(4);
         this.Name = "frm顧客仮登録";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-        this.Load += new System.EventHandler(this.frm最適提案日_Load);
+        this.Load += new System.EventHandler(this.frm顧客仮登録_Load);
         this.Panel_Footer.ResumeLayout(false);
         this.Panel_Header.ResumeLayout(false);
         this.Panel_Header.PerformLayout();

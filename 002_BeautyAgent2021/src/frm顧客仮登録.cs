@@ -52,7 +52,7 @@ public partial class frm顧客仮登録 : Form
     /// <summary>
     /// 　機能      :   フォーム処理のロード・初期化
     /// </summary>
-    private void frm最適提案日_Load(object sender, EventArgs e)
+    private void frm顧客仮登録_Load(object sender, EventArgs e)
     {
         Ctrl_Initialize();
     }

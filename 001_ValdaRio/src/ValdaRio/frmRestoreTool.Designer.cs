@@ -491,7 +491,7 @@ namespace ValdaRio
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "frmRestoreTool";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.frm最適提案日_Load);
+            this.Load += new System.EventHandler(this.frmRestoreTool_Load);
             this.Panel_Footer.ResumeLayout(false);
             this.Panel_Footer.PerformLayout();
             this.Panel_Header.ResumeLayout(false);

@@ -33,7 +33,7 @@ namespace ValdaRio
             global.Set_CommonStyle(this);
         }
 
-        private void frm最適提案日_Load(object sender, EventArgs e)
+        private void frmRestoreTool_Load(object sender, EventArgs e)
         {
             Ctrl_Initialize();
         }
