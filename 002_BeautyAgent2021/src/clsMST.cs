@@ -916,7 +916,7 @@ class clsMST
     public string Get_領収書金額対象(string m_s会計CD, string m_s得意先CD)
     {
         // Returns the account code unchanged. The customer code is not used.
-        return (string)m_s会計CD;
+        return m_s会計CD;
     }
 
     public string Get_得意先_クレジットFLG(string m_s得意先CD)

@@ -641,7 +641,7 @@ public partial class frmスタッフ管理 : Form {
             string m_sIMAGE_FILE = pict_ログイン写真.Tag.ToString();
 
             if (m_sIMAGE_FILE != null) {
-                if (File.Exists((string)m_sIMAGE_FILE)) {
+                if (File.Exists(m_sIMAGE_FILE)) {
 
                     //--------------------------------
                     // イメージ格納先

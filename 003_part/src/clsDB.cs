@@ -648,8 +648,7 @@ public class clsDB
 
 	public string getDQ()
 	{
-		string rtn = '"'.ToString();
-		return rtn;
+		return '"'.ToString();
 	}
 
 

@@ -286,8 +286,7 @@ public class clsStr
 
     public string getDQ()
     {
-        string s = '"'.ToString();
-        return s;
+        return '"'.ToString();
 
     }
     //カンマで区切られた文字列を文字単位のバイト配列に格
