@@ -7,7 +7,7 @@ using CButtonLib;
 
 /// <summary>
 /// 美容室用 施術カルテの画面部品と、パーマ・ストレート一覧・写真・保存／削除の振り分け
-/// （コード本体は frm____________.2.cs と Beauty_Agent_2021/frm___...cs）
+/// （コード本体は frm顧客施術データ_美容室用.cs と Beauty_Agent_2021/frm顧客施術データ_美容室用.カラー_ボタン.cs）
 /// </summary>
 public partial class frm顧客施術データ_美容室用
 {
@@ -181,7 +181,7 @@ public partial class frm顧客施術データ_美容室用
         Btn_保存 = frm共通部品.Set_Button(this, "Btn_保存", "保存", Color.SeaGreen, 150, 700, 130, 48, Btn_保存_ClickButtonArea);
         Btn_削除 = frm共通部品.Set_Button(this, "Btn_削除", "削除", Color.IndianRed, 290, 700, 130, 48, Btn_削除_ClickButtonArea);
 
-        Load += frm現金管理_Load;
+        Load += frm顧客施術データ_美容室用_Load;
         Shown += frm顧客施術データ_美容室用_Shown;
     }
 
