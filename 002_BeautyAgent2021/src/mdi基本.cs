@@ -466,15 +466,7 @@ public partial class mdi基本 : Form
     {
         global.Show_ログイン認証(this, "");
         // Re-applies the main menu and the menu bar so they match the role of whoever logged in through the dialog.
-        foreach (Form childForm in MdiChildren)
-        {
-            frmメインメニュー frmMenu = childForm as frmメインメニュー;
-            if (frmMenu != null)
-            {
-                frmMenu.Set_権限別ボタン_Proc();
-            }
-        }
-        Set_権限別ボタン_MDI_Proc();
+        global.Set_権限別ボタン_全画面_Proc();
     }
 
     //--------------------------------------------------

@@ -51,6 +51,15 @@ internal static partial class global
             return;
         }
         Set_ログインスタッフ(sID);
+        Set_権限別ボタン_全画面_Proc();
+        Show_MSG(m_mdiMain, new frmMsg(), "オペレータを変更しました。\n" + m_sSTAFF_NAME);
+    }
+
+    /// <summary>
+    /// ログイン中スタッフの権限でメニュー画面とシステムバーのボタンを設定し直す
+    /// </summary>
+    public static void Set_権限別ボタン_全画面_Proc()
+    {
         if (m_mdiMain != null)
         {
             foreach (Form frm in m_mdiMain.MdiChildren)
@@ -59,7 +68,6 @@ internal static partial class global
             }
             m_mdiMain.Set_権限別ボタン_MDI_Proc();
         }
-        Show_MSG(m_mdiMain, new frmMsg(), "オペレータを変更しました。\n" + m_sSTAFF_NAME);
     }
 
     public static void Show_BCD_Error(string m_sBCD)
