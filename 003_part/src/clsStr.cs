@@ -218,7 +218,7 @@ public class clsStr
                 s1 += s2;
             }
         }
-        if (s1.Length == 0) return 0;
+        if (s1.Length == 0 || s1 == "-") return 0;
         return Convert.ToInt32(s1);
     }
 
@@ -254,7 +254,7 @@ public class clsStr
                 s1 += s2;
             }
         }
-        if (s1.Length == 0) return "0";
+        if (s1.Length == 0 || s1 == "-") return "0";
         return s1;
     }
 
@@ -501,7 +501,7 @@ public class clsStr
         }
         s = return_Numeric_all_str(s);
         // Grouping uses the current culture's separator, so "1234567" gives "1,234,567" under
-        // ja-JP. A value beyond the Int64 range, or a leftover '.', throws.
+        // ja-JP. A value beyond the Int64 range throws.
         s = string.Format("{0:#,0}", Convert.ToInt64(s));
         return s;
     }
