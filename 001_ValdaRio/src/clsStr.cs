@@ -285,8 +285,7 @@ public class clsStr
 
     /// <summary>
     /// Reads the leading run of characters that IsNumeric accepts and stops at the first other
-    /// character. For example, "12ab3" gives 12. A '-' or '.' can slip into the run and make
-    /// Convert.ToInt32 throw.
+    /// character. For example, "12ab3" gives 12. A '-' is taken only in the first position.
     /// </summary>
     public int return_Numeric(string str)
     {
@@ -305,13 +304,13 @@ public class clsStr
         {
             cc = str.Substring(i, 1);
 
-            if (IsNumeric(cc) == false)
+            if (IsNumeric(cc) == false || (cc == "-" && i > 0))
                 break;
 
             bb = bb + cc;
 
         }
-        if (bb.Length == 0)
+        if (bb.Length == 0 || bb == "-")
             return 0;
 
         return Convert.ToInt32(bb);
@@ -356,7 +355,7 @@ public class clsStr
             }
         }
         
-        if (bb.Length == 0)
+        if (bb.Length == 0 || bb == "-")
             return 0;
 
         return Convert.ToInt32(bb);
@@ -401,7 +400,7 @@ public class clsStr
             }
         }
         
-        if (bb.Length == 0)
+        if (bb.Length == 0 || bb == "-")
             return "0";
 
         return bb;
@@ -725,7 +724,7 @@ public class clsStr
 
     /// <summary>
     /// IsNumeric runs first, so a null s returns 0. Strings such as "1.5" or "-" pass that check
-    /// and make Convert.ToInt32 throw.
+    /// and give 0 from the final parse.
     /// </summary>
     public int _wtoi(string s)
     {
@@ -739,7 +738,11 @@ public class clsStr
         if (s == "")
             return 0;
 
-        return Convert.ToInt32(s);
+        int v;
+        if (!int.TryParse(s, out v))
+            return 0;
+
+        return v;
 
     }
 
@@ -754,7 +757,11 @@ public class clsStr
         if (s == "")
             return 0;
 
-        return Convert.ToInt64(s);
+        Int64 v;
+        if (!Int64.TryParse(s, out v))
+            return 0;
+
+        return v;
 
     }
 
