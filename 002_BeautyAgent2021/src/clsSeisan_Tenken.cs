@@ -18,9 +18,8 @@ class clsSeisan_Tenken
     /// <summary>
     /// Runs one check (X) or settlement (Z, or Z9 to redo one) for a shop, close date and close
     /// number, and saves the report rows to TRAN_SEISAN_Z. It returns -1 with iErrorCode and strErr
-    /// set only when a precondition fails. Every other exit, including a caught exception or too
-    /// many slip headers, returns 0, so a caller cannot tell success from failure by the return
-    /// value. strCORP_CODE, bStored and bNebikiMaeJyunUriage are not read here.
+    /// set when a precondition fails or an exception is caught. Every other exit, including too
+    /// many slip headers, returns 0. strCORP_CODE, bStored and bNebikiMaeJyunUriage are not read here.
     /// </summary>
     public int proc_Exec_Seisan_Tenken(string strCORP_CODE, string m_sSHOP_ID, string m_sTERM_ID, string m_sEOD_DATE, string m_sEOD_NO, string X_or_Z, bool bStored, bool bNebikiMaeJyunUriage, ref int iErrorCode, ref string strErr, Label lblInfo1, Label lblInfo2)
     {
@@ -1968,6 +1967,9 @@ class clsSeisan_Tenken
             {
                 MessageBox.Show("★デバッグモード：ＯＮ\n\n" + ex.Message, "Z/X計算");
             }
+            iErrorCode = -1;
+            strErr = ex.Message;
+            return -1;
         }
 
         return 0;
