@@ -238,6 +238,12 @@ public class SalesTests
             Assert.True(Wait(() => (c = (clsRegi)F(frm, "cRegi")).m_i明細_LineNo == 1));
             Assert.Equal("102", c.m_oRs明細[0].PLU_CODE);
             Assert.Equal(1100m, c.m_oRs明細[0].Kingaku_Komi);
+            Send("4900000000011");                    // 画面が一つ目を読む前に二つ目が届いても
+            Send("4900000000028");
+            System.Threading.Thread.Sleep(300);
+            Assert.True(Wait(() => c.m_i明細_LineNo == 3));
+            Assert.Equal("101", c.m_oRs明細[1].PLU_CODE);
+            Assert.Equal("102", c.m_oRs明細[2].PLU_CODE);
         }
         finally
         {

@@ -5,11 +5,12 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 /// <summary>
-/// Shared scanner state. Windows read m_strBarcode after they receive the notify message.
+/// Shared scanner state. Windows take one code from m_qBarcode for each notify message.
 /// </summary>
 internal class global_device
 {
     public static string m_strBarcode = "";
+    public static System.Collections.Concurrent.ConcurrentQueue<string> m_qBarcode = new System.Collections.Concurrent.ConcurrentQueue<string>();
     public static bool m_bEnableScanner = true;
     public static bool m_bEndScanner = false;
 
@@ -116,11 +117,13 @@ internal class global_device
             {
                 if (global_device.m_hWnd != IntPtr.Zero)
                 {
+                    global_device.m_qBarcode.Enqueue(global_device.m_strBarcode);
                     global_device.SendNotifyMessage(global_device.m_hWnd.ToInt32(), 36864, 0, 0);
                 }
             }
             else
             {
+                global_device.m_qBarcode.Enqueue(global_device.m_strBarcode);
                 global_device.SendNotifyMessage(global_device.m_hWnd_RR.ToInt32(), 36864, 0, 0);
             }
         }
@@ -147,6 +150,7 @@ internal class global_device
     public static int SendCodeMessage(int hwnd, int msg, int wparam, int lparam, int iSuryo, string strBarcode)
     {
         global_device.m_strBarcode = strBarcode;
+        global_device.m_qBarcode.Enqueue(strBarcode);
         return global_device.SendNotifyMessage(hwnd, msg, wparam, lparam);
     }
 }

@@ -34,6 +34,7 @@ class global_device
     private static UdpClient m_ScannerUDP;
     private static UdpState m_UdpState;
     public static string m_strBarcode = "";
+    public static System.Collections.Concurrent.ConcurrentQueue<string> m_qBarcode = new System.Collections.Concurrent.ConcurrentQueue<string>();
     public static bool m_bEnableScanner = true;
     public static bool m_bEndScanner = false;
     public static bool messageReceived = false;
@@ -115,15 +116,17 @@ class global_device
             // all.
             if (m_hWnd_RR != null && m_hWnd_RR != (IntPtr)0)
             {
-                // Only a notification is sent; the receiving window reads the code from
-                // m_strBarcode, which the next datagram may overwrite. SendNotifyMessage does not
-                // wait for a window on another thread to handle it.
+                // Only a notification is sent; the receiving window takes the code from
+                // m_qBarcode, one per message, so the next datagram cannot overwrite it.
+                // SendNotifyMessage does not wait for a window on another thread to handle it.
+                m_qBarcode.Enqueue(receiveString);
                 SendNotifyMessage(m_hWnd_RR.ToInt32(), 0x9000, 0, 0);
             }
             else
             {
                 if (m_hWnd != null && m_hWnd != (IntPtr)0)
                 {
+                    m_qBarcode.Enqueue(receiveString);
                     SendNotifyMessage(m_hWnd.ToInt32(), 0x9000, 0, 0);
                 }
 
@@ -151,6 +154,7 @@ class global_device
         // Sets the shared barcode before notifying, so the target window reads strBarcode as if it
         // had been scanned. iSuryo is not used here.
         m_strBarcode = strBarcode;
+        m_qBarcode.Enqueue(strBarcode);
         return SendNotifyMessage(hwnd, msg, wparam, lparam);
     }
 }

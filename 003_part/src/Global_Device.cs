@@ -27,6 +27,7 @@ class global_device
     private static UdpClient m_ScannerUDP;                // スキャナーのUDP受信
     private static UdpState m_UdpState;
     public static string m_strBarcode = "";
+    public static System.Collections.Concurrent.ConcurrentQueue<string> m_qBarcode = new System.Collections.Concurrent.ConcurrentQueue<string>();   // 通知ごとのバーコード（通知の順に読む）
     public static bool m_bEnableScanner = true;   // スキャナー利用可能　true or 不可 false
     public static bool m_bEndScanner = false;   // プロジェクト終了時のスキャナー利用 true or なし false
 
@@ -143,14 +144,17 @@ class global_device
                 // 受信イベントの通知（非同期）
                 if (m_hWnd_RR != System.IntPtr.Zero)
                 {
-                    // SendNotifyMessage carries no text, so the receiving window must read
-                    // m_strBarcode itself; a second datagram arriving first overwrites the earlier
-                    // code. The m_hWnd_RR window, when set, takes precedence over m_hWnd.
+                    // SendNotifyMessage carries no text, so each code is queued in m_qBarcode and
+                    // the receiving window takes one per message; a second datagram arriving first
+                    // does not overwrite the earlier code. The m_hWnd_RR window, when set, takes
+                    // precedence over m_hWnd.
+                    m_qBarcode.Enqueue(receiveCode);
                     SendNotifyMessage(m_hWnd_RR.ToInt32(), UM_BARCODE, 0, 0);
                 }
                 else
                     if (m_hWnd != System.IntPtr.Zero)
                 {
+                    m_qBarcode.Enqueue(receiveCode);
                     SendNotifyMessage(m_hWnd.ToInt32(), UM_BARCODE, 0, 0);
                 }
 
@@ -186,6 +190,7 @@ class global_device
         // The barcode is stored before notifying so the window reads the new value; iSuryo is not
         // used.
         m_strBarcode = strBarcode;
+        m_qBarcode.Enqueue(strBarcode);
 
         return SendNotifyMessage(hwnd, msg, wparam, lparam);
     }
