@@ -58,6 +58,27 @@ public class PrinterDirectWinTests
     }
 
     [Fact]
+    public void The_logo_is_printed_with_the_left_and_right_key_codes_of_the_ini()
+    {
+        string sPrinter = "TEST_" + Guid.NewGuid().ToString("N");
+        clsIniFile ini = new clsIniFile();
+        ini.Init(Path.Combine(m_sDir, "Printer_DirectWin.ini"));
+        ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_L", "48");
+        ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_R", "49");
+        try
+        {
+            new clsPrintJob(m_sDir).DoJob(Job("###", "<TYPE_GENKIN_JYUNBIKIN>", S, "<PRINTER_NAME>" + sPrinter, "<LOGO>", S,
+                "<<HEADER>>", "<KUBUN>         10", "<POS_DATE>      2024/05/01", "<POS_TIME>      101500"));
+        }
+        finally
+        {
+            ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_L", "");
+            ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_R", "");
+        }
+        Assert.Contains("\u001d(L\u0006\u0000" + "0E01\u0001\u0001", Printed(sPrinter));     // GS ( L pL pH m fn kc1 kc2：キーコード L=48 "0"、R=49 "1"
+    }
+
+    [Fact]
     public void A_job_the_formatter_cannot_read_is_answered_with_ERROR_DAT()
     {
         string sFile = Job("###", S, "x");

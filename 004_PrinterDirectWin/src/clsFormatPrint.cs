@@ -1387,7 +1387,7 @@ class clsFormatPrint
             return true;
 
         m_objDirectWin.m_bLOGO_L = (byte)m_iLogoKeyCode_L;
-        m_objDirectWin.m_bLOGO_R = (byte)m_iLogoKeyCode_L;
+        m_objDirectWin.m_bLOGO_R = (byte)m_iLogoKeyCode_R;
 
         String kttn = "";
         // m_iLogoOLDcom_FLG 1 chooses the older bitmap command form.
