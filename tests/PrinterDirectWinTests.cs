@@ -79,6 +79,29 @@ public class PrinterDirectWinTests
     }
 
     [Fact]
+    public void A_receipt_wording_cleared_in_the_settings_is_not_printed_on_the_next_job()
+    {
+        string sPrinter = "TEST_" + Guid.NewGuid().ToString("N");
+        string[] lines = { S, "<PRINTER_NAME>" + sPrinter, "<TYPE_URIAGE>", S, "<<HEADER>>", "<TERM_CODE>     1", "<DEN_NO>        124", S };
+        clsIniFile ini = new clsIniFile();
+        ini.Init(Path.Combine(m_sDir, "Printer_DirectWin.ini"));
+        clsPrintJob job = new clsPrintJob(m_sDir);
+        try
+        {
+            ini.SetPara("SYSTEM", "Ryoushusho_MongonHenkou", "御領収書");
+            Assert.True(job.DoJob(Job("###", lines)));
+            Assert.Contains("御領収書", Printed(sPrinter));
+        }
+        finally
+        {
+            ini.SetPara("SYSTEM", "Ryoushusho_MongonHenkou", "");
+        }
+        // 設定画面で文言変更を空にしたら、同じサービスの次のジョブから元の「領収書」に戻る
+        Assert.True(job.DoJob(Job("###", lines)));
+        Assert.DoesNotContain("御領収書", Printed(sPrinter));
+    }
+
+    [Fact]
     public void A_job_the_formatter_cannot_read_is_answered_with_ERROR_DAT()
     {
         string sFile = Job("###", S, "x");

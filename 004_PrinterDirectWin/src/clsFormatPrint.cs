@@ -1157,39 +1157,37 @@ class clsFormatPrint
     }
 
     /// <summary>
-    /// Applies per-store wording overrides to m_strText1, copies it into m_strText, and then
-    /// dispatches on m_iType. Always returns true; print failures inside the helpers do not reach
-    /// the caller.
+    /// Copies m_strText1 into m_strText, applies the per-store wording overrides to m_strText, and
+    /// then dispatches on m_iType. Always returns true; print failures inside the helpers do not
+    /// reach the caller.
     /// </summary>
     public bool Print(ref String msg)
     {
         Boolean retB = false;
 
+        // Clear 清除する
+        Array.Copy(m_strText1, m_strText, m_strText1.Length);
+
         // **** ここで文言を再設定する
 
         // 領収書
         if (m_s領収書_文言変更 != "")
-            m_strText1[0] = m_s領収書_文言変更;
+            m_strText[0] = m_s領収書_文言変更;
 
         if (m_sテーブル番号文言 != "")
-            m_strText1[16] = m_sテーブル番号文言;
+            m_strText[16] = m_sテーブル番号文言;
 
         // 領収書 明細文言 ＤＢ取得文言
         if (@global.m_s領収書_明細タイトル != "")
-            m_strText1[41] = @global.m_s領収書_明細タイトル;
+            m_strText[41] = @global.m_s領収書_明細タイトル;
 
         // 滞留時間レポート ＤＢ取得文言
         if (@global.m_sCI文言 != "")
-            m_strText1[51] = @global.m_sCI文言;
+            m_strText[51] = @global.m_sCI文言;
         if (@global.m_sCO文言 != "")
-            m_strText1[52] = @global.m_sCO文言;
+            m_strText[52] = @global.m_sCO文言;
         if (@global.m_s滞留時間文言 != "")
-            m_strText1[53] = @global.m_s滞留時間文言;
-
-
-
-        // Clear 清除する
-        Array.Copy(m_strText1, m_strText, m_strText1.Length);
+            m_strText[53] = @global.m_s滞留時間文言;
 
 
         switch (m_iType)
