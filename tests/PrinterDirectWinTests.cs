@@ -58,6 +58,50 @@ public class PrinterDirectWinTests
     }
 
     [Fact]
+    public void The_logo_is_printed_with_the_left_and_right_key_codes_of_the_ini()
+    {
+        string sPrinter = "TEST_" + Guid.NewGuid().ToString("N");
+        clsIniFile ini = new clsIniFile();
+        ini.Init(Path.Combine(m_sDir, "Printer_DirectWin.ini"));
+        ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_L", "48");
+        ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_R", "49");
+        try
+        {
+            new clsPrintJob(m_sDir).DoJob(Job("###", "<TYPE_GENKIN_JYUNBIKIN>", S, "<PRINTER_NAME>" + sPrinter, "<LOGO>", S,
+                "<<HEADER>>", "<KUBUN>         10", "<POS_DATE>      2024/05/01", "<POS_TIME>      101500"));
+        }
+        finally
+        {
+            ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_L", "");
+            ini.SetPara("SYSTEM", "Printer_Logo_KeyCode_R", "");
+        }
+        Assert.Contains("\u001d(L\u0006\u0000" + "0E01\u0001\u0001", Printed(sPrinter));     // GS ( L pL pH m fn kc1 kc2：キーコード L=48 "0"、R=49 "1"
+    }
+
+    [Fact]
+    public void A_receipt_wording_cleared_in_the_settings_is_not_printed_on_the_next_job()
+    {
+        string sPrinter = "TEST_" + Guid.NewGuid().ToString("N");
+        string[] lines = { S, "<PRINTER_NAME>" + sPrinter, "<TYPE_URIAGE>", S, "<<HEADER>>", "<TERM_CODE>     1", "<DEN_NO>        124", S };
+        clsIniFile ini = new clsIniFile();
+        ini.Init(Path.Combine(m_sDir, "Printer_DirectWin.ini"));
+        clsPrintJob job = new clsPrintJob(m_sDir);
+        try
+        {
+            ini.SetPara("SYSTEM", "Ryoushusho_MongonHenkou", "御領収書");
+            Assert.True(job.DoJob(Job("###", lines)));
+            Assert.Contains("御領収書", Printed(sPrinter));
+        }
+        finally
+        {
+            ini.SetPara("SYSTEM", "Ryoushusho_MongonHenkou", "");
+        }
+        // 設定画面で文言変更を空にしたら、同じサービスの次のジョブから元の「領収書」に戻る
+        Assert.True(job.DoJob(Job("###", lines)));
+        Assert.DoesNotContain("御領収書", Printed(sPrinter));
+    }
+
+    [Fact]
     public void A_job_the_formatter_cannot_read_is_answered_with_ERROR_DAT()
     {
         string sFile = Job("###", S, "x");
