@@ -215,6 +215,31 @@ public class MenuStaffDMTests
         Assert.Contains("STARTTLS", got);
     }
 
+    [Fact]
+    public void Job3_DM_mail_bad_address_skips_that_one_and_sends_the_rest()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,1,1,'鈴木','suzuki@@example.com'),(1,1,2,'佐藤','sato@example.com')");
+        var cert = new X509Certificate2(Path.Combine(Path.GetDirectoryName(Src()), "smtp_test.pfx"), "test");
+        var srv = new TcpListener(IPAddress.Loopback, 0);
+        srv.Start();
+        string got = "";
+        var th = new Thread(() => got = Serve(srv, cert)) { IsBackground = true };
+        th.Start();
+        global.Set_DB_INI("SYSTEM", "SMTP_HOST", "127.0.0.1");
+        global.Set_DB_INI("SYSTEM", "SMTP_PORT", ((IPEndPoint)srv.LocalEndpoint).Port.ToString());
+        global.Set_DB_INI("SYSTEM", "SMTP_ID", "shop@example.com");
+        ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => c.GetCertHashString() == cert.GetCertHashString();
+        var f = new Beauty_Agent_2021.frmDM_メール送信 { m_sTITLE = "秋のご案内", m_sDOC = "ご来店お待ちしております" };
+        try { Call(f, "Send_Mail_proc"); }
+        finally { ServicePointManager.ServerCertificateValidationCallback = null; }
+        th.Join(5000);
+        srv.Stop();
+        Assert.Contains("RCPT TO:<sato@example.com>", got);
+        Assert.Equal("▶メールを送信失敗しました。", F<Label>(f, "label_Task").Text);
+        Assert.True(F<Control>(f, "Btn_メール送信").Enabled);
+    }
+
     static string Src([CallerFilePath] string p = "") => p;
 
     // 受信側：STARTTLS の後で1通受け取る最小の SMTP

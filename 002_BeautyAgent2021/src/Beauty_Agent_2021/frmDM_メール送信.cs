@@ -1029,33 +1029,42 @@ namespace Beauty_Agent_2021
             }
             else
             {
+                bool bRet = true;
                 for (int i = 0; i < iRecCnt; i++)
                 {
                     this.label_Task.Text = "▶送信中：" + (i + 1).ToString() + "/" + iRecCnt.ToString();
                     MailMessage mail = new MailMessage();
-                    // SMTP_ID is both the sender address and the login name for the server.
-                    mail.From = new MailAddress(sADR, s2);
-                    mail.To.Add(new MailAddress(sREF[i, 2], sREF[i, 1]));
-                    mail.Subject = this.m_sTITLE;
-                    mail.Body = this.m_sDOC;
-                    SmtpClient client = new SmtpClient();
-                    client.Host = host;
-                    client.Port = port2;
-                    client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                    client.Credentials = new NetworkCredential(sADR, sPass);
-                    client.EnableSsl = true;
-                    // If Send throws, the loop stops, later recipients get no mail, and no log
-                    // line is written for this one. The log is written only after a successful
-                    // send.
-                    client.Send(mail);
-                    mail.Dispose();
-                    global.Set_Log(base.Name, MethodBase.GetCurrentMethod().Name, "メール送信>>" + sREF[i, 2] + " " + sREF[i, 1]);
+                    try
+                    {
+                        // SMTP_ID is both the sender address and the login name for the server.
+                        mail.From = new MailAddress(sADR, s2);
+                        mail.To.Add(new MailAddress(sREF[i, 2], sREF[i, 1]));
+                        mail.Subject = this.m_sTITLE;
+                        mail.Body = this.m_sDOC;
+                        SmtpClient client = new SmtpClient();
+                        client.Host = host;
+                        client.Port = port2;
+                        client.DeliveryMethod = SmtpDeliveryMethod.Network;
+                        client.Credentials = new NetworkCredential(sADR, sPass);
+                        client.EnableSsl = true;
+                        // If the address or Send throws, this recipient is skipped with no log line
+                        // and the loop goes on. The log is written only after a successful send.
+                        client.Send(mail);
+                        mail.Dispose();
+                        global.Set_Log(base.Name, MethodBase.GetCurrentMethod().Name, "メール送信>>" + sREF[i, 2] + " " + sREF[i, 1]);
+                    }
+                    catch (Exception)
+                    {
+                        bRet = false;
+                    }
                     // The loop runs on the UI thread, so Refresh repaints the progress label
                     // before the next blocking Send.
                     this.Refresh();
                 }
-                this.label_Task.Text = "▶メールを送信完了しました。";
+                this.label_Task.Text = bRet ? "▶メールを送信完了しました。" : "▶メールを送信失敗しました。";
             }
+            this.Btn_メール送信.Enabled = true;
+            this.listView_DM.Enabled = true;
         }
 
         private void Set_ListView_DM発行リスト()
