@@ -216,6 +216,17 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job3_DM_mail_select_all_marks_only_this_shops_rows()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,0,1,'鈴木','suzuki@example.com'),(2,0,3,'他店','other@example.com')");
+        var f = new Beauty_Agent_2021.frmDM_メール送信();
+        Call(f, "Btn_全選択_ClickButtonArea", null, null);
+        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
+        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+    }
+
+    [Fact]
     public void Job3_DM_mail_bad_address_skips_that_one_and_sends_the_rest()
     {
         Init();

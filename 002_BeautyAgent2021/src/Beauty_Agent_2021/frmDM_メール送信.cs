@@ -110,19 +110,18 @@ namespace Beauty_Agent_2021
         private void Btn_全選択_ClickButtonArea(object Sender, MouseEventArgs e)
         {
             bool flag;
-            // There is no WHERE clause, so every row of temp_DM_LIST is marked, including rows of
-            // other SHOP_IDs that the list does not show.
-            string cmdText = "update temp_DM_LIST set SELECT_FLG=1";
-            flag = global.m_objDB.SQL_Execute(cmdText);
+            // Only this shop's rows, the ones the list shows, are marked.
+            string cmdText = "update temp_DM_LIST set SELECT_FLG=1 where SHOP_ID=?";
+            flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
             this.Set_ListView_DM発行リスト();
         }
 
         private void Btn_全解除_ClickButtonArea(object Sender, MouseEventArgs e)
         {
             bool flag;
-            // Like select-all, this clears every row in the table, not only this shop's rows.
-            string cmdText = "update temp_DM_LIST set SELECT_FLG=0";
-            flag = global.m_objDB.SQL_Execute(cmdText);
+            // Like select-all, this clears only this shop's rows.
+            string cmdText = "update temp_DM_LIST set SELECT_FLG=0 where SHOP_ID=?";
+            flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
             this.Set_ListView_DM発行リスト();
         }
 
