@@ -227,6 +227,20 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job3_DM_mail_double_click_toggles_only_this_shops_row()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,0,1,'鈴木','suzuki@example.com'),(2,0,1,'鈴木','suzuki@example.com')");
+        var f = new Beauty_Agent_2021.frmDM_メール送信();
+        f.Show();
+        F<ListView>(f, "listView_DM").Items[0].Selected = true;
+        Call(f, "listView_DM_DoubleClick", null, EventArgs.Empty);
+        f.Close();
+        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
+        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+    }
+
+    [Fact]
     public void Job3_DM_mail_bad_address_skips_that_one_and_sends_the_rest()
     {
         Init();

@@ -955,8 +955,9 @@ namespace Beauty_Agent_2021
                     str = "0";
                 }
                 bool flag;
-                string cmdText = "update temp_DM_LIST set SELECT_FLG=" + str + " where  USER_ID=" + userId.ToString();
-                flag = global.m_objDB.SQL_Execute(cmdText);
+                // The same customer may be on another shop's list too: only this shop's row flips.
+                string cmdText = "update temp_DM_LIST set SELECT_FLG=" + str + " where  USER_ID=" + userId.ToString() + " and SHOP_ID=?";
+                flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
                 // The whole list is reloaded from temp_DM_LIST, so the shown state always comes
                 // from the table.
                 this.Set_ListView_DM発行リスト();
