@@ -241,6 +241,17 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job3_DM_mail_with_nothing_selected_is_not_reported_as_sent()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,0,1,'鈴木','suzuki@example.com')");
+        var f = new Beauty_Agent_2021.frmDM_メール送信();
+        Answer(() => Call(f, "Btn_メール送信_ClickButtonArea", null, null));
+        Assert.Equal("メールを送信しますか？", global.GetErrorMessage());
+        Assert.Equal("▶メールを送信失敗しました。", F<Label>(f, "label_Task").Text);
+    }
+
+    [Fact]
     public void Job3_DM_mail_bad_address_skips_that_one_and_sends_the_rest()
     {
         Init();

@@ -99,11 +99,14 @@ namespace Beauty_Agent_2021
 
         private void Btn_メール送信_ClickButtonArea(object Sender, MouseEventArgs e)
         {
-            // Any answer other than No proceeds with the send.
+            // Any answer other than No proceeds with the send. Completion is announced only
+            // when every selected mail went out; otherwise label_Task already says it failed.
             if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "メールを送信しますか？") != DialogResult.No)
             {
-                this.Send_Mail_proc();
-                global.Show_MSG(this, new frmMsg(), "メールを送信を完了しました。");
+                if (this.Send_Mail_proc())
+                {
+                    global.Show_MSG(this, new frmMsg(), "メールを送信を完了しました。");
+                }
             }
         }
 
@@ -985,8 +988,9 @@ namespace Beauty_Agent_2021
             }
         }
 
-        private void Send_Mail_proc()
+        private bool Send_Mail_proc()
         {
+            bool bRet = false;
             string Corp_Code = "SYSTEM";
             // SMTP settings are read under the "SYSTEM" key, not a per-shop key.
             string host = global.Get_DB_INI(Corp_Code, "SMTP_HOST");
@@ -1029,7 +1033,7 @@ namespace Beauty_Agent_2021
             }
             else
             {
-                bool bRet = true;
+                bRet = true;
                 for (int i = 0; i < iRecCnt; i++)
                 {
                     this.label_Task.Text = "▶送信中：" + (i + 1).ToString() + "/" + iRecCnt.ToString();
@@ -1065,6 +1069,7 @@ namespace Beauty_Agent_2021
             }
             this.Btn_メール送信.Enabled = true;
             this.listView_DM.Enabled = true;
+            return bRet;
         }
 
         private void Set_ListView_DM発行リスト()
