@@ -99,30 +99,32 @@ namespace Beauty_Agent_2021
 
         private void Btn_メール送信_ClickButtonArea(object Sender, MouseEventArgs e)
         {
-            // Any answer other than No proceeds with the send.
+            // Any answer other than No proceeds with the send. Completion is announced only
+            // when every selected mail went out; otherwise label_Task already says it failed.
             if (global.Show_MSG_YesNo(this, new frmMsg_YesNo(), "メールを送信しますか？") != DialogResult.No)
             {
-                this.Send_Mail_proc();
-                global.Show_MSG(this, new frmMsg(), "メールを送信を完了しました。");
+                if (this.Send_Mail_proc())
+                {
+                    global.Show_MSG(this, new frmMsg(), "メールを送信を完了しました。");
+                }
             }
         }
 
         private void Btn_全選択_ClickButtonArea(object Sender, MouseEventArgs e)
         {
             bool flag;
-            // There is no WHERE clause, so every row of temp_DM_LIST is marked, including rows of
-            // other SHOP_IDs that the list does not show.
-            string cmdText = "update temp_DM_LIST set SELECT_FLG=1";
-            flag = global.m_objDB.SQL_Execute(cmdText);
+            // Only this shop's rows, the ones the list shows, are marked.
+            string cmdText = "update temp_DM_LIST set SELECT_FLG=1 where SHOP_ID=?";
+            flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
             this.Set_ListView_DM発行リスト();
         }
 
         private void Btn_全解除_ClickButtonArea(object Sender, MouseEventArgs e)
         {
             bool flag;
-            // Like select-all, this clears every row in the table, not only this shop's rows.
-            string cmdText = "update temp_DM_LIST set SELECT_FLG=0";
-            flag = global.m_objDB.SQL_Execute(cmdText);
+            // Like select-all, this clears only this shop's rows.
+            string cmdText = "update temp_DM_LIST set SELECT_FLG=0 where SHOP_ID=?";
+            flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
             this.Set_ListView_DM発行リスト();
         }
 
@@ -956,8 +958,9 @@ namespace Beauty_Agent_2021
                     str = "0";
                 }
                 bool flag;
-                string cmdText = "update temp_DM_LIST set SELECT_FLG=" + str + " where  USER_ID=" + userId.ToString();
-                flag = global.m_objDB.SQL_Execute(cmdText);
+                // The same customer may be on another shop's list too: only this shop's row flips.
+                string cmdText = "update temp_DM_LIST set SELECT_FLG=" + str + " where  USER_ID=" + userId.ToString() + " and SHOP_ID=?";
+                flag = global.m_objDB.SQL_Execute(cmdText, global.m_iShopCode);
                 // The whole list is reloaded from temp_DM_LIST, so the shown state always comes
                 // from the table.
                 this.Set_ListView_DM発行リスト();
@@ -985,8 +988,9 @@ namespace Beauty_Agent_2021
             }
         }
 
-        private void Send_Mail_proc()
+        private bool Send_Mail_proc()
         {
+            bool bRet = false;
             string Corp_Code = "SYSTEM";
             // SMTP settings are read under the "SYSTEM" key, not a per-shop key.
             string host = global.Get_DB_INI(Corp_Code, "SMTP_HOST");
@@ -1029,33 +1033,43 @@ namespace Beauty_Agent_2021
             }
             else
             {
+                bRet = true;
                 for (int i = 0; i < iRecCnt; i++)
                 {
                     this.label_Task.Text = "▶送信中：" + (i + 1).ToString() + "/" + iRecCnt.ToString();
                     MailMessage mail = new MailMessage();
-                    // SMTP_ID is both the sender address and the login name for the server.
-                    mail.From = new MailAddress(sADR, s2);
-                    mail.To.Add(new MailAddress(sREF[i, 2], sREF[i, 1]));
-                    mail.Subject = this.m_sTITLE;
-                    mail.Body = this.m_sDOC;
-                    SmtpClient client = new SmtpClient();
-                    client.Host = host;
-                    client.Port = port2;
-                    client.DeliveryMethod = SmtpDeliveryMethod.Network;
-                    client.Credentials = new NetworkCredential(sADR, sPass);
-                    client.EnableSsl = true;
-                    // If Send throws, the loop stops, later recipients get no mail, and no log
-                    // line is written for this one. The log is written only after a successful
-                    // send.
-                    client.Send(mail);
-                    mail.Dispose();
-                    global.Set_Log(base.Name, MethodBase.GetCurrentMethod().Name, "メール送信>>" + sREF[i, 2] + " " + sREF[i, 1]);
+                    try
+                    {
+                        // SMTP_ID is both the sender address and the login name for the server.
+                        mail.From = new MailAddress(sADR, s2);
+                        mail.To.Add(new MailAddress(sREF[i, 2], sREF[i, 1]));
+                        mail.Subject = this.m_sTITLE;
+                        mail.Body = this.m_sDOC;
+                        SmtpClient client = new SmtpClient();
+                        client.Host = host;
+                        client.Port = port2;
+                        client.DeliveryMethod = SmtpDeliveryMethod.Network;
+                        client.Credentials = new NetworkCredential(sADR, sPass);
+                        client.EnableSsl = true;
+                        // If the address or Send throws, this recipient is skipped with no log line
+                        // and the loop goes on. The log is written only after a successful send.
+                        client.Send(mail);
+                        mail.Dispose();
+                        global.Set_Log(base.Name, MethodBase.GetCurrentMethod().Name, "メール送信>>" + sREF[i, 2] + " " + sREF[i, 1]);
+                    }
+                    catch (Exception)
+                    {
+                        bRet = false;
+                    }
                     // The loop runs on the UI thread, so Refresh repaints the progress label
                     // before the next blocking Send.
                     this.Refresh();
                 }
-                this.label_Task.Text = "▶メールを送信完了しました。";
+                this.label_Task.Text = bRet ? "▶メールを送信完了しました。" : "▶メールを送信失敗しました。";
             }
+            this.Btn_メール送信.Enabled = true;
+            this.listView_DM.Enabled = true;
+            return bRet;
         }
 
         private void Set_ListView_DM発行リスト()
