@@ -185,6 +185,31 @@ public class MenuStaffDMTests
     }
 
     [Fact]
+    public void Job3_DM_list_select_all_double_click_and_delete_leave_other_shops_rows()
+    {
+        Init();
+        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME) VALUES (1,0,1,'鈴木'),(2,0,1,'鈴木')");
+        var f = new frmDM発行管理();
+        f.Show();
+        Call(f, "Btn_全選択_ClickButtonArea", null, null);
+        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+        global.m_objDB.SQL_Execute("UPDATE temp_DM_LIST SET SELECT_FLG=1 WHERE SHOP_ID=2");
+        Call(f, "Btn_全解除_ClickButtonArea", null, null);
+        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+        for (int i = 0; i < 2; i++)                                 // 選択して、もう一度で外す
+        {
+            F<ListView>(f, "listView_DM").Items[0].Selected = true;
+            Call(f, "listView_DM_DoubleClick", null, EventArgs.Empty);
+        }
+        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
+        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+        F<ListView>(f, "listView_DM").Items[0].Selected = true;
+        Answer(() => Call(f, "Btn_削除_ClickButtonArea", null, null));
+        f.Close();
+        Assert.Equal("2", One("SELECT group_concat(SHOP_ID) FROM temp_DM_LIST"));
+    }
+
+    [Fact]
     public void Job3_DM_mail_goes_to_selected_rows_of_this_shop_over_TLS()
     {
         Init();

@@ -324,8 +324,8 @@ public partial class frmDM発行管理 : Form
         string sSQL = "";
         bool bRET = false;
 
-        sSQL = "delete from temp_DM_LIST where  USER_ID=" + Get_SQL_ID(sID);
-        bRET = global.m_objDB.SQL_Execute(sSQL);
+        sSQL = "delete from temp_DM_LIST where  USER_ID=" + Get_SQL_ID(sID) + " and SHOP_ID=?";
+        bRET = global.m_objDB.SQL_Execute(sSQL, global.m_iShopCode);
         //リスト再読み込み
         Set_ListView_DM発行リスト();
     }
@@ -1036,8 +1036,8 @@ public partial class frmDM発行管理 : Form
         string sSQL = "";
         bool bRET = false;
 
-        sSQL = "update temp_DM_LIST set SELECT_FLG=" + sTYPE + " where  USER_ID=" + Get_SQL_ID(sSEL);
-        bRET = global.m_objDB.SQL_Execute(sSQL);
+        sSQL = "update temp_DM_LIST set SELECT_FLG=" + sTYPE + " where  USER_ID=" + Get_SQL_ID(sSEL) + " and SHOP_ID=?";
+        bRET = global.m_objDB.SQL_Execute(sSQL, global.m_iShopCode);
 
         //リスト再読み込み
         Set_ListView_DM発行リスト();
@@ -1049,8 +1049,8 @@ public partial class frmDM発行管理 : Form
         string sSQL = "";
         bool bRET = false;
 
-        sSQL = "update temp_DM_LIST set SELECT_FLG=1";
-        bRET = global.m_objDB.SQL_Execute(sSQL);
+        sSQL = "update temp_DM_LIST set SELECT_FLG=1 where SHOP_ID=?";
+        bRET = global.m_objDB.SQL_Execute(sSQL, global.m_iShopCode);
 
         //リスト再読み込み
         Set_ListView_DM発行リスト();
@@ -1062,8 +1062,8 @@ public partial class frmDM発行管理 : Form
         string sSQL = "";
         bool bRET = false;
 
-        sSQL = "update temp_DM_LIST set SELECT_FLG=0";
-        bRET = global.m_objDB.SQL_Execute(sSQL);
+        sSQL = "update temp_DM_LIST set SELECT_FLG=0 where SHOP_ID=?";
+        bRET = global.m_objDB.SQL_Execute(sSQL, global.m_iShopCode);
 
         //リスト再読み込み
         Set_ListView_DM発行リスト();
