@@ -127,6 +127,26 @@ public class CustomerTests
     }
 
     [Fact]
+    public void Treatment_record_whose_first_save_failed_is_added_by_the_next_save()
+    {
+        Init();
+        New顧客("施術");
+        global.m_sSTAFF_ID = "1";
+        global.m_sEOD_DATE = "2024/05/01";
+        frm顧客施術データ_サロン汎用 frm = new frm顧客施術データ_サロン汎用 { m_sUSER_ID = "1" };
+        Call(frm, "Call_Data", "1");
+        ComboBox staff = F<ComboBox>(frm, "combo_施術担当");
+        F<TextBox>(frm, "txt_施術内容").Text = "カット";
+        staff.Text = "1";                       // 担当を番号だけ打つと保存に失敗する
+        AutoAnswer(() => Call(frm, "Save_TEC_Data"));
+        Assert.StartsWith("保存に失敗しました。", global.GetErrorMessage());
+
+        global.Set_StaffCombo(staff, "1");      // 選び直して保存し直す
+        AutoAnswer(() => Call(frm, "Save_TEC_Data"));
+        Assert.Equal("カット", Q("SELECT TEC_INFO_01 FROM TRAN_USER_TC_DATA Where USER_ID=1"));
+    }
+
+    [Fact]
     public void Treatment_photo_folder_and_thumbnail()
     {
         Init();

@@ -238,8 +238,6 @@ public class frm顧客施術データ_サロン汎用 : Form
                     @global.Show_ErrorMessage(this, new frmError(), "施術IDの取得に保存に失敗しました。");
                     return;
                 }
-                // Set before the INSERT, because the editor now refers to this id.
-                this.Label_TC_ID.Text = tcId;
                 sql = "";
                 sql += " insert into TRAN_USER_TC_DATA";
                 sql += " ( ";
@@ -281,6 +279,9 @@ public class frm顧客施術データ_サロン汎用 : Form
                     @global.Show_ErrorMessage(this, new frmError(), "保存に失敗しました。(ADD)" + sql);
                     return;
                 }
+                // Set only once the INSERT has added the row, because the editor then refers to
+                // this id; after a failed INSERT the next save inserts again.
+                this.Label_TC_ID.Text = tcId;
             }
             else
             {
