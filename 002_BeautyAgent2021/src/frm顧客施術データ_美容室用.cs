@@ -101,8 +101,6 @@ public partial class frm顧客施術データ_美容室用 : Form
                 DIAGNOSIS_ID = rtnDs[0, 0];
             }
 
-            label_shindanNo.Text = DIAGNOSIS_ID;
-
             //---------------------------------
             //INSERT文を作る。
             cmdText = "";
@@ -135,6 +133,8 @@ public partial class frm顧客施術データ_美容室用 : Form
                 MessageBox.Show("DB保存エラー発生：" + cmdText);
                 return;
             }
+
+            label_shindanNo.Text = DIAGNOSIS_ID;
         }
         //---------------------------------
         cmdText = "";
