@@ -127,6 +127,22 @@ public class CustomerTests
     }
 
     [Fact]
+    public void Hair_diagnosis_keeps_the_chosen_staff()
+    {
+        Init();
+        New顧客("診断");
+        global.m_sSTAFF_ID = "1";
+        frm顧客施術データ_美容室用 frm = new frm顧客施術データ_美容室用 { m_sUSER_ID = "1" };
+        Call(frm, "Set_Init_毛髪診断");
+        global.Set_StaffCombo(F<ComboBox>(frm, "combo_ShindanStaff"), "1");
+        AutoAnswer(() => Call(frm, "Set_Save_Data_毛髪診断"));
+
+        frm顧客施術データ_美容室用 reload = new frm顧客施術データ_美容室用 { m_sUSER_ID = "1" };
+        Call(reload, "Set_Init_毛髪診断");
+        Assert.Equal("1:" + global.Get_STAFF_NAME("1"), F<ComboBox>(reload, "combo_ShindanStaff").Text);
+    }
+
+    [Fact]
     public void Treatment_record_whose_first_save_failed_is_added_by_the_next_save()
     {
         Init();

@@ -174,13 +174,15 @@ public partial class frm顧客施術データ_美容室用 : Form
         cmdText += " ,TOUHI_SHITSU =" + objStr.StrChange(combo_Touhi.Text);
         cmdText += " ,TYUI_JIKOU =" + objStr.StrChange(combo_chuijikou.Text);
         cmdText += " ,BIKOU =" + objStr.StrChange(combo_Bikou.Text);
+        cmdText += " ,CHK_STAFF_ID =?";
+        cmdText += " ,CHK_STAFF_NAME =?";
 
 
         cmdText += " WHERE ";
         cmdText += "     DIAGNOSIS_ID =" + DIAGNOSIS_ID;
         cmdText += " AND USER_ID =" + m_sUSER_ID;
         //---------------------------------
-        bolSqlRet = global.m_objDB.SQL_Execute(cmdText);
+        bolSqlRet = global.m_objDB.SQL_Execute(cmdText, global.getInt(combo_ShindanStaff.Text.Split(':')[0]), global.Get_STAFF_NAME(combo_ShindanStaff.Text.Split(':')[0]));
 
         if (bolSqlRet )
         {
