@@ -73,9 +73,14 @@ public class CustomerTests
         Call(search, "Btn_検索_一般_ClickButtonArea", null, null);
         Assert.Equal("1", F<Label>(search, "Label_人数女").Text);
 
+        // 来店履歴の担当ID・担当はその売上の担当スタッフ
+        global.m_objDB.SQL_Execute("INSERT INTO TRAN_POS_TTL (SHOP_ID,TERM_ID,EOD_DATE,DEN_NO,KUBUN,POS_DATETIME,USER_ID,MAIN_STAFF_ID,MAIN_STAFF_NAME,STAFF_NOMINATION_FLG,GOUKEI_KINGAKU_KOMI) VALUES (1,1,#2024/03/01#,5,1,#2024/03/01 10:00:00#,1,1,'管理者',1,3300)");
+
         frm顧客基本データ frm = new frm顧客基本データ();
         AutoAnswer(() => Call(frm, "Call_Data", id));
         Assert.Equal("山田花子", F<TextBox>(frm, "txt_USER_NAME").Text);
+        ListViewItem visit = F<ListView>(frm, "listView_来店履歴").Items[0];
+        Assert.Equal(new[] { "1", "管理者" }, new[] { visit.SubItems[13].Text, visit.SubItems[14].Text });
 
         AutoAnswer(() => Call(frm, "Set_Delete_Data", id));
         Assert.Equal("1", Q("SELECT DELETE_FLG FROM MST_USER Where USER_ID=1"));

@@ -953,8 +953,8 @@ public partial class frm顧客基本データ : Form
                 iCol = iCol + 1; lvi.SubItems.Add(sWk2[i, 6]);
                 iCol = iCol + 1; lvi.SubItems.Add(global.getKingaku(sWk2[i, 17]));//合計金額 (込み)
                 iCol = iCol + 1; lvi.SubItems.Add(sWk3);//区分名称
+                iCol = iCol + 1; lvi.SubItems.Add(sWk2[i, 13]);
                 iCol = iCol + 1; lvi.SubItems.Add(sWk2[i, 14]);
-                iCol = iCol + 1; lvi.SubItems.Add(sWk2[i, 15]);
 
                 // The receipt number is added last, outside the iCol sequence, so it stays the
                 // final column.
