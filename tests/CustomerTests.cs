@@ -73,9 +73,14 @@ public class CustomerTests
         Call(search, "Btn_検索_一般_ClickButtonArea", null, null);
         Assert.Equal("1", F<Label>(search, "Label_人数女").Text);
 
+        // 来店履歴の担当ID・担当はその売上の担当スタッフ
+        global.m_objDB.SQL_Execute("INSERT INTO TRAN_POS_TTL (SHOP_ID,TERM_ID,EOD_DATE,DEN_NO,KUBUN,POS_DATETIME,USER_ID,MAIN_STAFF_ID,MAIN_STAFF_NAME,STAFF_NOMINATION_FLG,GOUKEI_KINGAKU_KOMI) VALUES (1,1,#2024/03/01#,5,1,#2024/03/01 10:00:00#,1,1,'管理者',1,3300)");
+
         frm顧客基本データ frm = new frm顧客基本データ();
         AutoAnswer(() => Call(frm, "Call_Data", id));
         Assert.Equal("山田花子", F<TextBox>(frm, "txt_USER_NAME").Text);
+        ListViewItem visit = F<ListView>(frm, "listView_来店履歴").Items[0];
+        Assert.Equal(new[] { "1", "管理者" }, new[] { visit.SubItems[13].Text, visit.SubItems[14].Text });
 
         AutoAnswer(() => Call(frm, "Set_Delete_Data", id));
         Assert.Equal("1", Q("SELECT DELETE_FLG FROM MST_USER Where USER_ID=1"));
@@ -124,6 +129,42 @@ public class CustomerTests
         lv.Items[0].Selected = true;
         AutoAnswer(() => Call(frm, "Set_Delete_Data_パーマ"));
         Assert.Equal("0", Q("SELECT count(*) FROM TRAN_USER_HAIR_PARMA"));
+    }
+
+    [Fact]
+    public void Hair_diagnosis_keeps_the_chosen_staff()
+    {
+        Init();
+        New顧客("診断");
+        global.m_sSTAFF_ID = "1";
+        frm顧客施術データ_美容室用 frm = new frm顧客施術データ_美容室用 { m_sUSER_ID = "1" };
+        Call(frm, "Set_Init_毛髪診断");
+        global.Set_StaffCombo(F<ComboBox>(frm, "combo_ShindanStaff"), "1");
+        AutoAnswer(() => Call(frm, "Set_Save_Data_毛髪診断"));
+
+        frm顧客施術データ_美容室用 reload = new frm顧客施術データ_美容室用 { m_sUSER_ID = "1" };
+        Call(reload, "Set_Init_毛髪診断");
+        Assert.Equal("1:" + global.Get_STAFF_NAME("1"), F<ComboBox>(reload, "combo_ShindanStaff").Text);
+    }
+
+    [Fact]
+    public void Treatment_record_whose_first_save_failed_is_added_by_the_next_save()
+    {
+        Init();
+        New顧客("施術");
+        global.m_sSTAFF_ID = "1";
+        global.m_sEOD_DATE = "2024/05/01";
+        frm顧客施術データ_サロン汎用 frm = new frm顧客施術データ_サロン汎用 { m_sUSER_ID = "1" };
+        Call(frm, "Call_Data", "1");
+        ComboBox staff = F<ComboBox>(frm, "combo_施術担当");
+        F<TextBox>(frm, "txt_施術内容").Text = "カット";
+        staff.Text = "1";                       // 担当を番号だけ打つと保存に失敗する
+        AutoAnswer(() => Call(frm, "Save_TEC_Data"));
+        Assert.StartsWith("保存に失敗しました。", global.GetErrorMessage());
+
+        global.Set_StaffCombo(staff, "1");      // 選び直して保存し直す
+        AutoAnswer(() => Call(frm, "Save_TEC_Data"));
+        Assert.Equal("カット", Q("SELECT TEC_INFO_01 FROM TRAN_USER_TC_DATA Where USER_ID=1"));
     }
 
     [Fact]
