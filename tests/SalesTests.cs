@@ -219,6 +219,25 @@ public class SalesTests
     }
 
     [Fact]
+    public void Line_delete_with_no_line_chosen_asks_for_a_line()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        global.Set_DB_INI("SYSTEM", "POS_動作_右クリック削除", "1");
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        frm.Set_商品明細追加_共通_Proc("102", "シャンプー", 1);
+        ((ListView)F(frm, "ListView_明細")).Items[0].Selected = true;
+        M(frm, "ListView_明細_Click", null, null);
+        M(frm, "ListView_明細_MouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));   // 右クリック削除で選択は 0 に戻る
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        Assert.Contains("frmError:明細行を選択して下さい。", seen);
+        t.Stop();
+        frm.Close();
+    }
+
+    [Fact]
     public void Scan_JAN_adds_item_and_28_opens_customer()
     {
         Seed();

@@ -93,7 +93,7 @@ public partial class frm売上登録 : Form
 			}
 			break;
 		case "明細アイテム":
-			if (m_i明細選択中_DB_LineNo < 0)
+			if (m_i明細選択中_DB_LineNo <= 0)
 			{
 				Set_BeseScreen(this, t_FormDisabled: true);
 				Show_ErrorMessage(this, new frmError(), "明細行を選択して下さい。");
