@@ -233,6 +233,11 @@ public class SalesTests
         M(frm, "ListView_明細_MouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));   // 右クリック削除で選択は 0 に戻る
         M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
         Assert.Contains("frmError:明細行を選択して下さい。", seen);
+        ((Label)F(frm, "lbl_TchSu_Display")).Text = "1,000";
+        M(frm, "Btn_支払_共通_ClickButtonArea", Key("2"), null);                // クレジット 1000
+        M(frm, "ListView_支払_Click", null, null);                             // 支払行は選ばない
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        Assert.Contains("frmError:支払行を選択して下さい。", seen);
         t.Stop();
         frm.Close();
     }

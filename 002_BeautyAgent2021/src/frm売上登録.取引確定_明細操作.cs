@@ -84,7 +84,7 @@ public partial class frm売上登録 : Form
 		switch (m_s選択_GridType)
 		{
 		case "支払アイテム":
-			if (m_i支払選択中_DB_LineNo < 0)
+			if (m_i支払選択中_DB_LineNo <= 0)
 			{
 				Set_BeseScreen(this, t_FormDisabled: true);
 				Show_ErrorMessage(this, new frmError(), "支払行を選択して下さい。");
