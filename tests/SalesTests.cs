@@ -238,6 +238,11 @@ public class SalesTests
         M(frm, "ListView_支払_Click", null, null);                             // 支払行は選ばない
         M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
         Assert.Contains("frmError:支払行を選択して下さい。", seen);
+        ((ListView)F(frm, "ListView_支払")).Items[0].Selected = true;
+        M(frm, "ListView_支払_Click", null, null);
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);                 // 消した行をもう一度は消さない
+        Assert.Equal(0, ((clsRegi)F(frm, "cRegi")).m_i会計_LineNo);
         t.Stop();
         frm.Close();
     }

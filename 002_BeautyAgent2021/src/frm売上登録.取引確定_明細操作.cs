@@ -115,6 +115,7 @@ public partial class frm売上登録 : Form
 			cRegi.m_oRs会計[num].KAIKEI_NAME = "DELETE";
 			cRegi.m_oRs会計[num].KAIKEI_TYPE = -1;
 			cRegi.m_i会計_LineNo--;
+			m_i支払選択中_DB_LineNo = 0;
 			for (int i = num; i < 9; i++)
 			{
 				int num2 = i + 1;
