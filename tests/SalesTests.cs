@@ -170,6 +170,26 @@ public class SalesTests
     }
 
     [Fact]
+    public void Sale_whose_save_fails_says_so_and_leaves_no_partial_slip()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        Assert.True(global.m_objDB.SQL_Execute("DROP TABLE TRAN_POS_KAIKEI"));   // 支払行の INSERT が失敗する
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        M(frm, "Set_現計_Proc");
+        t.Stop();
+
+        Assert.Contains(seen, s => s.StartsWith("frmError:取引を保存できません。"));
+        Assert.False(frm.IsDisposed);                                          // 伝票は画面に残る
+        Assert.Equal("", global.Get_DB_INI("SYSTEM", "DEN_No"));               // 伝票No は進めない
+        Assert.Equal("0", Q("SELECT count(*) FROM TRAN_POS_TTL"));              // 書けた行も残さない
+        Assert.Equal("0", Q("SELECT count(*) FROM TRAN_POS_ITEM"));
+        frm.Close();
+    }
+
+    [Fact]
     public void Refund_asks_a_reason_and_writes_KUBUN_2_shown_negated()
     {
         Seed();

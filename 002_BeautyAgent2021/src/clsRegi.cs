@@ -416,12 +416,12 @@ internal class clsRegi
         }
     }
 
-    public void Set_TRAM_POS_値割引_UPDATE()
+    public bool Set_TRAM_POS_値割引_UPDATE()
     {
         // * ---
         // * コメント：値割引テーブル更新
         // * 引数　　：
-        // * 戻値　　：
+        // * 戻値　　：True:登録済、False:エラー
         // * ---
         int i;
         string sSqlWk;
@@ -478,7 +478,10 @@ internal class clsRegi
             sSqlWk += "  )";
             sSqlWk += "  ";
             rtn = GetDB().SQL_Execute(sSqlWk);
+            if (!rtn)
+                return false;
         }
+        return true;
     }
 
     /// <summary>
@@ -631,12 +634,12 @@ internal class clsRegi
         m_i明細_LineNo = m_i明細_LineNo + 1;
     }
 
-    public void Set_TRAM_POS_Item_UPDATE()
+    public bool Set_TRAM_POS_Item_UPDATE()
     {
         // * ---
         // * コメント：POSアイテムテーブル更新
         // * 引数　　：
-        // * 戻値　　：
+        // * 戻値　　：True:登録済、False:エラー
         // * ---
         int i;
         string sSqlWk;
@@ -731,7 +734,10 @@ internal class clsRegi
             sSqlWk += "  )";
             sSqlWk += "  ";
             rtn = GetDB().SQL_Execute(sSqlWk);
+            if (!rtn)
+                return false;
         }
+        return true;
     }
 
     public void Set_TRAM_POS_KAIKEI_Del(int m_iLineNo)
@@ -859,12 +865,12 @@ internal class clsRegi
         }
     }
 
-    public void Set_TRAM_POS_KAIKEI_UPDATE()
+    public bool Set_TRAM_POS_KAIKEI_UPDATE()
     {
         // * ---
         // * コメント：POS会計テーブル更新
         // * 引数　　：
-        // * 戻値　　：
+        // * 戻値　　：True:登録済、False:エラー
         // * ---
         int i;
         string sSqlWk;
@@ -940,7 +946,10 @@ internal class clsRegi
             sSqlWk += " ," + m_oRs会計[i].UPDATE_STAFF;
             sSqlWk += " ) ";
             rtn = GetDB().SQL_Execute(sSqlWk);
+            if (!rtn)
+                return false;
         }
+        return true;
     }
 
     /// <summary>
@@ -983,12 +992,12 @@ internal class clsRegi
         m_oRs合計.UPDATE_STAFF = cPublic.m_sSTAFF_ID;
     }
 
-    public void Set_TRAM_POS_TTL_UPDATE()
+    public bool Set_TRAM_POS_TTL_UPDATE()
     {
         // * ---
         // * コメント：POS合計テーブル更新
         // * 引数　　：
-        // * 戻値　　：
+        // * 戻値　　：True:登録済、False:エラー
         // * ---
         string sSqlWk;
         bool rtn;
@@ -1074,6 +1083,7 @@ internal class clsRegi
         sSqlWk += "  )";
         sSqlWk += "  ";
         rtn = GetDB().SQL_Execute(sSqlWk);
+        return rtn;
     }
 
     /// <summary>
@@ -1107,39 +1117,55 @@ internal class clsRegi
 
     /// <summary>
     /// Saves the current sale in this order: items, header, payments, discounts, then the slip
-    /// counter. The counter is written last, so it only advances after the sale rows have been
-    /// written. The return value is always 0.
+    /// counter. The counter is written last, so it only advances after every sale row has been
+    /// written. A failed insert stops the save there, removes the rows of this slip already written
+    /// and returns -1; otherwise 0 is returned.
     /// </summary>
     public int Set_TRAN_DB_UpDate()
     {
         // * ---
         // * コメント：POSマスターＤＢＵＰＤＡＴＥ
         // * 引数　　：0
-        // * 戻値　　：0
+        // * 戻値　　：0（-1:エラー）
         // * ---
         int irc = 0;
-        Set_TRAM_POS_Item_UPDATE();
-        Set_TRAM_POS_TTL_UPDATE();
-        Set_TRAM_POS_KAIKEI_UPDATE();
-        Set_TRAM_POS_値割引_UPDATE();
+        bool rtn = Set_TRAM_POS_Item_UPDATE()
+            && Set_TRAM_POS_TTL_UPDATE()
+            && Set_TRAM_POS_KAIKEI_UPDATE()
+            && Set_TRAM_POS_値割引_UPDATE();
+        if (!rtn)
+        {
+            // 書けた行は消す（同じ伝票Noで書き直したときに二重にしない）
+            foreach (string sTable in new string[] { "TRAN_POS_ITEM", "TRAN_POS_TTL", "TRAN_POS_KAIKEI", "TRAN_POS_NEWARIBIKI" })
+                GetDB().SQL_Execute("DELETE FROM " + sTable + " WHERE SHOP_ID=? AND TERM_ID=? AND DEN_NO=?", cPublic.m_iShopCode, cPublic.m_iTermCode, m_iDEN_No);
+            return -1;
+        }
         Set_New_DEN_No_UPDATE();
         return irc;
     }
 
     /// <summary>
     /// Point-card variant: only the header and payment rows are written, then the counter. Item and
-    /// discount rows are not saved. The return value is always 0.
+    /// discount rows are not saved. A failed insert stops the save there, removes the rows of this
+    /// slip already written and returns -1; otherwise 0 is returned.
     /// </summary>
     public int Set_TRAN_DB_UpDate_Pカード()
     {
         // * ---
         // * コメント：POSマスターＤＢＵＰＤＡＴＥ
         // * 引数　　：0
-        // * 戻値　　：0
+        // * 戻値　　：0（-1:エラー）
         // * ---
         int irc = 0;
-        Set_TRAM_POS_TTL_UPDATE();
-        Set_TRAM_POS_KAIKEI_UPDATE();
+        bool rtn = Set_TRAM_POS_TTL_UPDATE()
+            && Set_TRAM_POS_KAIKEI_UPDATE();
+        if (!rtn)
+        {
+            // 書けた行は消す（同じ伝票Noで書き直したときに二重にしない）
+            foreach (string sTable in new string[] { "TRAN_POS_TTL", "TRAN_POS_KAIKEI" })
+                GetDB().SQL_Execute("DELETE FROM " + sTable + " WHERE SHOP_ID=? AND TERM_ID=? AND DEN_NO=?", cPublic.m_iShopCode, cPublic.m_iTermCode, m_iDEN_No);
+            return -1;
+        }
         Set_New_DEN_No_UPDATE();
         return irc;
     }

@@ -43,7 +43,12 @@ public partial class frm売上登録 : Form
 		{
 			cRegi.Set_取引区分変更_prpc(19);
 		}
-		cRegi.Set_TRAN_DB_UpDate();
+		if (cRegi.Set_TRAN_DB_UpDate() != 0)
+		{
+			Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+			Set_BeseScreen(this, t_FormDisabled: false);
+			return;
+		}
 		Set_DrawerOpen(cRegi.m_iKUBUN);
 		bool flag = clsPosPrint.DoPrint(ref cRegi, ref cErrMsg);
 		if (!flag)
