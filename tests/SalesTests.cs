@@ -190,6 +190,27 @@ public class SalesTests
     }
 
     [Fact]
+    public void Tenth_tender_after_cash_is_refused()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        ((Label)F(frm, "lbl_TchSu_Display")).Text = "100";
+        M(frm, "Set_現計_Proc");                                               // 現金 100
+        for (int i = 0; i < 9; i++)
+        {
+            ((Label)F(frm, "lbl_TchSu_Display")).Text = "100";
+            M(frm, "Btn_支払_共通_ClickButtonArea", Key("2"), null);            // クレジット 100 を 9 回
+        }
+        t.Stop();
+        Assert.Contains(seen, s => s.StartsWith("frmError:テンダー取扱限界です。"));
+        Assert.Equal(9, ((clsRegi)F(frm, "cRegi")).m_i会計_LineNo);
+        frm.Close();
+    }
+
+    [Fact]
     public void Refund_asks_a_reason_and_writes_KUBUN_2_shown_negated()
     {
         Seed();

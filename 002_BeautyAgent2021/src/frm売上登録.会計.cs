@@ -857,7 +857,7 @@ public partial class frm売上登録 : System.Windows.Forms.Form
     {
 
         //会計テンダー行数限界 
-        if (cRegi.m_i会計_LineNo >= 10)
+        if (cRegi.m_i会計_LineNo >= 9)
         {
             global.Show_ErrorMessage(this, new frmError(), "テンダー取扱限界です。\n\n扱い金種を減らして下さい。\n\n※テンダーは9件まで\n");
             return;
