@@ -170,6 +170,47 @@ public class SalesTests
     }
 
     [Fact]
+    public void Sale_whose_save_fails_says_so_and_leaves_no_partial_slip()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        Assert.True(global.m_objDB.SQL_Execute("DROP TABLE TRAN_POS_KAIKEI"));   // 支払行の INSERT が失敗する
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        M(frm, "Set_現計_Proc");
+        t.Stop();
+
+        Assert.Contains(seen, s => s.StartsWith("frmError:取引を保存できません。"));
+        Assert.False(frm.IsDisposed);                                          // 伝票は画面に残る
+        Assert.Equal("", global.Get_DB_INI("SYSTEM", "DEN_No"));               // 伝票No は進めない
+        Assert.Equal("0", Q("SELECT count(*) FROM TRAN_POS_TTL"));              // 書けた行も残さない
+        Assert.Equal("0", Q("SELECT count(*) FROM TRAN_POS_ITEM"));
+        frm.Close();
+    }
+
+    [Fact]
+    public void Tenth_tender_after_cash_is_refused()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        ((Label)F(frm, "lbl_TchSu_Display")).Text = "100";
+        M(frm, "Set_現計_Proc");                                               // 現金 100
+        for (int i = 0; i < 9; i++)
+        {
+            ((Label)F(frm, "lbl_TchSu_Display")).Text = "100";
+            M(frm, "Btn_支払_共通_ClickButtonArea", Key("2"), null);            // クレジット 100 を 9 回
+        }
+        t.Stop();
+        Assert.Contains(seen, s => s.StartsWith("frmError:テンダー取扱限界です。"));
+        Assert.Equal(9, ((clsRegi)F(frm, "cRegi")).m_i会計_LineNo);
+        frm.Close();
+    }
+
+    [Fact]
     public void Refund_asks_a_reason_and_writes_KUBUN_2_shown_negated()
     {
         Seed();
@@ -215,6 +256,35 @@ public class SalesTests
         t.Stop();
         Assert.Equal(1, c.m_oRs明細[0].LINE_DELETE_FLG);
         Assert.Equal(600m, c.m_oRs合計.Goukei_Kingaku_Komi);
+        frm.Close();
+    }
+
+    [Fact]
+    public void Line_delete_with_no_line_chosen_asks_for_a_line()
+    {
+        Seed();
+        List<string> seen = new List<string>();
+        global.Set_DB_INI("SYSTEM", "POS_動作_右クリック削除", "1");
+        frm売上登録 frm = Open();
+        Timer t = Answer(DialogResult.OK, seen);
+        frm.Set_商品明細追加_共通_Proc("101", "カット", 1);
+        frm.Set_商品明細追加_共通_Proc("102", "シャンプー", 1);
+        ((ListView)F(frm, "ListView_明細")).Items[0].Selected = true;
+        M(frm, "ListView_明細_Click", null, null);
+        M(frm, "ListView_明細_MouseClick", null, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));   // 右クリック削除で選択は 0 に戻る
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        Assert.Contains("frmError:明細行を選択して下さい。", seen);
+        ((Label)F(frm, "lbl_TchSu_Display")).Text = "1,000";
+        M(frm, "Btn_支払_共通_ClickButtonArea", Key("2"), null);                // クレジット 1000
+        M(frm, "ListView_支払_Click", null, null);                             // 支払行は選ばない
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        Assert.Contains("frmError:支払行を選択して下さい。", seen);
+        ((ListView)F(frm, "ListView_支払")).Items[0].Selected = true;
+        M(frm, "ListView_支払_Click", null, null);
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);
+        M(frm, "Btn_明細_行取消_ClickButtonArea", null, null);                 // 消した行をもう一度は消さない
+        Assert.Equal(0, ((clsRegi)F(frm, "cRegi")).m_i会計_LineNo);
+        t.Stop();
         frm.Close();
     }
 

@@ -43,7 +43,12 @@ public partial class frm売上登録 : Form
 		{
 			cRegi.Set_取引区分変更_prpc(19);
 		}
-		cRegi.Set_TRAN_DB_UpDate();
+		if (cRegi.Set_TRAN_DB_UpDate() != 0)
+		{
+			Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+			Set_BeseScreen(this, t_FormDisabled: false);
+			return;
+		}
 		Set_DrawerOpen(cRegi.m_iKUBUN);
 		bool flag = clsPosPrint.DoPrint(ref cRegi, ref cErrMsg);
 		if (!flag)
@@ -84,7 +89,7 @@ public partial class frm売上登録 : Form
 		switch (m_s選択_GridType)
 		{
 		case "支払アイテム":
-			if (m_i支払選択中_DB_LineNo < 0)
+			if (m_i支払選択中_DB_LineNo <= 0)
 			{
 				Set_BeseScreen(this, t_FormDisabled: true);
 				Show_ErrorMessage(this, new frmError(), "支払行を選択して下さい。");
@@ -93,7 +98,7 @@ public partial class frm売上登録 : Form
 			}
 			break;
 		case "明細アイテム":
-			if (m_i明細選択中_DB_LineNo < 0)
+			if (m_i明細選択中_DB_LineNo <= 0)
 			{
 				Set_BeseScreen(this, t_FormDisabled: true);
 				Show_ErrorMessage(this, new frmError(), "明細行を選択して下さい。");
@@ -115,6 +120,7 @@ public partial class frm売上登録 : Form
 			cRegi.m_oRs会計[num].KAIKEI_NAME = "DELETE";
 			cRegi.m_oRs会計[num].KAIKEI_TYPE = -1;
 			cRegi.m_i会計_LineNo--;
+			m_i支払選択中_DB_LineNo = 0;
 			for (int i = num; i < 9; i++)
 			{
 				int num2 = i + 1;
