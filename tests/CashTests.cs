@@ -128,6 +128,26 @@ public class CashTests : IDisposable
     }
 
     [Fact]
+    public void 入金_伝票の保存に失敗したら知らせ_現金の行も伝票Noも残さない()
+    {
+        Assert.True(global.m_objDB.SQL_Execute("DROP TABLE TRAN_POS_TTL"));   // 伝票合計の INSERT が失敗する
+        frm現金_入金 frm = Open<frm現金_入金>();
+        Click(frm, "button_Kubun2");
+        Click(frm, "button_Plus1_1000");
+        Timer t = new Timer { Interval = 50 };
+        t.Tick += (s, e) => { foreach (frmError f in Application.OpenForms.OfType<frmError>().ToArray()) f.DialogResult = DialogResult.OK; };
+        t.Start();
+        Click(frm, "Btn_登録");
+        t.Stop();
+        Assert.StartsWith("取引を保存できません。", global.GetErrorMessage());
+        string[,] buf = new string[2, 2];
+        global.m_objDB.SQL_Select("SELECT count(*) FROM TRAN_POS_GENKIN", buf);
+        Assert.Equal("0", buf[0, 0]);
+        Assert.Equal("", global.Get_DB_INI("SYSTEM", "DEN_No"));
+        frm.Dispose();
+    }
+
+    [Fact]
     public void 出金_同梱の区分で開き_選んだ区分を記録して印刷する()
     {
         frm現金_出金 frm = Open<frm現金_出金>();

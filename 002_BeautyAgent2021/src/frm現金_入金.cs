@@ -259,7 +259,11 @@ public partial class frm現金_入金 : Form
         // Calculation comes after the total row is added and before it is written out.
         cRegi.Set_POS_Calc();
 
-        cRegi.Set_TRAN_DB_UpDate();
+        if (cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            @global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
 
         cGenKin.m_iDEN_No = iTemp_DenNo;
         cGenKin.m_iKUBUN = 43;  // 入金

@@ -263,7 +263,11 @@ public partial class frm現金_出金 : Form
         //金額計算
         cRegi.Set_POS_Calc();
         //ＴＲＡＮ093更新処理
-        cRegi.Set_TRAN_DB_UpDate();
+        if (cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
 
         //ＴＲＡＮ＿ＰＯＳ＿現金管理の登録
         cGenKin.m_iDEN_No = den_no;             //伝票Ｎｏ

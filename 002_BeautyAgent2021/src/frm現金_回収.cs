@@ -282,7 +282,11 @@ public partial class frm現金_回収 : Form
         cRegi.Set_POS_Calc();
 
         //TRAN_DBデータの更新
-        cRegi.Set_TRAN_DB_UpDate();
+        if (cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
 
 
         //========================

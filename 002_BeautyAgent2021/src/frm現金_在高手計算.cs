@@ -217,7 +217,11 @@ public partial class frm現金_在高手計算 : Form
         cRegi.m_iKUBUN = 46;
         cRegi.Set_TRAM_POS_TTL_Add();
         cRegi.Set_POS_Calc();
-        cRegi.Set_TRAN_DB_UpDate();
+        if (cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
 
         //現金ジャーナルを登録する
         cGenKin.m_iDEN_No = iDEN_No;

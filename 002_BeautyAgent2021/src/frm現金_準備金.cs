@@ -243,7 +243,11 @@ public partial class frm現金_準備金 : Form
         this.cRegi.m_iKUBUN = 41;
         this.cRegi.Set_TRAM_POS_TTL_Add();
         this.cRegi.Set_POS_Calc();
-        this.cRegi.Set_TRAN_DB_UpDate();
+        if (this.cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            @global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
         // The counts themselves already reached cGenKin through SetDisplay. This step adds only
         // the slip, shop, terminal and end-of-day keys before the cash rows are written.
         this.cGenKin.m_iDEN_No = sNewDenNo;

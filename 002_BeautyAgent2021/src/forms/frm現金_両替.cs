@@ -111,7 +111,11 @@ public class frm現金_両替 : Form
         cRegi.m_iKUBUN = clsRegi.KUBUN_GENKIN_RYOUGAE;
         cRegi.Set_TRAM_POS_TTL_Add();
         cRegi.Set_POS_Calc();
-        cRegi.Set_TRAN_DB_UpDate();
+        if (cRegi.Set_TRAN_DB_UpDate() != 0)
+        {
+            global.Show_ErrorMessage(this, new frmError(), "取引を保存できません。\nDB更新時にエラーが発生しました。");
+            return;
+        }
 
         cGenKin.m_iDEN_No = iDEN_No;
         cGenKin.m_iKUBUN = clsRegi.KUBUN_GENKIN_RYOUGAE;
