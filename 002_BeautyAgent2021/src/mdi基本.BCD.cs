@@ -5,8 +5,8 @@ public partial class mdi基本 : Form
     protected override void WndProc(ref Message m)
     {
         // Custom message handled as a barcode scan: global_device queues the scanned text, one code
-        // per message, and this window's handle is registered with it in the constructor. Every message, this one
-        // included, still goes on to base.WndProc afterwards.
+        // per message, and this window's handle is registered with it in the constructor. Every
+        // message, this one included, still goes on to base.WndProc afterwards.
         if (m.Msg == 0x9000)
         {
             string readval;
