@@ -1135,13 +1135,20 @@ internal class clsRegi
             && Set_TRAM_POS_値割引_UPDATE();
         if (!rtn)
         {
-            // 書けた行は消す（同じ伝票Noで書き直したときに二重にしない）
-            foreach (string sTable in new string[] { "TRAN_POS_ITEM", "TRAN_POS_TTL", "TRAN_POS_KAIKEI", "TRAN_POS_NEWARIBIKI" })
-                GetDB().SQL_Execute("DELETE FROM " + sTable + " WHERE SHOP_ID=? AND TERM_ID=? AND DEN_NO=?", cPublic.m_iShopCode, cPublic.m_iTermCode, m_iDEN_No);
+            Set_TRAN_DB_伝票行削除();
             return -1;
         }
         Set_New_DEN_No_UPDATE();
         return irc;
+    }
+
+    /// <summary>
+    /// 書けた行は消す（同じ伝票Noで書き直したときに二重にしない）
+    /// </summary>
+    private void Set_TRAN_DB_伝票行削除()
+    {
+        foreach (string sTable in new string[] { "TRAN_POS_ITEM", "TRAN_POS_TTL", "TRAN_POS_KAIKEI", "TRAN_POS_NEWARIBIKI" })
+            GetDB().SQL_Execute("DELETE FROM " + sTable + " WHERE SHOP_ID=? AND TERM_ID=? AND DEN_NO=?", cPublic.m_iShopCode, cPublic.m_iTermCode, m_iDEN_No);
     }
 
     /// <summary>
@@ -1161,9 +1168,7 @@ internal class clsRegi
             && Set_TRAM_POS_KAIKEI_UPDATE();
         if (!rtn)
         {
-            // 書けた行は消す（同じ伝票Noで書き直したときに二重にしない）
-            foreach (string sTable in new string[] { "TRAN_POS_TTL", "TRAN_POS_KAIKEI" })
-                GetDB().SQL_Execute("DELETE FROM " + sTable + " WHERE SHOP_ID=? AND TERM_ID=? AND DEN_NO=?", cPublic.m_iShopCode, cPublic.m_iTermCode, m_iDEN_No);
+            Set_TRAN_DB_伝票行削除();
             return -1;
         }
         Set_New_DEN_No_UPDATE();
