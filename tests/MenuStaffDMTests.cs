@@ -216,53 +216,29 @@ public class MenuStaffDMTests
         User(1, "鈴木", "suzuki@example.com", DateTime.Today);
         User(2, "他店", "other@example.com", DateTime.Today, 2);
         global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,1,1,'鈴木','suzuki@example.com'),(2,1,2,'他店','other@example.com')");
-        var cert = new X509Certificate2(Path.Combine(Path.GetDirectoryName(Src()), "smtp_test.pfx"), "test");
-        var srv = new TcpListener(IPAddress.Loopback, 0);
-        srv.Start();
-        string got = "";
-        var th = new Thread(() => got = Serve(srv, cert)) { IsBackground = true };
-        th.Start();
-        global.Set_DB_INI("SYSTEM", "SMTP_HOST", "127.0.0.1");
-        global.Set_DB_INI("SYSTEM", "SMTP_PORT", ((IPEndPoint)srv.LocalEndpoint).Port.ToString());
-        global.Set_DB_INI("SYSTEM", "SMTP_ID", "shop@example.com");
         global.Set_DB_INI("SYSTEM", "SMTP_SEND_NAME", "本店");
-        ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => c.GetCertHashString() == cert.GetCertHashString();
-        try
-        {
-            var f = new Beauty_Agent_2021.frmDM_メール送信 { m_sTITLE = "秋のご案内", m_sDOC = "ご来店お待ちしております" };
-            Call(f, "Send_Mail_proc");
-        }
-        finally { ServicePointManager.ServerCertificateValidationCallback = null; }
-        th.Join(5000);
-        srv.Stop();
+        string got = Send(new Beauty_Agent_2021.frmDM_メール送信 { m_sTITLE = "秋のご案内", m_sDOC = "ご来店お待ちしております" });
         Assert.Contains("RCPT TO:<suzuki@example.com>", got);
         Assert.DoesNotContain("other@example.com", got);
         Assert.Contains("STARTTLS", got);
     }
 
     [Fact]
-    public void Job3_DM_mail_select_all_marks_only_this_shops_rows()
-    {
-        Init();
-        global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,0,1,'鈴木','suzuki@example.com'),(2,0,3,'他店','other@example.com')");
-        var f = new Beauty_Agent_2021.frmDM_メール送信();
-        Call(f, "Btn_全選択_ClickButtonArea", null, null);
-        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
-        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
-    }
-
-    [Fact]
-    public void Job3_DM_mail_double_click_toggles_only_this_shops_row()
+    public void Job3_DM_mail_select_all_and_double_click_leave_other_shops_rows()
     {
         Init();
         global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,0,1,'鈴木','suzuki@example.com'),(2,0,1,'鈴木','suzuki@example.com')");
         var f = new Beauty_Agent_2021.frmDM_メール送信();
         f.Show();
-        F<ListView>(f, "listView_DM").Items[0].Selected = true;
-        Call(f, "listView_DM_DoubleClick", null, EventArgs.Empty);
-        f.Close();
+        Call(f, "Btn_全選択_ClickButtonArea", null, null);
         Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
         Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
+        global.m_objDB.SQL_Execute("UPDATE temp_DM_LIST SET SELECT_FLG=1 WHERE SHOP_ID=2");
+        F<ListView>(f, "listView_DM").Items[0].Selected = true;
+        Call(f, "listView_DM_DoubleClick", null, EventArgs.Empty);            // この店の行だけ外す
+        f.Close();
+        Assert.Equal("0", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=1"));
+        Assert.Equal("1", One("SELECT SELECT_FLG FROM temp_DM_LIST WHERE SHOP_ID=2"));
     }
 
     [Fact]
@@ -281,6 +257,18 @@ public class MenuStaffDMTests
     {
         Init();
         global.m_objDB.SQL_Execute("INSERT INTO temp_DM_LIST (SHOP_ID,SELECT_FLG,USER_ID,USER_NAME,MAIL1) VALUES (1,1,1,'鈴木','suzuki@@example.com'),(1,1,2,'佐藤','sato@example.com')");
+        var f = new Beauty_Agent_2021.frmDM_メール送信 { m_sTITLE = "秋のご案内", m_sDOC = "ご来店お待ちしております" };
+        string got = Send(f);
+        Assert.Contains("RCPT TO:<sato@example.com>", got);
+        Assert.Equal("▶メールを送信失敗しました。", F<Label>(f, "label_Task").Text);
+        Assert.True(F<Control>(f, "Btn_メール送信").Enabled);
+    }
+
+    static string Src([CallerFilePath] string p = "") => p;
+
+    // 送信側をテスト用の SMTP（STARTTLS・自己署名証明書）に向けて送り、受信側の記録を返す
+    static string Send(Beauty_Agent_2021.frmDM_メール送信 f)
+    {
         var cert = new X509Certificate2(Path.Combine(Path.GetDirectoryName(Src()), "smtp_test.pfx"), "test");
         var srv = new TcpListener(IPAddress.Loopback, 0);
         srv.Start();
@@ -291,17 +279,12 @@ public class MenuStaffDMTests
         global.Set_DB_INI("SYSTEM", "SMTP_PORT", ((IPEndPoint)srv.LocalEndpoint).Port.ToString());
         global.Set_DB_INI("SYSTEM", "SMTP_ID", "shop@example.com");
         ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => c.GetCertHashString() == cert.GetCertHashString();
-        var f = new Beauty_Agent_2021.frmDM_メール送信 { m_sTITLE = "秋のご案内", m_sDOC = "ご来店お待ちしております" };
         try { Call(f, "Send_Mail_proc"); }
         finally { ServicePointManager.ServerCertificateValidationCallback = null; }
         th.Join(5000);
         srv.Stop();
-        Assert.Contains("RCPT TO:<sato@example.com>", got);
-        Assert.Equal("▶メールを送信失敗しました。", F<Label>(f, "label_Task").Text);
-        Assert.True(F<Control>(f, "Btn_メール送信").Enabled);
+        return got;
     }
-
-    static string Src([CallerFilePath] string p = "") => p;
 
     // 受信側：STARTTLS の後で1通受け取る最小の SMTP
     static string Serve(TcpListener srv, X509Certificate2 cert)
